@@ -1,0 +1,11 @@
+using System;
+using LightSwitchApplication;
+
+namespace LightSwitchApplication
+{
+    public interface IStatusInformer
+    {
+        Boolean IsOpen { get; }
+        Boolean IndicatesActionRequired { get; }
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+using System.Text;
+using System.IO;
+using ZaltaVex.Licensing.Nlm.v5;
+
+namespace ZaltaVex.Licensing.Nlm.Core.v5
+{
+	public class CsvLogListener : NetworkLicenseLogListenerBase
+	{
+		internal TextWriter m_writer;
+		internal char m_deliminator;
+		internal Stream m_stream;
+
+		public CsvLogListener(Stream stm)
+		{
+			if (stm == null) throw new ArgumentNullException("stm");
+			m_stream = stm;
+			m_deliminator = ',';
+			m_writer = new StreamWriter(stm, new UTF8Encoding(false));
+		}
+
+		public CsvLogListener(string filePath) : this(new FileStream(filePath, FileMode.Append)) { }
+
+		public override void Dispose()
+		{
+			base.Dispose();
+
+			if (m_writer == null) return;
+			m_writer.Flush();
+			m_writer.Close();
+			m_writer = null;
+		}
+		public char Deliminator {
+			get { return m_deliminator; }
+			set { m_deliminator = value; }
+		}
+
+		public Stream Stream {
+			get { return m_stream; }
+			private set { m_stream = value; }
+		}
+
+		protected override void Log(LogMessage message)
+		{
+			if (m_writer == null) throw new ObjectDisposedException("Object");
+			
+			Write(message.Timestamp.ToString("yyyy-MM-dd HH:mm:ss"));
+			Write(message.Code);
+			Write(message.Severity.ToString());
+			Write(message.Text);
+			if (message.Machine != null) {
+				Write(message.Machine.ToString());
+			} else {
+				Write(null);
+			}
+			Write(message.Details);
+			m_writer.WriteLine();
+			m_writer.Flush();
+		}
+
+		private void Write(string e, bool last)
+		{
+			if (e != null) {
+				e = e.Replace("\"", "\"\"");
+				e = e.Replace("\n", "\\n");
+				e = e.Replace("\r", "\\r");
+				var idx = e.IndexOf(m_deliminator);
+				if (idx != -1) m_writer.Write('\"');
+				m_writer.Write(e);
+				if (idx != -1) m_writer.Write('\"');
+			}
+			if (!last) m_writer.Write(m_deliminator);
+		}
+
+		private void Write(string e)
+		{
+			Write(e, false);
+		}
+	}
+}

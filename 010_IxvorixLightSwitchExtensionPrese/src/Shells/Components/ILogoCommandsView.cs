@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace Ixvorix.LightSwitch.Extension.Presentation.Shells.Components
+{
+    public interface ILogoCommandsView
+    {
+        FrameworkElement ToolTipContent { get; set; }
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using Microsoft.LightSwitch.Framework.Client;
+using Microsoft.LightSwitch.Presentation;
+using System.Windows.Controls;
+using System.Windows;
+using System.Windows.Data;
+using Microsoft.LightSwitch.Threading;
+
+namespace Valrelia.Core.Silverlight.Lsui
+{
+    public class NumericTextBoxManager<TScreen, TDetails> :
+        ControlManager<TScreen, TDetails>
+        where TScreen : ScreenObject<TScreen, TDetails>
+        where TDetails : Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<TScreen, TDetails>, new()
+    {
+        private bool enableMultiSelect;
+        private MathEvalulatorConverter mathEvalulator;
+
+        public NumericTextBoxManager(TScreen screen, string controlName) :
+            base(screen, controlName)
+        {
+        }
+
+        public TextBox TextBox
+        {
+            get
+            {
+                return (TextBox)Control;
+            }
+        }
+
+        public bool AllowMathExpressions
+        {
+            get
+            {
+                return mathEvalulator != null;
+            }
+        }
+
+        public MathEvalulatorConverter MathConverter
+        {
+            get
+            {
+                return mathEvalulator;
+            }
+            set
+            {
+                mathEvalulator = value;
+            }
+        }
+
+        protected override void OnControlAvailable()
+        {
+            base.OnControlAvailable();
+
+            if (AllowMathExpressions)
+            {
+                TextBox.SetBinding(TextBox.TextProperty, new Binding("Value")
+                {
+                    Source = TextBox.DataContext,
+                    Converter = MathConverter,
+                    Mode = BindingMode.TwoWay
+                });
+            }
+        }
+
+        protected override void OnControlUnavailable()
+        {
+            base.OnControlUnavailable();
+        }
+    }
+}
