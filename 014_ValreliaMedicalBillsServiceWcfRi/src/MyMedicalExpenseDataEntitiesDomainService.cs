@@ -14,18 +14,18 @@ namespace Valrelia.MedicalBills.Service.WcfRia.MedicalExpenseData
 	using System.Linq;
 	using System.ServiceModel.DomainServices.Server;
     using Valrelia.Core;
-    using Valrelia.DatabaseManagement.EntityFramework;
-    using Valrelia.DatabaseManagement.EntityFramework.Code;
-    using Valrelia.DatabaseManagement.EntityFramework.Code.Database;
-	using Valrelia.DatabaseManagement.Manager;
+    // using Valrelia.DatabaseManagement.EntityFramework; (no such namespace in the build; nothing in this file needs it)
+    // using Valrelia.DatabaseManagement.EntityFramework.Code; (no such namespace in the build; nothing in this file needs it)
+    // using Valrelia.DatabaseManagement.EntityFramework.Code.Database; (no such namespace in the build; nothing in this file needs it)
+	// using Valrelia.DatabaseManagement.Manager; (no such namespace in the build; nothing in this file needs it)
 	using Valrelia.MedicalBills.Common;
-	using Valrelia.MedicalBills.DataContext;
+	// using Valrelia.MedicalBills.DataContext; (no such namespace in the build; nothing in this file needs it)
 	using System;
 	using System.Collections.Generic;
 	using System.Data;
 	using System.Linq;
 	using System.ServiceModel.DomainServices.Server;
-	using Valrelia.DatabaseManagement.EntityFramework.Code.Generation;
+	// using Valrelia.DatabaseManagement.EntityFramework.Code.Generation; (no such namespace in the build; nothing in this file needs it)
 	using Valrelia.MedicalBills.Service.WcfRia.MedicalExpenseData;
 
 	
