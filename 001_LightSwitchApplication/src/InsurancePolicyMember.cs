@@ -1,4 +1,4 @@
-#if SILVERLIGHT
+#if true // built for the server too (was: #if SILVERLIGHT)
 
 namespace LightSwitchApplication
 {

@@ -14,10 +14,11 @@ namespace LightSwitchApplication {
 
         public sealed partial class DetailsClass : Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.MedicalEventCharge, LightSwitchApplication.MedicalEventCharge.DetailsClass, LightSwitchApplication.MedicalEventCharge.DetailsClass.IImplementation, LightSwitchApplication.MedicalEventCharge.DetailsClass.PropertySet, Microsoft.LightSwitch.Details.Framework.EntityCommandSet<LightSwitchApplication.MedicalEventCharge, LightSwitchApplication.MedicalEventCharge.DetailsClass>, Microsoft.LightSwitch.Details.Framework.EntityMethodSet<LightSwitchApplication.MedicalEventCharge, LightSwitchApplication.MedicalEventCharge.DetailsClass>> {
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
+            // (also on the other piece of this partial class) [EditorBrowsable(EditorBrowsableState.Never)]
+            // (also on the other piece of this partial class) [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            // (also on the other piece of this partial class) [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
             internal partial class PropertySetProperties {
+#if DUPLICATE_ENTRY_FIELDS // these five Entry fields are built in the standard form in MedicalEventChargeDetails.cs
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.MedicalEventCharge, LightSwitchApplication.MedicalEventCharge.DetailsClass, System.Int32>.Entry Id = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.MedicalEventCharge, LightSwitchApplication.MedicalEventCharge.DetailsClass, System.Int32>.Entry( /* Name      */ "Id"
                                                                                                                                                                                                                                                    , /* Index     */ 0
@@ -98,6 +99,7 @@ namespace LightSwitchApplication {
                                                                                                                                                                                                                                                                                                    , /* ValidationStub */ _ChargeAmountTotal_Validate
                                                                                                                                                                                                                                                                                                    , /* ValueChangedHandler */ _ChargeAmountTotal_OnValueChanged
                                                                                                                                                                                                                                                                                                );
+#endif
 
                 private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.MedicalEventCharge.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.MedicalEventCharge, LightSwitchApplication.MedicalEventCharge.DetailsClass, System.Int32>.Data> c, LightSwitchApplication.MedicalEventCharge.DetailsClass d, object sf) {
                     c(d, ref d._Id, sf);

@@ -141,9 +141,9 @@ namespace LightSwitchApplication
         /// <summary>
         /// Identifies the entity and its methods.
         /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
+        // (also on the other piece of this partial class) [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        // (also on the other piece of this partial class) [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        // (also on the other piece of this partial class) [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         public sealed partial class DetailsClass : Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<MedicalEventCharge, MedicalEventCharge.DetailsClass, MedicalEventCharge.DetailsClass.IImplementation, MedicalEventCharge.DetailsClass.PropertySet, Microsoft.LightSwitch.Details.Framework.EntityCommandSet<MedicalEventCharge, MedicalEventCharge.DetailsClass>, Microsoft.LightSwitch.Details.Framework.EntityMethodSet<MedicalEventCharge, MedicalEventCharge.DetailsClass>>
         {
             static DetailsClass()

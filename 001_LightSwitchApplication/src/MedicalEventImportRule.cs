@@ -426,7 +426,7 @@ namespace LightSwitchApplication
             #endregion
 
             #region IImplementation definition
-            [System.Diagnostics.DebuggerNonUserCode()]
+            // [System.Diagnostics.DebuggerNonUserCode()] (not valid on an interface or a field)
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
             public interface IImplementation : Microsoft.LightSwitch.Internal.IEntityImplementation
             {
@@ -457,7 +457,7 @@ namespace LightSwitchApplication
 
                 #region Entry Properties
 
-                [System.Diagnostics.DebuggerNonUserCode()]
+                // [System.Diagnostics.DebuggerNonUserCode()] (not valid on an interface or a field)
                 [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)]
                 [System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
@@ -511,7 +511,7 @@ namespace LightSwitchApplication
                     #endregion
                 }
 
-                [System.Diagnostics.DebuggerNonUserCode()]
+                // [System.Diagnostics.DebuggerNonUserCode()] (not valid on an interface or a field)
                 [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)]
                 [System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
@@ -565,7 +565,7 @@ namespace LightSwitchApplication
                     #endregion
                 }
 
-                [System.Diagnostics.DebuggerNonUserCode()]
+                // [System.Diagnostics.DebuggerNonUserCode()] (not valid on an interface or a field)
                 [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)]
                 [System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
@@ -620,7 +620,7 @@ namespace LightSwitchApplication
                     #endregion
                 }
 
-                [System.Diagnostics.DebuggerNonUserCode()]
+                // [System.Diagnostics.DebuggerNonUserCode()] (not valid on an interface or a field)
                 [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)]
                 [System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
@@ -677,7 +677,7 @@ namespace LightSwitchApplication
                     #endregion
                 }
 
-                [System.Diagnostics.DebuggerNonUserCode()]
+                // [System.Diagnostics.DebuggerNonUserCode()] (not valid on an interface or a field)
                 [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)]
                 [System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
@@ -731,7 +731,7 @@ namespace LightSwitchApplication
                     #endregion
                 }
 
-                [System.Diagnostics.DebuggerNonUserCode()]
+                // [System.Diagnostics.DebuggerNonUserCode()] (not valid on an interface or a field)
                 [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)]
                 [System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]

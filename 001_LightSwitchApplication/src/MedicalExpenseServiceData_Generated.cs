@@ -1,6 +1,8 @@
 using System.Data.Services;
 using System.ServiceModel;
+#if SILVERLIGHT // the client part of RIA Services exists on the client only
 using System.ServiceModel.DomainServices.Client;
+#endif
 using System.ServiceModel.DomainServices.Server;
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Details;

@@ -114,7 +114,7 @@ namespace LightSwitchApplication
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-        public sealed class DetailsClass : EntityDetails<Setting, Setting.DetailsClass, IImplementation, PropertySet, EntityCommandSet<Setting, Setting.DetailsClass>, EntityMethodSet<Setting, Setting.DetailsClass>>
+        public sealed class DetailsClass : EntityDetails<Setting, Setting.DetailsClass, Setting.DetailsClass.IImplementation, Setting.DetailsClass.PropertySet, EntityCommandSet<Setting, Setting.DetailsClass>, EntityMethodSet<Setting, Setting.DetailsClass>>
         {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             private static readonly EntityDetails<Setting, Setting.DetailsClass>.Entry __SettingEntry;

@@ -112,7 +112,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
             this.closeTimer.Start();
         }
 
-        private void MainWindow_Closing(object sender, System.ComponentModel.ClosingEventArgs e)
+        private void MainWindow_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
             AllowReactivate = false;
             this.closeTimer.Interval = new TimeSpan(0, 0, 1);

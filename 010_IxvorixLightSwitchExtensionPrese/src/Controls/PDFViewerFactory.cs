@@ -20,7 +20,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
 "xmlns=\"http://schemas.microsoft.com/winfx/2006/xaml/presentation\" "+
 "xmlns:x=\"http://schemas.microsoft.com/winfx/2006/xaml\" "+
 "xmlns:ctl=\"clr-namespace:Ixvorix.LightSwitch.Extension.Presentation.Controls;assembly=Ixvorix.LightSwitch.Extension.Client\">"+
-"<ctl:PDFViewer Url=\"{Binding Properties[Ixvorix.Extension:PDFViewer/Url]}\" PopupWindowName=\"{Binding Properties[Ixvorix.Extension:PDFViewer/PopupWindowName]}\"/>"+
+"<ctl:PDFViewer Url=\"{Binding Properties[Ixvorix.LightSwitch.Extension:PDFViewer/Url]}\" PopupWindowName=\"{Binding Properties[Ixvorix.LightSwitch.Extension:PDFViewer/PopupWindowName]}\"/>"+
 "</DataTemplate>";
 
         private DataTemplate dataTemplate;

@@ -93,7 +93,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
         /// The main window is closing (out-of-browser case): blocks reactivation at once and
         /// re-allows it one second later through closeTimer.
         /// </summary>
-        private void MainWindow_Closing(object sender, ClosingEventArgs e)
+        private void MainWindow_Closing(object sender, CancelEventArgs e)
         {
             AllowReactivate = false;
             closeTimer.Interval = new TimeSpan(0, 0, 1);
@@ -120,8 +120,8 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
         {
             if (Application.Current.IsRunningOutOfBrowser)
             {
-                Application.Current.MainWindow.Closing -= new EventHandler<ClosingEventArgs>(MainWindow_Closing);
-                Application.Current.MainWindow.Closing += new EventHandler<ClosingEventArgs>(MainWindow_Closing);
+                Application.Current.MainWindow.Closing -= new CancelEventHandler(MainWindow_Closing);
+                Application.Current.MainWindow.Closing += new CancelEventHandler(MainWindow_Closing);
             }
             else
             {

@@ -1,0 +1,189 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.Composition;
+using System.ComponentModel.Composition.Hosting;
+using System.ComponentModel.Composition.Primitives;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
+using Microsoft.LightSwitch.Model;
+using Microsoft.LightSwitch.Presentation;
+using Microsoft.LightSwitch.Theming;
+using Xunit;
+
+namespace Ixvorix.LightSwitch.Extension.Tests
+{
+    /// <summary>
+    /// The extension as the LightSwitch host takes it in at start: the MEF exports of its common assembly (module loader)
+    /// and of its client assembly (themes, theme extensions, control factories). Mono has no WPF (PresentationCore and
+    /// PresentationFramework), so the client assembly's types that use WPF types cannot be loaded here: the control
+    /// factories are found through their export attributes in the metadata, and the parts that load are composed.
+    /// </summary>
+    public class ExtensionCompositionTests
+    {
+        private const string ModuleName = "Ixvorix.LightSwitch.Extension";
+        private static readonly XNamespace Model = "http://schemas.microsoft.com/LightSwitch/2010/xaml/model";
+        private static readonly Assembly Common = Assembly.Load("Ixvorix.LightSwitch.Extension");
+        private static readonly Assembly Client = Assembly.Load("Ixvorix.LightSwitch.Extension.Client");
+
+        /// <summary>
+        /// The template of each IControlFactory export of the client assembly, by its control id. Read once before any
+        /// test loads more of the client assembly: Mono does not load a type again once loading its members has failed.
+        /// </summary>
+        private static readonly Dictionary<string, string> FactoryTemplates = ReadControlFactories();
+
+        [Fact]
+        public void ModuleLoader_IsExportedAndReturnsTheModelFragmentOfTheModule()
+        {
+            using (CompositionContainer container = new CompositionContainer(new AssemblyCatalog(Common)))
+            {
+                Lazy<IModuleDefinitionLoader, IDictionary<string, object>> loader = Assert.Single(container.GetExports<IModuleDefinitionLoader, IDictionary<string, object>>());
+                Assert.Equal(ModuleName, loader.Metadata["ModuleName"]);
+
+                Stream fragment = Assert.Single(loader.Value.LoadModelFragments());
+                XDocument model = XDocument.Load(fragment);
+                Assert.Equal(ModuleName, (string)model.Root.Element(Model + "Module").Attribute("Name"));
+            }
+        }
+
+        [Fact]
+        public void ModelFragment_TextsResolveThroughTheModuleResources()
+        {
+            IModuleDefinitionLoader loader = new CompositionContainer(new AssemblyCatalog(Common)).GetExportedValue<IModuleDefinitionLoader>();
+            ResourceManager resources = loader.GetModelResourceManager();
+
+            string[] keys = Regex.Matches(LoadModel().ToString(), @"\$\((\w+)\)").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().ToArray();
+
+            Assert.NotEmpty(keys);
+            Assert.All(keys, key => Assert.False(string.IsNullOrEmpty(resources.GetString(key)), key));
+        }
+
+        [Fact]
+        public void Themes_AreComposedWithTheirExtensionsAndTheirResourcesAreInTheClientAssembly()
+        {
+            using (CompositionContainer container = new CompositionContainer(LoadablePartsOf(Client)))
+            {
+                var themes = container.GetExports<ITheme, IDictionary<string, object>>().ToList();
+                var extensions = container.GetExports<IThemeExtension, IDictionary<string, object>>().ToList();
+
+                string[] themeIds = { ModuleName + ":HillCountryTheme", ModuleName + ":TwilightGreenTheme" };
+                Assert.Equal(themeIds, themes.Select(t => (string)t.Metadata["Id"]).OrderBy(id => id));
+                Assert.Equal(themeIds, extensions.Select(e => (string)e.Metadata["ThemeId"]).OrderBy(id => id));
+
+                ResourceSet componentResources = ComponentResources();
+                foreach (var theme in themes)
+                {
+                    Assert.Equal(theme.Metadata["Id"], theme.Value.Id);
+                    Assert.Equal(theme.Metadata["Version"], theme.Value.Version);
+                    AssertIsComponentResource(componentResources, theme.Value.ColorAndFontScheme);
+                }
+                foreach (var extension in extensions)
+                {
+                    Uri styles = Assert.Single(extension.Value.GetControlStyleResources((string)extension.Metadata["ThemeId"], "1.0", new IModuleDefinition[0]));
+                    AssertIsComponentResource(componentResources, styles);
+                }
+            }
+        }
+
+        [Fact]
+        public void ControlFactories_StandForTheControlsOfTheModelFragment()
+        {
+            string[] modelControls = LoadModel().Root.Elements(Model + "Control").Select(c => ModuleName + ":" + (string)c.Attribute("Name")).ToArray();
+
+            Assert.Equal(7, FactoryTemplates.Count);
+            Assert.Equal(modelControls.OrderBy(id => id), FactoryTemplates.Keys.OrderBy(id => id));
+        }
+
+        [Fact]
+        public void ControlFactoryTemplates_BindOnlyPropertiesTheModelDeclaresForTheirControl()
+        {
+            XDocument model = LoadModel();
+            foreach (KeyValuePair<string, string> factory in FactoryTemplates)
+            {
+                XElement control = model.Root.Elements(Model + "Control").Single(c => ModuleName + ":" + (string)c.Attribute("Name") == factory.Key);
+                string[] declared = control.Descendants(Model + "ControlProperty").Select(p => factory.Key + "/" + (string)p.Attribute("Name")).ToArray();
+
+                foreach (Match bound in Regex.Matches(factory.Value, @"Properties\[([^\]]+)\]"))
+                {
+                    Assert.Contains(bound.Groups[1].Value, declared);
+                }
+            }
+        }
+
+        private static XDocument LoadModel()
+        {
+            IModuleDefinitionLoader loader = new CompositionContainer(new AssemblyCatalog(Common)).GetExportedValue<IModuleDefinitionLoader>();
+            return XDocument.Load(loader.LoadModelFragments().Single());
+        }
+
+        /// <summary>
+        /// The control factories of the client assembly (types exporting IControlFactory), found through the export and
+        /// ControlFactory attributes in the metadata; their templates are the constants the factories parse.
+        /// </summary>
+        private static Dictionary<string, string> ReadControlFactories()
+        {
+            List<Type> factories = LoadableTypes(Client).Where(type => type.GetCustomAttributesData().Any(a =>
+                a.AttributeType == typeof(ExportAttribute) && (Type)a.ConstructorArguments[0].Value == typeof(IControlFactory))).ToList();
+            Dictionary<string, string> templates = new Dictionary<string, string>();
+            foreach (Type factory in factories)
+            {
+                string id = (string)factory.GetCustomAttributesData().Single(a => a.AttributeType == typeof(ControlFactoryAttribute)).ConstructorArguments[0].Value;
+                templates.Add(id, (string)factory.GetField("ControlTemplate", BindingFlags.NonPublic | BindingFlags.Static).GetRawConstantValue());
+            }
+            return templates;
+        }
+
+        /// <summary>A catalog of the assembly's parts whose types and members can be loaded here.</summary>
+        private static ComposablePartCatalog LoadablePartsOf(Assembly assembly)
+        {
+            List<Type> parts = new List<Type>();
+            foreach (Type type in LoadableTypes(assembly))
+            {
+                try
+                {
+                    new TypeCatalog(type).Parts.SelectMany(part => part.ExportDefinitions).ToList();
+                    parts.Add(type);
+                }
+                catch (TypeLoadException)
+                {
+                }
+                catch (FileNotFoundException)
+                {
+                }
+            }
+            return new TypeCatalog(parts);
+        }
+
+        private static IEnumerable<Type> LoadableTypes(Assembly assembly)
+        {
+            try
+            {
+                return assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                return e.Types.Where(type => type != null);
+            }
+        }
+
+        /// <summary>The client assembly's component resources, which its "/assembly;component/path" pack URIs name.</summary>
+        private static ResourceSet ComponentResources()
+        {
+            return new ResourceSet(Client.GetManifestResourceStream("Ixvorix.LightSwitch.Extension.Client.g.resources"));
+        }
+
+        private static void AssertIsComponentResource(ResourceSet resources, Uri packUri)
+        {
+            const string prefix = "/Ixvorix.LightSwitch.Extension.Client;component/";
+            string uri = packUri.OriginalString;
+            Assert.StartsWith(prefix, uri);
+            Stream stream = (Stream)resources.GetObject(uri.Substring(prefix.Length).ToLowerInvariant());
+            Assert.NotNull(stream);
+            stream.Position = 0;
+            XDocument.Load(stream);
+        }
+    }
+}
