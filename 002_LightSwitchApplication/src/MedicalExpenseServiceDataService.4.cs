@@ -8,9 +8,9 @@ namespace LightSwitchApplication
         /// <summary>
         /// Do not use is reserved for internal application server use.
         /// </summary>		
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [System.Diagnostics.DebuggerNonUserCode()]
-        public static class DetailsClass
+        // (also on the other piece of this partial class) [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        // (also on the other piece of this partial class) [System.Diagnostics.DebuggerNonUserCode()]
+        public static partial class DetailsClass
         {
             static bool __Billers_CanInsert(MedicalExpenseServiceDataService d)
             {

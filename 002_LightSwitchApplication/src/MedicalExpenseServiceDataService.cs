@@ -199,7 +199,7 @@ namespace LightSwitchApplication
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         private void Billers_CanRead(ref bool result)
         {
-            result = this.DataWorkspace.LicenseInfoServiceData.GetLicenseInfo().IsNathan;
+            result = this.DataWorkspace.LicenseInfoServiceData.GetLicenseInfo().IsSylelix;
 
         }
     }

@@ -12,7 +12,7 @@ using System.IO;
 [Export(typeof(IApplicationDefinitionLoaderService))]
 public class ApplicationDefinitionLoader : IApplicationDefinitionLoaderService
 {
-    private const string AppDefinition = @"bin\ApplicationDefinition.lsml";
+    private static readonly string AppDefinition = Path.Combine("bin", "ApplicationDefinition.lsml");
 
     public IEnumerable<Stream> LoadModelFragments()
     {

@@ -1,6 +1,6 @@
 namespace MedicalExpenseServiceData.Implementation
 {
-    using LightSwitchApplication.GoogleCalendar.DetailsClass;
+    using IImplementation = LightSwitchApplication.GoogleCalendar.DetailsClass.IImplementation;
     
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

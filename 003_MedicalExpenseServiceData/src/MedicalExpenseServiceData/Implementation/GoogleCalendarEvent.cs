@@ -1,6 +1,6 @@
 namespace MedicalExpenseServiceData.Implementation
 {
-    using LightSwitchApplication.GoogleCalendarEvent.DetailsClass;
+    using IImplementation = LightSwitchApplication.GoogleCalendarEvent.DetailsClass.IImplementation;
     
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
