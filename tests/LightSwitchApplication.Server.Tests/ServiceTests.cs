@@ -55,7 +55,7 @@ namespace LightSwitchApplication.Server.Tests
   </user>
 </calendars>");
             // the port is the one in the GoogleCalendarServiceAddress setting
-            using (var calendarServer = new CalendarServer(18795, dataFile))
+            using (var calendarServer = new CalendarServer(new Uri(System.Configuration.ConfigurationManager.AppSettings["GoogleCalendarServiceAddress"]).Port, dataFile))
             {
                 calendarServer.Start();
                 GoogleCalendarServiceData google = server.NewWorkspace().GoogleCalendarServiceData;

@@ -89,7 +89,7 @@ namespace Valrelia.MedicalBills.Service.WcfRia.Tests
   <user name='bob@example.com' password='other'><calendar id='bobs' title='Bob' /></user>
 </calendars>");
             // the port is the one in the test's GoogleCalendarServiceAddress setting
-            using (var server = new CalendarServer(18795, dataFile))
+            using (var server = new CalendarServer(new Uri(System.Configuration.ConfigurationManager.AppSettings["GoogleCalendarServiceAddress"]).Port, dataFile))
             {
                 server.Start();
                 var calendars = Query<GoogleCalendarService, GoogleCalendar>("GetCalendarsByUser", "ann@example.com", "secret");
