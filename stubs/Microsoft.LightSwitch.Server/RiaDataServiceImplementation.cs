@@ -376,7 +376,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
                     if (state != EntityState.Deleted)
                     {
                         var results = new ValidationResults();
-                        set.Validate(dataService, entity, new EntitySetValidationResultsBuilder(results));
+                        set.Validate(dataService, entity, new EntitySetValidationResultsBuilder(entity, results));
                         ValidationResults entityResults = entity.Details.Validate();
                         List<ValidationResult> errors = results.Concat(entityResults).ToList();
                         if (errors.Count > 0)

@@ -154,6 +154,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         }
     }
 
+    /// <summary>Puts an entity in the state of a change made outside its data service.</summary>
+    internal interface IEntityStateChange
+    {
+        void SetState(EntityState state);
+    }
+
     internal interface IEntityPropertyEntry
     {
         string Name { get; }
@@ -169,7 +175,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         void SetImplementationValue(object entity, object value);
     }
 
-    public abstract class EntityDetails<E, D> : BusinessDetails<E, D>, IEntityDetails, IEntityImplementationHost
+    public abstract class EntityDetails<E, D> : BusinessDetails<E, D>, IEntityDetails, IEntityImplementationHost, IEntityStateChange
         where E : class
         where D : class
     {
@@ -411,6 +417,11 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             }
         }
 
+        void IEntityStateChange.SetState(EntityState state)
+        {
+            entityState = state;
+        }
+
         /// <summary>Runs every property validation of the entity.</summary>
         public ValidationResults Validate()
         {
@@ -566,6 +577,28 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             {
                 Materializing.Pending = null;
             }
+        }
+
+        /// <summary>
+        /// The entity of the data service over an implementation object that comes with its change from outside
+        /// the data service (an entity of a client's change set on the server): made as a loaded entity (its
+        /// Created hook does not run again), then put in the state of its change (Added, Modified or Deleted).
+        /// </summary>
+        public static IEntityObject GetEntity(IDataService dataService, Type entityType, IEntityImplementation implementation, EntityState state)
+        {
+            var getEntity = typeof(RuntimeEntities).GetMethods().First(m => m.Name == "GetEntity" && m.IsGenericMethodDefinition).MakeGenericMethod(entityType);
+            IEntityObject entity;
+            try
+            {
+                entity = (IEntityObject)getEntity.Invoke(null, new object[] { dataService, implementation });
+            }
+            catch (System.Reflection.TargetInvocationException e) when (e.InnerException != null)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
+            }
+            ((IEntityStateChange)entity.Details).SetState(state);
+            return entity;
         }
 
         public static EntitySet<T> GetEntitySet<T>(IDataService dataService) where T : class

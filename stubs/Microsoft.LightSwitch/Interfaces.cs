@@ -116,6 +116,15 @@ namespace Microsoft.LightSwitch
             Message = message;
         }
 
+        public ValidationResult(object target, string propertyName, string message)
+            : this(propertyName, message)
+        {
+            Target = target;
+        }
+
+        /// <summary>The entity the result is about, when the validation knows it.</summary>
+        public object Target { get; private set; }
+
         /// <summary>The property the result is about; null for an entity-level result.</summary>
         public string PropertyName { get; private set; }
 
@@ -165,6 +174,7 @@ namespace Microsoft.LightSwitch
     {
         private readonly string propertyName;
         private readonly ValidationResults results;
+        private readonly object target;
 
         public EntityValidationResultsBuilder(string propertyName, ValidationResults results)
         {
@@ -172,14 +182,20 @@ namespace Microsoft.LightSwitch
             this.results = results;
         }
 
+        public EntityValidationResultsBuilder(object target, string propertyName, ValidationResults results)
+            : this(propertyName, results)
+        {
+            this.target = target;
+        }
+
         public void AddPropertyError(string message)
         {
-            results.Add(new ValidationResult(propertyName, message));
+            results.Add(new ValidationResult(target, propertyName, message));
         }
 
         public void AddEntityError(string message)
         {
-            results.Add(new ValidationResult(null, message));
+            results.Add(new ValidationResult(target, null, message));
         }
     }
 
@@ -187,20 +203,27 @@ namespace Microsoft.LightSwitch
     public class EntitySetValidationResultsBuilder
     {
         private readonly ValidationResults results;
+        private readonly object target;
 
         public EntitySetValidationResultsBuilder(ValidationResults results)
         {
             this.results = results;
         }
 
+        public EntitySetValidationResultsBuilder(object target, ValidationResults results)
+            : this(results)
+        {
+            this.target = target;
+        }
+
         public void AddEntityError(string message)
         {
-            results.Add(new ValidationResult(null, message));
+            results.Add(new ValidationResult(target, null, message));
         }
 
         public void AddPropertyError(string message, string propertyName)
         {
-            results.Add(new ValidationResult(propertyName, message));
+            results.Add(new ValidationResult(target, propertyName, message));
         }
     }
 

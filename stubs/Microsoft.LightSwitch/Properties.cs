@@ -62,7 +62,7 @@ namespace Microsoft.LightSwitch.Details.Framework
                 var results = new ValidationResults();
                 if (validate != null)
                 {
-                    validate(Entity, new EntityValidationResultsBuilder(Name, results));
+                    validate(Entity, new EntityValidationResultsBuilder(Entity, Name, results));
                 }
                 return results;
             }
@@ -100,7 +100,7 @@ namespace Microsoft.LightSwitch.Details.Framework
         {
             if (validate != null)
             {
-                validate((E)entity, new EntityValidationResultsBuilder(Name, results));
+                validate((E)entity, new EntityValidationResultsBuilder(entity, Name, results));
             }
         }
 

@@ -1,7 +1,8 @@
 // Stand-in for the WCF RIA Services server (System.ServiceModel.DomainServices.Server, .EntityFramework, and
 // EnableClientAccessAttribute of .Hosting), which no package source serves. A domain service is used in the
 // caller's process: DomainServiceDescription lists its operations by the RIA conventions, Query runs a named query
-// with its arguments, and Submit runs a change set through the Insert/Update/Delete methods and then persists it.
+// with its arguments, and Submit runs a change set through the Insert/Update/Delete methods and then persists it
+// (a service that refuses it leaves the validation errors on the change set entries).
 using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -208,6 +209,24 @@ namespace System.ServiceModel.DomainServices.Server
 
         /// <summary>Association member name to the ids of the related entries in the same change set.</summary>
         public IDictionary<string, int[]> Associations { get; set; }
+
+        /// <summary>The validation errors that refused the entry's entity, for the client.</summary>
+        public IEnumerable<ValidationResultInfo> ValidationErrors { get; set; }
+
+        public bool HasError { get { return ValidationErrors != null && ValidationErrors.Any(); } }
+    }
+
+    /// <summary>One validation error of a change set entry: its message and the members it is about.</summary>
+    public sealed class ValidationResultInfo
+    {
+        public ValidationResultInfo(string message, IEnumerable<string> sourceMemberNames)
+        {
+            Message = message;
+            SourceMemberNames = sourceMemberNames ?? new string[0];
+        }
+
+        public string Message { get; private set; }
+        public IEnumerable<string> SourceMemberNames { get; private set; }
     }
 
     public sealed class ChangeSet
@@ -218,6 +237,8 @@ namespace System.ServiceModel.DomainServices.Server
         }
 
         public IEnumerable<ChangeSetEntry> ChangeSetEntries { get; private set; }
+
+        public bool HasError { get { return ChangeSetEntries.Any(e => e.HasError); } }
 
         public TEntity GetOriginal<TEntity>(TEntity clientEntity) where TEntity : class
         {
