@@ -364,7 +364,7 @@ namespace ZaltaVex.Licensing.Management.v5
         {
             this.Key = key;
             CodeCompileUnit unit = new CodeCompileUnit();
-            CodeNamespace samples = new CodeNamespace("");
+            CodeNamespace samples = new CodeNamespace("DynamicAssembly");
             unit.Namespaces.Add(samples);
             unit.ReferencedAssemblies.Add(typeof (SecureLicense).Assembly.Location);
             unit.ReferencedAssemblies.Add(typeof (System.ComponentModel.LicenseProvider).Assembly.Location);
@@ -373,7 +373,7 @@ namespace ZaltaVex.Licensing.Management.v5
             unit.AssemblyCustomAttributes.Add(new CodeAttributeDeclaration(new CodeTypeReference(typeof (LicenseHelpAttribute)), new CodeAttributeArgument("Visit", new CodePrimitiveExpression("http://www.ZaltaVex.com/licensing/tips.asp?v5"))));
             unit.AssemblyCustomAttributes.Add(new CodeAttributeDeclaration(new CodeTypeReference(typeof (AssemblyVersionAttribute)), new CodeAttributeArgument(new CodePrimitiveExpression(version.ToString()))));
 
-            CodeTypeDeclaration type = new CodeTypeDeclaration("DynamicAssembly.SecureLicenseManager");
+            CodeTypeDeclaration type = new CodeTypeDeclaration("SecureLicenseManager");
             samples.Types.Add(type);
 
             CodeMemberMethod method = new CodeMemberMethod();

@@ -287,6 +287,7 @@ namespace ZaltaVex.Licensing.Management.v5
 			outfile.Indentation					= 1;
 			outfile.Formatting					= Formatting.Indented;
 			outfile.Namespaces					= true;
+			outfile.WriteStartDocument();
 		}
 	}
 }

@@ -198,7 +198,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 		{
 			foreach (ProcessClient pc in this.clients)
 			{
-				if (pc.Client == client)
+				if (CommunicationHelper.IsSameChannel(pc.Client, client))
 					return pc;
 			}
 			return null;

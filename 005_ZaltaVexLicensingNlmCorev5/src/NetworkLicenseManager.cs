@@ -127,12 +127,12 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
         internal ZaltaVex.Licensing.Nlm.v5.NetworkLicenseLimit LicensedCapacity { get; private set; }
         internal ServiceHost ControllerHost { get; private set; }
 
-        NetworkLicenseController Controller
+        NetworkLicenseMonitorController Controller
         {
             get
             {
                 if (this.ControllerHost != null)
-                    return this.ControllerHost.SingletonInstance as NetworkLicenseController;
+                    return this.ControllerHost.SingletonInstance as NetworkLicenseMonitorController;
                 return null;
             }
         }
@@ -345,7 +345,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
                 foreach (var use in useCounts)
                     foreach (var it in use.Value.Instances)
                         foreach (var c in it.Clients)
-                            if (c.Client == client)
+                            if (CommunicationHelper.IsSameChannel(c.Client, client))
                                 return it;
             }
             return null;
@@ -486,7 +486,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 
                 this.Release(i, -1);
                 var message = new NetworkLicenseMessage(NetworkLicenseCommand.Booted);
-                message.Parameters.Add("Command Code", reason);
+                message.Reason = reason;
                 SendToClient(i, message);
             }
             return true;
@@ -502,7 +502,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
                 {
                     try
                     {
-                        process.Client.Send(message.Encrypt(process.SessionKey));
+                        process.Client.OnMessage(message.Encrypt(process.SessionKey));
                     }
                     catch (Exception ex)
                     {

@@ -29,7 +29,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 			}
 
 			var requestMessage = new ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage(cmd, clientConnection.Secret);
-			NetworkLicenseManager.I.Logger.Log(requestMessage.Machine, MessageSeverity.Diagnostic, "command from {0}", requestMessage.Command);
+			NetworkLicenseManager.Instance.Logger.Log(requestMessage.Machine, MessageSeverity.Diagnostic, "command from {0}", requestMessage.Command);
 			requestMessage.Headers.TryGetValue(Constants.Sys_SessionKey, out sessionKey);
 			using (new ReaderWriterHelper(m_lock, true)) {
 				ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage responseMessage;
@@ -55,14 +55,14 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 			}
 
 			var requestMessage = new ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage(shutdownCmd, clientConnection.Secret);
-			NetworkLicenseManager.I.Logger.Log(requestMessage.Machine, MessageSeverity.Diagnostic, "command from {0}", requestMessage.Command);
+			NetworkLicenseManager.Instance.Logger.Log(requestMessage.Machine, MessageSeverity.Diagnostic, "command from {0}", requestMessage.Command);
 			requestMessage.Headers.TryGetValue(Constants.Sys_SessionKey, out sessionKey);
 			GetResponse(clientConnection, requestMessage, sessionKey);
 		}
 
 		public ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage Connect(ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage message, int desiredVersion)
 		{
-			NetworkLicenseManager.I.Logger.Log(message.Machine, MessageSeverity.Normal, "connect");
+			NetworkLicenseManager.Instance.Logger.Log(message.Machine, MessageSeverity.Normal, "connect");
 			if (desiredVersion < 3 || desiredVersion > 3) {
 				throw CreateFault("invalidProtocolVersion", desiredVersion, 3, 3);
 			}
@@ -86,6 +86,12 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 			}
 		}
 
+		public NetworkLicenseAuthorityInfo GetAuthorityInfo()
+		{
+			var certificate = Manager.LicensedCapacity == null ? null : Manager.LicensedCapacity.Certificate;
+			return new NetworkLicenseAuthorityInfo { AuthorityType = Manager.Authority == null ? null : Manager.Authority.GetType().FullName, IssuedTo = certificate == null ? null : certificate.IssuedTo };
+		}
+
 		public void Disconnect()
 		{
 			var client = OperationContext.Current.GetCallbackChannel<INetworkLicenseMonitorControllerClientCallback>();
@@ -93,7 +99,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 			var machine = GetClient(client);
 			if (machine == null) return;
 
-			NetworkLicenseManager.I.Logger.Log(machine.Machine, MessageSeverity.Normal, "client disconnect");
+			NetworkLicenseManager.Instance.Logger.Log(machine.Machine, MessageSeverity.Normal, "client disconnect");
 			using (new ReaderWriterHelper(m_lock, true)) { m_clients.Remove(machine); }
 		}
 
@@ -155,7 +161,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 		{
 			var reason = new FaultReason(e.Message);
 			var fex = new FaultException<ZaltaVex.Licensing.Nlm.v5.NetworkLicenseServiceExceptionDetails>(e, reason);
-			NetworkLicenseManager.I.Logger.Log(null, e);
+			NetworkLicenseManager.Instance.Logger.Log(null, e);
 			return fex;
 		}
 
@@ -177,7 +183,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 			exceptionDetails.Title = e.Title;
 			exceptionDetails.Message = e.Message;
 
-			NetworkLicenseManager.I.Logger.Log(null, exceptionDetails);
+			NetworkLicenseManager.Instance.Logger.Log(null, exceptionDetails);
 			var message = new ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage(NetworkLicenseCommand.AppLicenseError);
 
 			message.Headers.Add(Constants.Sys_ErrorTitle, exceptionDetails.Title);
@@ -213,7 +219,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 
 		private static NetworkLicenseManager Manager
 		{
-			get { return NetworkLicenseManager.I; }
+			get { return NetworkLicenseManager.Instance; }
 		}
 
 		private Client GetClient(INetworkLicenseMonitorControllerClientCallback e, ZaltaVex.Licensing.Nlm.v5.Machine machine)
@@ -222,7 +228,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 			{
 				// Find a client that has the same callback context
 				foreach (var m in m_clients) {
-					if (m.Callback == e) return m;
+					if (CommunicationHelper.IsSameChannel(m.Callback, e)) return m;
 				}
 
 				helper.UpgradeToWriter();
@@ -247,7 +253,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 			{
 				foreach (var m in m_clients)
 				{
-					if (m.Callback == e) return m;
+					if (CommunicationHelper.IsSameChannel(m.Callback, e)) return m;
 				}
 			}
 			return null;

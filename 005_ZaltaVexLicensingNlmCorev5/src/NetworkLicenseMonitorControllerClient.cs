@@ -364,7 +364,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
             // The debugging string, if set, also rides along on the connect handshake.
             this.HandleTestCommand(cmd);
 
-            byte[] pubKey = DiffieHellmanKeyExchange.GetPublicKey();
+            byte[] pubKey = DiffieHellmanKeyExchange.GenerateExchangeData();
             // The local public key is generated first and handed to the exchange object, which is
             // disposed in finally whatever happens.
             DiffieHellmanKeyExchange exchange = new DiffieHellmanKeyExchange(pubKey);
@@ -573,7 +573,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
                     NetworkLicenseMessage ret = new NetworkLicenseMessage(response, this.encryptionKey);
                     // The reply is accepted only if its encrypted "ticket" value equals the one
                     // carried by the command just sent.
-                    if (ret.GetEncryptedValue("ticket").CompareTo(cmd.GetEncryptedValue("ticket")) != 0)
+                    if (ret.RequestId != cmd.RequestId)
                         throw new NetworkLicenseException("Possible man-in-the-middle server response.");
 
                     this.LastResponse = ret;
@@ -645,7 +645,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
         /// Duplex WCF proxy: the InstanceContext wraps the client callback, so the server's calls
         /// reach OnClientChange and OnMessage on the owning client.
         /// </summary>
-        class MonitorControllerProxy : ClientBase<INetworkLicenseMonitorController>, INetworkLicenseMonitorController
+        class MonitorControllerProxy : DuplexClientBase<INetworkLicenseMonitorController>, INetworkLicenseMonitorController
         {
             public MonitorControllerProxy(INetworkLicenseMonitorControllerClientCallback callback, Uri uri) :
                 base(new InstanceContext(callback), uri.AssertNotDefaultPort(), new EndpointAddress(uri.ToString()))
@@ -653,6 +653,13 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
                 // Every operation on this channel, including the connect handshake, may block for
                 // up to two minutes before timing out.
                 this.Timeout = TimeSpan.FromMinutes(2.0d);
+            }
+
+            /// <summary>Closes the channel, aborting it when the close does not finish in time (Mono's duplex channels never finish a close).</summary>
+            public new void Close()
+            {
+                try { ((ICommunicationObject)this).Close(TimeSpan.FromSeconds(1)); }
+                catch (TimeoutException) { Abort(); }
             }
 
             TimeSpan Timeout

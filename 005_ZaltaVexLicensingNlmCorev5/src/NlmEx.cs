@@ -15,7 +15,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5 {
         #region Properties (1) 
 
         private static NetworkLicenseManager NlmService {
-            get { return NetworkLicenseManager.Default; }
+            get { return NetworkLicenseManager.Instance; }
         }
 
         #endregion Properties 
@@ -40,7 +40,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5 {
 				client = new ProcessClient(callback, message.GetProcessId());
 				instance = NlmService.ConnectLicenseInstance(message.GetMachine(), message.GetIsolationKey(), client);
 				instance.ProtocolVersion = desiredVersion;
-                instance.Username = message.GetStringData("USERNAME");
+                instance.Username = message.GetStringData("LoggedOnUser");
 
 				//generate the keys
 				if (!message.TryGetStringData(NetworkLicenseMessage.PublicKey, out clientPubKey) || !message.TryGetStringData(NetworkLicenseMessage.Nounce, out nounce))
@@ -135,10 +135,10 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5 {
 			NetworkLicenseMessage msg = new NetworkLicenseMessage(NetworkLicenseCommand.GetLicense);
 
 			if(instance.Usage == NetworkLicenseUsage.CheckedOut)
-				msg.SetStringData("COUNTIL", instance.CheckedOutUntil.ToString("o"));
+				msg.SetStringData(NetworkLicenseMessage.WellKnownValues.CheckedOutUntil, instance.CheckedOutUntil.ToString("o"));
 		
 			if(instance.Usage == NetworkLicenseUsage.OverUse)
-				msg.SetStringData(NetworkLicenseMessage.LicenseUsage, "OverUse");
+				msg.SetStringData(NetworkLicenseMessage.LicenseUsage, bool.TrueString);
 			
 			return msg;
 		}
@@ -180,7 +180,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5 {
 						}
                         break;
                     case NetworkLicenseCommand.CheckOut:
-                        NlmService.Checkout(instance, received.GetDateData("COUNTIL", DateTime.MinValue), received.GetStringData(NetworkLicenseMessage.CheckedOutReason));
+                        NlmService.Checkout(instance, received.GetDateData(NetworkLicenseMessage.WellKnownValues.CheckedOutUntil, DateTime.MinValue), received.GetStringData(NetworkLicenseMessage.CheckedOutReason));
 						NlmService.Logger.Log(received.GetMachine(), MessageSeverity.Information, "License checked out by {0}", instance.Username);
 						return NetworkLicenseMonitorService.GetResponse(instance);
                     case NetworkLicenseCommand.CheckIn:
@@ -211,7 +211,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5 {
 		#region INetworkLicenseRegistrar Members
 
 		public byte[] GetClientLicense() {
-            LicenseFile clientLicense = NetworkLicenseManager.Default.Authority.GetClientLicenseFile();
+            LicenseFile clientLicense = NetworkLicenseManager.Instance.Authority.GetClientLicenseFile();
 			if (clientLicense == null)
 				return null;
 			using(MemoryStream ms = new MemoryStream()) {

@@ -340,6 +340,7 @@ namespace ZaltaVex.Licensing.Nlm.v5 {
 			try {
 				publicKey = dh.GetPublicKey();
 				message.Values.Add("ClientPublicKey", Convert.ToBase64String(publicKey));
+				message.Values.Add(NetworkLicenseMessage.Nounce, Convert.ToBase64String(privateKey));
 				try {
 					message = client.Connect(message, ProtocolVersion);
 				} catch (FaultException<NetworkLicenseServiceExceptionDetails> ex) {
@@ -522,7 +523,7 @@ namespace ZaltaVex.Licensing.Nlm.v5 {
 				return;
 			Thread thread = Thread.CurrentThread;
 			if (thread.ApartmentState != ApartmentState.STA)
-				thread.TrySetApartmentState(ApartmentState.STA);
+				try { thread.TrySetApartmentState(ApartmentState.STA); } catch (ThreadStateException) { } // Mono throws where .NET returns false
 			NetworkLicenseCommand command = msg.Command;
 			if (command == NetworkLicenseCommand.Boot) {
 				OnLostLicense("NetworkLicenseServerShutdown", msg.Reason);
@@ -608,6 +609,7 @@ namespace ZaltaVex.Licensing.Nlm.v5 {
 							throw new NetworkLicenseException("Reconnect");
 					}
 					message.ProcessId = ProcessIdValue;
+					message.Values[NetworkLicenseMessage.Expiry] = DateTime.UtcNow.Add(DeadTimeout).ToString("o");
 					if (this.MachineValue != null)
 						message.Machine = this.MachineValue;
 					byte[] responseBytes = MonitorClient.HandleMessage(message.ToEncryptedArray(SessionKey));

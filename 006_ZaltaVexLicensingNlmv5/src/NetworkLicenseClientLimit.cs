@@ -247,6 +247,12 @@ namespace ZaltaVex.Licensing.Nlm.v5
             get { return "ZaltaVex Network License Client"; }
         }
 
+        /// <summary>The policy under this limit: its child limits.</summary>
+        public LimitCollection MyPolicy
+        {
+            get { return Limits; }
+        }
+
         [Browsable( false )]
         public int ResolvedPort
         {
@@ -434,7 +440,7 @@ namespace ZaltaVex.Licensing.Nlm.v5
                 {
                     switch ( reader.LocalName )
                     {
-                        case "NetworkLicenseCertificate":
+                        case "Certificate":
                             certificate = new NetworkLicenseCertificate( reader );
                             break;
                         case LicenseLimit.LimitElementName:

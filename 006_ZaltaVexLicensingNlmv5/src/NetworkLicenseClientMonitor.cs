@@ -89,6 +89,11 @@ namespace ZaltaVex.Licensing.Nlm.v5
             get { return client != null && client.IsConnected; }
         }
 
+        public LimitCollection MyPolicy
+        {
+            get { return limit.MyPolicy; }
+        }
+
         public NetworkLicenseClientLimit Limit
         {
             get { return limit; }
@@ -284,7 +289,7 @@ namespace ZaltaVex.Licensing.Nlm.v5
             if (Limit.CheckedOutUntil > DateTime.UtcNow)
                 return ValidationResult.Invalid;
 
-            return Connect(context);
+            return AutomaticCheckout(context);
         }
 
         private ValidationResult Connect(ValidationRecord notification)
@@ -371,7 +376,7 @@ namespace ZaltaVex.Licensing.Nlm.v5
             return ValidationResult.Succeeded;
         }
 
-        private ValidationResult Connect(SecureLicenseContext context)
+        private ValidationResult AutomaticCheckout(SecureLicenseContext context)
         {
 
             switch (NetworkLicense.AutomaticCheckout(context, Limit, "ConnectToMonitor"))

@@ -18,6 +18,13 @@ namespace ZaltaVex.Licensing.Nlm.v5
 			set { InnerChannel.OperationTimeout = value; }
 		}
 		
+		/// <summary>Closes the channel, aborting it when the close does not finish in time (Mono's duplex channels never finish a close).</summary>
+		public new void Close()
+		{
+			try { ((ICommunicationObject)this).Close(TimeSpan.FromSeconds(1)); }
+			catch (TimeoutException) { Abort(); }
+		}
+
 		public NetworkLicenseMessage Connect(NetworkLicenseMessage message, int desiredVersion)
 		{
 			return this.Channel.Connect(message, desiredVersion);

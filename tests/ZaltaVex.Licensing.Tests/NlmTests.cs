@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.ServiceModel;
+using System.Threading;
+using ZaltaVex.Licensing.Nlm.Core.v5;
+using ZaltaVex.Licensing.Nlm.v5;
+using Xunit;
+
+namespace ZaltaVex.Licensing.Nlm.v5
+{
+	/// <summary>The authority the console start finds by name; as the shipped authority, it refuses without a signed licence.</summary>
+	public class CustomNetworkLicenseAuthority : NetworkLicenseAuthority { }
+}
+
+namespace ZaltaVex.Licensing.Tests
+{
+	[Collection("nlm")]
+	public class NlmTests
+	{
+		readonly NlmFixture fx;
+		public NlmTests(NlmFixture fx) { this.fx = fx; }
+
+		// Job 1: connect, use granted / grace / refused by capacity, release, checkout, checkin; logged and stored.
+		[Fact]
+		public void Clients_AreGrantedOrRefusedByCapacity_ReleaseCheckOutAndIn_ManagerLogsAndStores()
+		{
+			var a = fx.ConnectBehindGate("PC-A", 101);
+			var b = fx.ConnectBehindGate("PC-B", 102);
+			var c = fx.ConnectBehindGate("PC-C", 103);
+			try
+			{
+				a.RequestUse();
+				Assert.True(a.HasLicense);
+				Assert.False(a.HasGraceLicense);
+				b.RequestUse();
+				Assert.True(b.HasGraceLicense);
+				Assert.Throws<NetworkLicenseException>(() => c.RequestUse());
+				Assert.False(c.HasLicense);
+
+				Assert.True(a.ReleaseUse());
+				Assert.False(a.HasLicense);
+				Assert.DoesNotContain(fx.StoredInstances(), i => i.Machine.Name == "PC-A");
+
+				c.RequestUse();
+				DateTime until = c.Checkout(DateTime.UtcNow.AddDays(2), "trip");
+				Assert.True(until > DateTime.UtcNow.AddDays(1));
+				var stored = fx.StoredInstances().Single(i => i.Machine.Name == "PC-C");
+				Assert.Equal(NetworkLicenseUsage.CheckedOut, stored.Usage);
+				Assert.Equal("trip", stored.CheckedOutReason);
+				Assert.Equal("tester-PC-C", stored.Username);
+
+				c.Checkin();
+				Assert.Equal(DateTime.MinValue, c.CheckedOutUntil);
+				Assert.Equal(NetworkLicenseUsage.InUse, fx.StoredInstances().Single(i => i.Machine.Name == "PC-C").Usage);
+
+				foreach (var step in new[] { "Client requesting connection.", "Request to use granted", "License usage temporarily denied", "License released", "License checked out by tester-PC-C", "License checked in" })
+					Assert.True(fx.Logged(step), step);
+			}
+			finally
+			{
+				a.Dispose(); b.Dispose(); c.Dispose();
+			}
+			Assert.DoesNotContain(fx.StoredInstances(), i => i.Machine.Name.StartsWith("PC-"));
+		}
+
+		[Fact]
+		public void Client_Connect_IsRefusedByTheCertificateCheck()
+		{
+			using (var client = new NetworkLicenseClient(null, fx.Authority.Certificate))
+			{
+				var ex = Assert.Throws<NetworkLicenseException>(() => client.Connect(fx.MonitorUri));
+				Assert.Equal("CertificateSignatureInvalid", ex.ErrorId);
+				Assert.False(client.IsConnected);
+			}
+		}
+
+		[Fact]
+		public void ConsoleStart_RefusesToRunWithoutAValidLicense()
+		{
+			string dir = AppDomain.CurrentDomain.BaseDirectory;
+			File.WriteAllText(Path.Combine(dir, "ZaltaVex.Licensing.Nlm.Host.exe.config"),
+				"<configuration><appSettings><add key=\"Nlm.Port\" value=\"" + (fx.Port + 1) + "\"/><add key=\"Nlm.DataPath\" value=\"" + fx.DataPath +
+				"\"/><add key=\"Nlm.Authority\" value=\"" + typeof(NlmTests).Assembly.Location + "\"/></appSettings></configuration>");
+			var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "ZaltaVex.Licensing.Nlm.Host.exe") + "\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+			using (var p = Process.Start(psi))
+			{
+				string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
+				Assert.True(p.WaitForExit(60000));
+				Assert.Equal(1, p.ExitCode);
+				Assert.Contains("NoValidLicense", output);
+			}
+		}
+
+		[Fact]
+		public void Monitor_RejectsOtherProtocolVersions()
+		{
+			var client = new NetworkLicenseClient(null, fx.Authority.Certificate);
+			var monitor = new NetworkLicenseMonitorClient(client, fx.MonitorUri);
+			try
+			{
+				var ex = Assert.Throws<FaultException<NetworkLicenseServiceExceptionDetails>>(() => monitor.Connect(new NetworkLicenseMessage(NetworkLicenseCommand.Connect), 2));
+				Assert.Contains("Unsupported protocol", ex.Detail.Message);
+			}
+			finally { monitor.Abort(); }
+		}
+
+		[Fact]
+		public void Monitor_RejectsMessagesWithoutExpiry_AndDisconnectWhileInUse()
+		{
+			var client = fx.ConnectBehindGate("PC-E", 301);
+			try
+			{
+				var noExpiry = new NetworkLicenseMessage(NetworkLicenseCommand.RequestUse) { Machine = client.Machine, ProcessId = 301 };
+				var ex = Assert.Throws<FaultException<NetworkLicenseServiceExceptionDetails>>(() => client.MonitorClient.HandleMessage(noExpiry.ToEncryptedArray(client.SessionKey)));
+				Assert.Contains("Connection was not established", ex.Detail.Message);
+
+				client.RequestUse();
+				var disconnect = new NetworkLicenseMessage(NetworkLicenseCommand.Disconnect) { Machine = client.Machine, ProcessId = 301 };
+				disconnect.Values[NetworkLicenseMessage.Expiry] = DateTime.UtcNow.AddMinutes(1).ToString("o");
+				var fault = Assert.ThrowsAny<FaultException>(() => client.MonitorClient.HandleMessage(disconnect.ToEncryptedArray(client.SessionKey)));
+				Assert.Contains("The instance was in use", fault.Message);
+				Assert.True(client.HasLicense);
+			}
+			finally { client.Dispose(); }
+		}
+
+		// Job 2: the admin client's commands against the running manager.
+		[Fact]
+		public void AdminClient_Configuration_Status_AndBoot()
+		{
+			var held = fx.ConnectBehindGate("PC-D", 201);
+			string lostReason = null;
+			var lost = new ManualResetEvent(false);
+			held.LostLicense += (s, e) => { lostReason = e.Reason; lost.Set(); };
+			try
+			{
+				held.RequestUse();
+				using (var admin = new NetworkLicenseMonitorControllerClient())
+				{
+					admin.Connect(fx.ControllerUri);
+					Assert.Equal(typeof(BehindGateAuthority).FullName, admin.GetAuthorityInfo().AuthorityType);
+
+					var config = admin.GetConfiguration();
+					Assert.Equal(fx.Port, config.Port);
+					config.HeartbeatInterval = TimeSpan.FromSeconds(42);
+					Assert.False(admin.SetConfiguration(config));
+					Assert.Equal(TimeSpan.FromSeconds(42), admin.GetConfiguration().HeartbeatInterval);
+					Assert.Equal(TimeSpan.FromSeconds(42), NetworkLicenseManager.Instance.Config.HeartbeatInterval);
+
+					var seen = new ManualResetEvent(false);
+					admin.ClientChanged += (s, e) => { if (e.Status.Machine.Name == "PC-D" && e.Status.Usage == NetworkLicenseUsage.InUse) seen.Set(); };
+					admin.RefreshStatus();
+					Assert.True(seen.WaitOne(15000));
+					Assert.True(fx.Logged("pong"));
+
+					admin.Boot(held.Machine, null, "maintenance");
+					Assert.True(lost.WaitOne(15000));
+					Assert.Equal("maintenance", lostReason);
+					Assert.False(held.HasLicense);
+
+					var ex = Assert.Throws<NetworkLicenseServiceException>(() => admin.Boot(new Machine("PC-NONE", "127.0.0.1"), null, "x"));
+					Assert.Contains("does not have active use", ex.Message);
+				}
+			}
+			finally
+			{
+				held.Dispose();
+			}
+		}
+	}
+}
