@@ -567,13 +567,11 @@ namespace LightSwitchApplication
                 }
                 
                 /// <summary>
-                /// Returns null, so this table supplies no query for Charge. That differs from the
-                /// two collections below, whose CreateQuery hooks call a query method on d. The
-                /// args array is ignored.
+                /// Reads the charge whose Id is the screen's ChargeId. The args array is ignored.
                 /// </summary>
                 private static Microsoft.LightSwitch.IDataServiceQueryable _Charge_CreateQuery(global::LightSwitchApplication.AddOrEditCharge.DetailsClass d, object[] args)
                 {
-                    return null;
+                    return new Microsoft.LightSwitch.DataServiceQueryable<MedicalEventCharge>(() => System.Linq.Enumerable.Where(new[] { d.Screen.DataWorkspace.MedicalExpenseServiceData.MedicalEventCharges_SingleOrDefault(d.Screen.ChargeId) }, c => c != null));
                 }
                 
                 /// <summary>

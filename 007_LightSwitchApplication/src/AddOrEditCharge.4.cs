@@ -11,7 +11,6 @@ namespace LightSwitchApplication
         /// <summary>
         /// Microsoft.LightSwitch: Returns the data contract for the screen.  You do not call this yourself.
         /// </summary>
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public partial class DetailsClass
         {
             /// <summary>

@@ -14,7 +14,6 @@ namespace LightSwitchApplication
     /// <summary>
     /// No modifications should be made to this partial class.
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
     public sealed partial class AddOrEditCharge : ScreenObject<AddOrEditCharge, AddOrEditCharge.DetailsClass>
     {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -13,13 +13,13 @@ namespace LightSwitchApplication
         private void CreateAppeals_Created()
         {
             // With no selection, or with EobIsSimple null or false, the full group is shown.
-            LightSwitchUtilities.MonitorForChanges(this, (proxy) => {
+            LightSwitchUtilities.MonitorForChanges<CreateAppeals, CreateAppeals.DetailsClass>(this, (proxy) => {
                 proxy.IsVisible = this.GetMedicalEventChargesInSubmitAppealStatus.SelectedItem == null || !this.GetMedicalEventChargesInSubmitAppealStatus.SelectedItem.EobIsSimple.GetValueOrDefault();
             }, new System.ComponentModel.INotifyPropertyChanged[] { this.GetMedicalEventChargesInSubmitAppealStatus.SelectedItem, this.GetMedicalEventChargesInSubmitAppealStatus }, "FullEobGroup");
             
             // This is the exact complement of the rule above, so the simple group shows only for a
             // selected charge whose flag is true.
-            LightSwitchUtilities.MonitorForChanges(this, (proxy) => {
+            LightSwitchUtilities.MonitorForChanges<CreateAppeals, CreateAppeals.DetailsClass>(this, (proxy) => {
                 proxy.IsVisible = this.GetMedicalEventChargesInSubmitAppealStatus.SelectedItem != null && this.GetMedicalEventChargesInSubmitAppealStatus.SelectedItem.EobIsSimple.GetValueOrDefault();
             }, new System.ComponentModel.INotifyPropertyChanged[] { this.GetMedicalEventChargesInSubmitAppealStatus.SelectedItem, this.GetMedicalEventChargesInSubmitAppealStatus }, "SimpleEobGroup");
         }

@@ -37,7 +37,7 @@ namespace LightSwitchApplication
             claimCreationModalManager = new Valrelia.Core.Silverlight.Lsui.ModalWindowManager<CreateClaims, DetailsClass>(this, "ClaimCreationModal");
             claimCreationModalManager.Initialize();
 
-            Valrelia.Core.Silverlight.Lsui.LightSwitchUtilities.MonitorForChanges(this, proxy => proxy.IsVisible = String.IsNullOrEmpty(FilterParameter_Ids), this, "Filter");
+            Valrelia.Core.Silverlight.Lsui.LightSwitchUtilities.MonitorForChanges<CreateClaims, CreateClaims.DetailsClass>(this, proxy => proxy.IsVisible = String.IsNullOrEmpty(FilterParameter_Ids), this, "Filter");
             
             this.FindControl("FilterParameter_Biller").IsVisible = LightSwitchApplication.Application.LicenseInfo.IsSylelix;
         }

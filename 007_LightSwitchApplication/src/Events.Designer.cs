@@ -16,7 +16,6 @@ namespace LightSwitchApplication
     using Microsoft.LightSwitch.Presentation.Extensions;
     using Valrelia.Core.Data;
     using Valrelia.Core.Silverlight.Lsui;
-    using Valrelia.MediExp.Business;
     using Valrelia.Core.Data.Excel;
     using Valrelia.Core.Silverlight.Lsui.Data.Excel;
     using Microsoft.LightSwitch.Threading;
@@ -24,7 +23,7 @@ namespace LightSwitchApplication
     public sealed class Events : Microsoft.LightSwitch.Framework.Client.ScreenObject<Events, Events.DetailsClass>
     {
         private static Valrelia.Core.Silverlight.Lsui.LocalPropertyValueMaintainer filterValueMaintainer;
-        private Valrelia.Core.Silverlight.Lsui.DataGridManager<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.MedicalEvent> eventGridManager;
+        private Valrelia.Core.Silverlight.Lsui.DataGridManager<Events, Events.DetailsClass, global::LightSwitchApplication.MedicalEvent> eventGridManager;
         /// <summary>
         /// For internal use only.
         /// </summary>
@@ -78,7 +77,7 @@ namespace LightSwitchApplication
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public Microsoft.LightSwitch.Framework.Client.VisualCollection<global::Valrelia.MediExp.Business.MedicalEvent> MedicalEvents
+        public Microsoft.LightSwitch.Framework.Client.VisualCollection<global::LightSwitchApplication.MedicalEvent> MedicalEvents
         {
             get
             {
@@ -159,7 +158,7 @@ namespace LightSwitchApplication
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-        public global::Valrelia.MediExp.Business.Patient FilterParameter_Patient
+        public global::LightSwitchApplication.Patient FilterParameter_Patient
         {
             get
             {
@@ -176,7 +175,7 @@ namespace LightSwitchApplication
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-        public global::Valrelia.MediExp.Business.Provider FilterParameter_Provider
+        public global::LightSwitchApplication.Provider FilterParameter_Provider
         {
             get
             {
@@ -193,7 +192,7 @@ namespace LightSwitchApplication
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-        public global::Valrelia.MediExp.Business.Biller FilterParameter_Biller
+        public global::LightSwitchApplication.Biller FilterParameter_Biller
         {
             get
             {
@@ -210,7 +209,7 @@ namespace LightSwitchApplication
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public Microsoft.LightSwitch.Framework.Client.VisualCollection<global::Valrelia.MediExp.Business.Provider> GetFilteredProviders
+        public Microsoft.LightSwitch.Framework.Client.VisualCollection<global::LightSwitchApplication.Provider> GetFilteredProviders
         {
             get
             {
@@ -223,7 +222,7 @@ namespace LightSwitchApplication
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::Valrelia.MediExp.Business.MedicalEventStatus FilterParameter_Status
+        public global::LightSwitchApplication.MedicalEventStatus FilterParameter_Status
         {
             get
             {
@@ -336,11 +335,11 @@ namespace LightSwitchApplication
                 filterValueMaintainer.ManageLocalScreenProperty<System.Boolean>(Details.Properties.FilterParameter_ShowClosedEvents.Name, false);
                 filterValueMaintainer.ManageLocalScreenProperty<System.Nullable<System.DateTime>>(Details.Properties.FilterParameter_DateRangeStart.Name, null);
                 filterValueMaintainer.ManageLocalScreenProperty<System.Nullable<System.DateTime>>(Details.Properties.FilterParameter_DateRangeEnd.Name, null);
-                filterValueMaintainer.ManageLocalScreenProperty<Valrelia.MediExp.Business.Patient>(Details.Properties.FilterParameter_Patient.Name, null);
-                filterValueMaintainer.ManageLocalScreenProperty<Valrelia.MediExp.Business.Provider>(Details.Properties.FilterParameter_Provider.Name, null);
-                filterValueMaintainer.ManageLocalScreenProperty<Valrelia.MediExp.Business.Biller>(Details.Properties.FilterParameter_Biller.Name, null);
+                filterValueMaintainer.ManageLocalScreenProperty<LightSwitchApplication.Patient>(Details.Properties.FilterParameter_Patient.Name, null);
+                filterValueMaintainer.ManageLocalScreenProperty<LightSwitchApplication.Provider>(Details.Properties.FilterParameter_Provider.Name, null);
+                filterValueMaintainer.ManageLocalScreenProperty<LightSwitchApplication.Biller>(Details.Properties.FilterParameter_Biller.Name, null);
                 filterValueMaintainer.ManageLocalScreenProperty<System.Boolean>(Details.Properties.FilterParameter_ShowOnlyActionableEvents.Name, false);
-                filterValueMaintainer.ManageLocalScreenProperty<Valrelia.MediExp.Business.MedicalEventStatus>(Details.Properties.FilterParameter_Status.Name, null);
+                filterValueMaintainer.ManageLocalScreenProperty<LightSwitchApplication.MedicalEventStatus>(Details.Properties.FilterParameter_Status.Name, null);
                 filterValueMaintainer.ManageLocalScreenProperty<System.String>(Details.Properties.FilterParameter_Reason.Name, null);
             }
             filterValueMaintainer.Engage(this);
@@ -418,7 +417,7 @@ namespace LightSwitchApplication
             private static Entry __EventsEntry = new Entry(__Events_InvokeInitializeDataWorkspace, __Events_InvokeSavingEvent, __Events_InvokeSavedEvent, __Events_InvokeClosingEvent, __Events_InvokeCreated, __Events_InvokeActivated, __Events_InvokeSaveErrorEvent);
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-            private Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.MedicalEvent>.Data _MedicalEvents;
+            private Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::LightSwitchApplication.MedicalEvent>.Data _MedicalEvents;
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             private Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, System.Boolean>.Data _FilterParameter_ShowClosedEvents;
@@ -433,19 +432,19 @@ namespace LightSwitchApplication
             private Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, System.String>.Data _FilterParameter_Reason;
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-            private Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Patient>.Data _FilterParameter_Patient;
+            private Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Patient>.Data _FilterParameter_Patient;
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-            private Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Provider>.Data _FilterParameter_Provider;
+            private Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Provider>.Data _FilterParameter_Provider;
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-            private Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Biller>.Data _FilterParameter_Biller;
+            private Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Biller>.Data _FilterParameter_Biller;
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-            private Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Provider>.Data _GetFilteredProviders;
+            private Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Provider>.Data _GetFilteredProviders;
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-            private Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.MedicalEventStatus>.Data _FilterParameter_Status;
+            private Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.MedicalEventStatus>.Data _FilterParameter_Status;
             
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             private Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, System.Boolean>.Data _FilterParameter_ShowOnlyActionableEvents;
@@ -606,11 +605,11 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Gets a runtime representation of the MedicalEvents screen collection property.
                 /// </summary>
-                public new Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.MedicalEvent> MedicalEvents
+                public new Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::LightSwitchApplication.MedicalEvent> MedicalEvents
                 {
                     get
                     {
-                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.MedicalEvent>)(this.GetItem(DetailsClass.PropertySetProperties.MedicalEvents)));
+                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::LightSwitchApplication.MedicalEvent>)(this.GetItem(DetailsClass.PropertySetProperties.MedicalEvents)));
                     }
                 }
                 
@@ -661,55 +660,55 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Gets a runtime representation of the FilterParameter_Patient screen local property.
                 /// </summary>
-                public new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Patient> FilterParameter_Patient
+                public new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Patient> FilterParameter_Patient
                 {
                     get
                     {
-                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Patient>)(this.GetItem(DetailsClass.PropertySetProperties.FilterParameter_Patient)));
+                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Patient>)(this.GetItem(DetailsClass.PropertySetProperties.FilterParameter_Patient)));
                     }
                 }
                 
                 /// <summary>
                 /// Gets a runtime representation of the FilterParameter_Provider screen local property.
                 /// </summary>
-                public new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Provider> FilterParameter_Provider
+                public new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Provider> FilterParameter_Provider
                 {
                     get
                     {
-                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Provider>)(this.GetItem(DetailsClass.PropertySetProperties.FilterParameter_Provider)));
+                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Provider>)(this.GetItem(DetailsClass.PropertySetProperties.FilterParameter_Provider)));
                     }
                 }
                 
                 /// <summary>
                 /// Gets a runtime representation of the FilterParameter_Biller screen local property.
                 /// </summary>
-                public new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Biller> FilterParameter_Biller
+                public new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Biller> FilterParameter_Biller
                 {
                     get
                     {
-                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Biller>)(this.GetItem(DetailsClass.PropertySetProperties.FilterParameter_Biller)));
+                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Biller>)(this.GetItem(DetailsClass.PropertySetProperties.FilterParameter_Biller)));
                     }
                 }
                 
                 /// <summary>
                 /// Gets a runtime representation of the GetFilteredProviders screen collection property.
                 /// </summary>
-                public new Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Provider> GetFilteredProviders
+                public new Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Provider> GetFilteredProviders
                 {
                     get
                     {
-                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Provider>)(this.GetItem(DetailsClass.PropertySetProperties.GetFilteredProviders)));
+                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Provider>)(this.GetItem(DetailsClass.PropertySetProperties.GetFilteredProviders)));
                     }
                 }
                 
                 /// <summary>
                 /// Gets a runtime representation of the FilterParameter_Status screen local property.
                 /// </summary>
-                public new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.MedicalEventStatus> FilterParameter_Status
+                public new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.MedicalEventStatus> FilterParameter_Status
                 {
                     get
                     {
-                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.MedicalEventStatus>)(this.GetItem(DetailsClass.PropertySetProperties.FilterParameter_Status)));
+                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.MedicalEventStatus>)(this.GetItem(DetailsClass.PropertySetProperties.FilterParameter_Status)));
                     }
                 }
                 
@@ -886,9 +885,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Gets a strong type identifier for the MedicalEvents screen collection property.
                 /// </summary>
-                public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.MedicalEvent>.Entry MedicalEvents = new Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.MedicalEvent>.Entry("MedicalEvents", _MedicalEvents_Stub, _MedicalEvents_Validate, _MedicalEvents_CreateQuery, _MedicalEvents_SelectionChanged, _MedicalEvents_OnCollectionChanged, _MedicalEvents_OnLoaded);
+                public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::LightSwitchApplication.MedicalEvent>.Entry MedicalEvents = new Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::LightSwitchApplication.MedicalEvent>.Entry("MedicalEvents", _MedicalEvents_Stub, _MedicalEvents_Validate, _MedicalEvents_CreateQuery, _MedicalEvents_SelectionChanged, _MedicalEvents_OnCollectionChanged, _MedicalEvents_OnLoaded);
                 
-                private static void _MedicalEvents_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Events.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.MedicalEvent>.Data> c, Events.DetailsClass d, System.Object sf)
+                private static void _MedicalEvents_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Events.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::LightSwitchApplication.MedicalEvent>.Data> c, Events.DetailsClass d, System.Object sf)
                 {
                     c(d, ref d._MedicalEvents, sf);
                 }
@@ -989,9 +988,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Gets a strong type identifier for the FilterParameter_Patient screen local property.
                 /// </summary>
-                public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Patient>.Entry FilterParameter_Patient = new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Patient>.Entry("FilterParameter_Patient", false, _FilterParameter_Patient_Stub, _FilterParameter_Patient_Validate, _FilterParameter_Patient_OnValueChanged);
+                public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Patient>.Entry FilterParameter_Patient = new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Patient>.Entry("FilterParameter_Patient", false, _FilterParameter_Patient_Stub, _FilterParameter_Patient_Validate, _FilterParameter_Patient_OnValueChanged);
                 
-                private static void _FilterParameter_Patient_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Events.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Patient>.Data> c, Events.DetailsClass d, System.Object sf)
+                private static void _FilterParameter_Patient_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Events.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Patient>.Data> c, Events.DetailsClass d, System.Object sf)
                 {
                     c(d, ref d._FilterParameter_Patient, sf);
                 }
@@ -1007,9 +1006,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Gets a strong type identifier for the FilterParameter_Provider screen local property.
                 /// </summary>
-                public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Provider>.Entry FilterParameter_Provider = new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Provider>.Entry("FilterParameter_Provider", false, _FilterParameter_Provider_Stub, _FilterParameter_Provider_Validate, _FilterParameter_Provider_OnValueChanged);
+                public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Provider>.Entry FilterParameter_Provider = new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Provider>.Entry("FilterParameter_Provider", false, _FilterParameter_Provider_Stub, _FilterParameter_Provider_Validate, _FilterParameter_Provider_OnValueChanged);
                 
-                private static void _FilterParameter_Provider_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Events.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Provider>.Data> c, Events.DetailsClass d, System.Object sf)
+                private static void _FilterParameter_Provider_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Events.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Provider>.Data> c, Events.DetailsClass d, System.Object sf)
                 {
                     c(d, ref d._FilterParameter_Provider, sf);
                 }
@@ -1025,9 +1024,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Gets a strong type identifier for the FilterParameter_Biller screen local property.
                 /// </summary>
-                public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Biller>.Entry FilterParameter_Biller = new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Biller>.Entry("FilterParameter_Biller", false, _FilterParameter_Biller_Stub, _FilterParameter_Biller_Validate, _FilterParameter_Biller_OnValueChanged);
+                public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Biller>.Entry FilterParameter_Biller = new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Biller>.Entry("FilterParameter_Biller", false, _FilterParameter_Biller_Stub, _FilterParameter_Biller_Validate, _FilterParameter_Biller_OnValueChanged);
                 
-                private static void _FilterParameter_Biller_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Events.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Biller>.Data> c, Events.DetailsClass d, System.Object sf)
+                private static void _FilterParameter_Biller_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Events.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Biller>.Data> c, Events.DetailsClass d, System.Object sf)
                 {
                     c(d, ref d._FilterParameter_Biller, sf);
                 }
@@ -1043,9 +1042,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Gets a strong type identifier for the GetFilteredProviders screen collection property.
                 /// </summary>
-                public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Provider>.Entry GetFilteredProviders = new Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Provider>.Entry("GetFilteredProviders", _GetFilteredProviders_Stub, _GetFilteredProviders_Validate, _GetFilteredProviders_CreateQuery, _GetFilteredProviders_SelectionChanged, _GetFilteredProviders_OnCollectionChanged, _GetFilteredProviders_OnLoaded);
+                public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Provider>.Entry GetFilteredProviders = new Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Provider>.Entry("GetFilteredProviders", _GetFilteredProviders_Stub, _GetFilteredProviders_Validate, _GetFilteredProviders_CreateQuery, _GetFilteredProviders_SelectionChanged, _GetFilteredProviders_OnCollectionChanged, _GetFilteredProviders_OnLoaded);
                 
-                private static void _GetFilteredProviders_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Events.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.Provider>.Data> c, Events.DetailsClass d, System.Object sf)
+                private static void _GetFilteredProviders_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Events.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Events, Events.DetailsClass, global::LightSwitchApplication.Provider>.Data> c, Events.DetailsClass d, System.Object sf)
                 {
                     c(d, ref d._GetFilteredProviders, sf);
                 }
@@ -1074,9 +1073,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Gets a strong type identifier for the FilterParameter_Status screen local property.
                 /// </summary>
-                public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.MedicalEventStatus>.Entry FilterParameter_Status = new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.MedicalEventStatus>.Entry("FilterParameter_Status", false, _FilterParameter_Status_Stub, _FilterParameter_Status_Validate, _FilterParameter_Status_OnValueChanged);
+                public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.MedicalEventStatus>.Entry FilterParameter_Status = new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.MedicalEventStatus>.Entry("FilterParameter_Status", false, _FilterParameter_Status_Stub, _FilterParameter_Status_Validate, _FilterParameter_Status_OnValueChanged);
                 
-                private static void _FilterParameter_Status_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Events.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::Valrelia.MediExp.Business.MedicalEventStatus>.Data> c, Events.DetailsClass d, System.Object sf)
+                private static void _FilterParameter_Status_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Events.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<Events, Events.DetailsClass, global::LightSwitchApplication.MedicalEventStatus>.Data> c, Events.DetailsClass d, System.Object sf)
                 {
                     c(d, ref d._FilterParameter_Status, sf);
                 }

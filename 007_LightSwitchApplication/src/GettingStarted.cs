@@ -132,7 +132,7 @@ namespace LightSwitchApplication
             // comparison ignores letter case. Example: bool.ToString gives True for a true flag,
             // which becomes TRUE. The write and save below run only when the two upper-cased texts
             // differ.
-            if (!ShowGettingStarted.ToString().ToUpperInvariant().Equals(setting.ToString().ToUpperInvariant()))
+            if (!ShowGettingStarted.ToString().ToUpperInvariant().Equals(setting.Value.ToUpperInvariant()))
             {
                 // The flag goes back as bool.ToString text, which is True or False. This is the
                 // same form that bool.Parse reads during setup, so a value saved here parses again

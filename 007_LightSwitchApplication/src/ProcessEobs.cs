@@ -47,7 +47,7 @@ namespace LightSwitchApplication
 
         partial void ProcessEobs_InitializeDataWorkspace(List<IDataService> saveChangesTo)
         {
-            LightSwitchUtilities.AllowCalculatedExpressionsOnFields(this, "EobChargeAmountControl", "EobAllowedAmount", "EobNonAllowedAmountControl", "EobDeductibleControl", "EobCopayControl", "EobCoinsuranceControl", "EobInsurancePaymentControl", "EobMemberResponsibilityControl", "GetMedicalEventChargesInPendingEobStatus_SelectedItem_SimpleEobPatientResponsibility", "GetMedicalEventChargesInPendingEobStatus_SelectedItem_SimpleEobInsuranceReimbursed");
+            LightSwitchUtilities.AllowCalculatedExpressionsOnFields<ProcessEobs, ProcessEobs.DetailsClass>(this, "EobChargeAmountControl", "EobAllowedAmount", "EobNonAllowedAmountControl", "EobDeductibleControl", "EobCopayControl", "EobCoinsuranceControl", "EobInsurancePaymentControl", "EobMemberResponsibilityControl", "GetMedicalEventChargesInPendingEobStatus_SelectedItem_SimpleEobPatientResponsibility", "GetMedicalEventChargesInPendingEobStatus_SelectedItem_SimpleEobInsuranceReimbursed");
 
             // Only the first screen instance registers the filter properties and their defaults,
             // and later instances reuse that registration.

@@ -9,15 +9,15 @@ namespace LightSwitchApplication.Implementation {
                 base(dataService, ((System.ServiceModel.DomainServices.Client.DomainClient)(Microsoft.LightSwitch.ClientGenerated.Implementation.DomainContext.CreateWcfDomainClient<IGoogleCalendarServiceDataContract>(new System.Uri("LightSwitchApplication-Implementation-GoogleCalendarServiceDataDomainService.svc", System.UriKind.Relative))))) {
         }
         
-        public System.ServiceModel.DomainServices.Client.EntitySet<global::LightSwitchApplication.GoogleCalendarServiceCalendar> GoogleCalendarServiceCalendarEntityList {
+        public System.ServiceModel.DomainServices.Client.EntitySet<GoogleCalendarServiceCalendar> GoogleCalendarServiceCalendarEntityList {
             get {
-                return this.EntityContainer.GetEntitySet<global::LightSwitchApplication.GoogleCalendarServiceCalendar>();
+                return this.EntityContainer.GetEntitySet<GoogleCalendarServiceCalendar>();
             }
         }
         
-        public System.ServiceModel.DomainServices.Client.EntitySet<global::LightSwitchApplication.GoogleCalendarServiceEvent> GoogleCalendarServiceEventEntityList {
+        public System.ServiceModel.DomainServices.Client.EntitySet<GoogleCalendarServiceEvent> GoogleCalendarServiceEventEntityList {
             get {
-                return this.EntityContainer.GetEntitySet<global::LightSwitchApplication.GoogleCalendarServiceEvent>();
+                return this.EntityContainer.GetEntitySet<GoogleCalendarServiceEvent>();
             }
         }
         
@@ -51,7 +51,7 @@ namespace LightSwitchApplication.Implementation {
             [System.ServiceModel.Web.WebGetAttribute()]
             System.IAsyncResult BeginGetCalendarsByUser(string frameworkOperators, string username, string password, System.AsyncCallback callback, object asyncState);
             
-            System.ServiceModel.DomainServices.Client.QueryResult<global::LightSwitchApplication.GoogleCalendarServiceCalendar> EndGetCalendarsByUser(System.IAsyncResult result);
+            System.ServiceModel.DomainServices.Client.QueryResult<GoogleCalendarServiceCalendar> EndGetCalendarsByUser(System.IAsyncResult result);
             
             [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GoogleCalendarServiceDataDomainService/GetEventsByUser", ReplyAction="http://tempuri.org/GoogleCalendarServiceDataDomainService/GetEventsByUserResponse")]
             [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.DomainServices.Client.DomainServiceFault), Action="http://tempuri.org/GoogleCalendarServiceDataDomainService/GetEventsByUserDomainService" +
@@ -59,7 +59,7 @@ namespace LightSwitchApplication.Implementation {
             [System.ServiceModel.Web.WebGetAttribute()]
             System.IAsyncResult BeginGetEventsByUser(string frameworkOperators, string username, string password, string eventUrl, System.Nullable<System.DateTime> startDate, System.Nullable<System.DateTime> endDate, System.AsyncCallback callback, object asyncState);
             
-            System.ServiceModel.DomainServices.Client.QueryResult<global::LightSwitchApplication.GoogleCalendarServiceEvent> EndGetEventsByUser(System.IAsyncResult result);
+            System.ServiceModel.DomainServices.Client.QueryResult<GoogleCalendarServiceEvent> EndGetEventsByUser(System.IAsyncResult result);
             
             [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GoogleCalendarServiceDataDomainService/GoogleCalendarServiceCalen" +
                 "dars_Single", ReplyAction="http://tempuri.org/GoogleCalendarServiceDataDomainService/GoogleCalendarServiceCalendars_Sin" +
@@ -69,7 +69,7 @@ namespace LightSwitchApplication.Implementation {
             [System.ServiceModel.Web.WebGetAttribute()]
             System.IAsyncResult BeginGoogleCalendarServiceCalendars_Single(string frameworkOperators, string UniqueId, System.AsyncCallback callback, object asyncState);
             
-            System.ServiceModel.DomainServices.Client.QueryResult<global::LightSwitchApplication.GoogleCalendarServiceCalendar> EndGoogleCalendarServiceCalendars_Single(System.IAsyncResult result);
+            System.ServiceModel.DomainServices.Client.QueryResult<GoogleCalendarServiceCalendar> EndGoogleCalendarServiceCalendars_Single(System.IAsyncResult result);
             
             [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GoogleCalendarServiceDataDomainService/GoogleCalendarServiceCalen" +
                 "dars_SingleOrDefault", ReplyAction="http://tempuri.org/GoogleCalendarServiceDataDomainService/GoogleCalendarServiceCalendars_Sin" +
@@ -79,7 +79,7 @@ namespace LightSwitchApplication.Implementation {
             [System.ServiceModel.Web.WebGetAttribute()]
             System.IAsyncResult BeginGoogleCalendarServiceCalendars_SingleOrDefault(string frameworkOperators, string UniqueId, System.AsyncCallback callback, object asyncState);
             
-            System.ServiceModel.DomainServices.Client.QueryResult<global::LightSwitchApplication.GoogleCalendarServiceCalendar> EndGoogleCalendarServiceCalendars_SingleOrDefault(System.IAsyncResult result);
+            System.ServiceModel.DomainServices.Client.QueryResult<GoogleCalendarServiceCalendar> EndGoogleCalendarServiceCalendars_SingleOrDefault(System.IAsyncResult result);
             
             [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GoogleCalendarServiceDataDomainService/GoogleCalendarServiceCalen" +
                 "dars_All", ReplyAction="http://tempuri.org/GoogleCalendarServiceDataDomainService/GoogleCalendarServiceCalendars_AllRe" +
@@ -89,7 +89,7 @@ namespace LightSwitchApplication.Implementation {
             [System.ServiceModel.Web.WebGetAttribute()]
             System.IAsyncResult BeginGoogleCalendarServiceCalendars_All(string frameworkOperators, System.AsyncCallback callback, object asyncState);
             
-            System.ServiceModel.DomainServices.Client.QueryResult<global::LightSwitchApplication.GoogleCalendarServiceCalendar> EndGoogleCalendarServiceCalendars_All(System.IAsyncResult result);
+            System.ServiceModel.DomainServices.Client.QueryResult<GoogleCalendarServiceCalendar> EndGoogleCalendarServiceCalendars_All(System.IAsyncResult result);
             
             [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GoogleCalendarServiceDataDomainService/GoogleCalendarServiceEvent" +
                 "s_Single", ReplyAction="http://tempuri.org/GoogleCalendarServiceDataDomainService/GoogleCalendarServiceEvents_Single" +
@@ -99,7 +99,7 @@ namespace LightSwitchApplication.Implementation {
             [System.ServiceModel.Web.WebGetAttribute()]
             System.IAsyncResult BeginGoogleCalendarServiceEvents_Single(string frameworkOperators, string UniqueId, System.AsyncCallback callback, object asyncState);
             
-            System.ServiceModel.DomainServices.Client.QueryResult<global::LightSwitchApplication.GoogleCalendarServiceEvent> EndGoogleCalendarServiceEvents_Single(System.IAsyncResult result);
+            System.ServiceModel.DomainServices.Client.QueryResult<GoogleCalendarServiceEvent> EndGoogleCalendarServiceEvents_Single(System.IAsyncResult result);
             
             [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GoogleCalendarServiceDataDomainService/GoogleCalendarServiceEvent" +
                 "s_SingleOrDefault", ReplyAction="http://tempuri.org/GoogleCalendarServiceDataDomainService/GoogleCalendarServiceEvents_Single" +
@@ -109,7 +109,7 @@ namespace LightSwitchApplication.Implementation {
             [System.ServiceModel.Web.WebGetAttribute()]
             System.IAsyncResult BeginGoogleCalendarServiceEvents_SingleOrDefault(string frameworkOperators, string UniqueId, System.AsyncCallback callback, object asyncState);
             
-            System.ServiceModel.DomainServices.Client.QueryResult<global::LightSwitchApplication.GoogleCalendarServiceEvent> EndGoogleCalendarServiceEvents_SingleOrDefault(System.IAsyncResult result);
+            System.ServiceModel.DomainServices.Client.QueryResult<GoogleCalendarServiceEvent> EndGoogleCalendarServiceEvents_SingleOrDefault(System.IAsyncResult result);
             
             [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GoogleCalendarServiceDataDomainService/GoogleCalendarServiceEvent" +
                 "s_All", ReplyAction="http://tempuri.org/GoogleCalendarServiceDataDomainService/GoogleCalendarServiceEvents_AllRespon" +
@@ -119,7 +119,7 @@ namespace LightSwitchApplication.Implementation {
             [System.ServiceModel.Web.WebGetAttribute()]
             System.IAsyncResult BeginGoogleCalendarServiceEvents_All(string frameworkOperators, System.AsyncCallback callback, object asyncState);
             
-            System.ServiceModel.DomainServices.Client.QueryResult<global::LightSwitchApplication.GoogleCalendarServiceEvent> EndGoogleCalendarServiceEvents_All(System.IAsyncResult result);
+            System.ServiceModel.DomainServices.Client.QueryResult<GoogleCalendarServiceEvent> EndGoogleCalendarServiceEvents_All(System.IAsyncResult result);
             
             [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GoogleCalendarServiceDataDomainService/SubmitChanges", ReplyAction="http://tempuri.org/GoogleCalendarServiceDataDomainService/SubmitChangesResponse")]
             [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.DomainServices.Client.DomainServiceFault), Action="http://tempuri.org/GoogleCalendarServiceDataDomainService/SubmitChangesDomainServic" +
@@ -156,9 +156,9 @@ namespace LightSwitchApplication.Implementation {
                 base(dataService, ((System.ServiceModel.DomainServices.Client.DomainClient)(Microsoft.LightSwitch.ClientGenerated.Implementation.DomainContext.CreateWcfDomainClient<IXtraReportsServiceDataContract>(new System.Uri("LightSwitchApplication-Implementation-XtraReportsServiceDataDomainService.svc", System.UriKind.Relative))))) {
         }
         
-        public System.ServiceModel.DomainServices.Client.EntitySet<global::LightSwitchApplication.MessageEnvelope> MessageEnvelopeEntityList {
+        public System.ServiceModel.DomainServices.Client.EntitySet<MessageEnvelope> MessageEnvelopeEntityList {
             get {
-                return this.EntityContainer.GetEntitySet<global::LightSwitchApplication.MessageEnvelope>();
+                return this.EntityContainer.GetEntitySet<MessageEnvelope>();
             }
         }
         
@@ -189,7 +189,7 @@ namespace LightSwitchApplication.Implementation {
             [System.ServiceModel.Web.WebGetAttribute()]
             System.IAsyncResult BeginMessageEnvelopes_Single(string frameworkOperators, string Content, System.AsyncCallback callback, object asyncState);
             
-            System.ServiceModel.DomainServices.Client.QueryResult<global::LightSwitchApplication.MessageEnvelope> EndMessageEnvelopes_Single(System.IAsyncResult result);
+            System.ServiceModel.DomainServices.Client.QueryResult<MessageEnvelope> EndMessageEnvelopes_Single(System.IAsyncResult result);
             
             [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/XtraReportsServiceDataDomainService/MessageEnvelopes_Sing" +
                 "leOrDefault", ReplyAction="http://tempuri.org/XtraReportsServiceDataDomainService/MessageEnvelopes_SingleOrDefaultR" +
@@ -199,7 +199,7 @@ namespace LightSwitchApplication.Implementation {
             [System.ServiceModel.Web.WebGetAttribute()]
             System.IAsyncResult BeginMessageEnvelopes_SingleOrDefault(string frameworkOperators, string Content, System.AsyncCallback callback, object asyncState);
             
-            System.ServiceModel.DomainServices.Client.QueryResult<global::LightSwitchApplication.MessageEnvelope> EndMessageEnvelopes_SingleOrDefault(System.IAsyncResult result);
+            System.ServiceModel.DomainServices.Client.QueryResult<MessageEnvelope> EndMessageEnvelopes_SingleOrDefault(System.IAsyncResult result);
             
             [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/XtraReportsServiceDataDomainService/MessageEnvelopes_All" +
                 "", ReplyAction="http://tempuri.org/XtraReportsServiceDataDomainService/MessageEnvelopes_AllResponse")]
@@ -208,7 +208,7 @@ namespace LightSwitchApplication.Implementation {
             [System.ServiceModel.Web.WebGetAttribute()]
             System.IAsyncResult BeginMessageEnvelopes_All(string frameworkOperators, System.AsyncCallback callback, object asyncState);
             
-            System.ServiceModel.DomainServices.Client.QueryResult<global::LightSwitchApplication.MessageEnvelope> EndMessageEnvelopes_All(System.IAsyncResult result);
+            System.ServiceModel.DomainServices.Client.QueryResult<MessageEnvelope> EndMessageEnvelopes_All(System.IAsyncResult result);
             
             [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/XtraReportsServiceDataDomainService/SubmitChanges", ReplyAction="http://tempuri.org/XtraReportsServiceDataDomainService/SubmitChangesResponse")]
             [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.DomainServices.Client.DomainServiceFault), Action="http://tempuri.org/XtraReportsServiceDataDomainService/SubmitChangesDomainServiceFau" +
@@ -245,9 +245,9 @@ namespace LightSwitchApplication.Implementation {
                 base(dataService, ((System.ServiceModel.DomainServices.Client.DomainClient)(Microsoft.LightSwitch.ClientGenerated.Implementation.DomainContext.CreateWcfDomainClient<ILicenseInfoServiceDataContract>(new System.Uri("LightSwitchApplication-Implementation-LicenseInfoServiceDataDomainService.svc", System.UriKind.Relative))))) {
         }
         
-        public System.ServiceModel.DomainServices.Client.EntitySet<global::LightSwitchApplication.LicenseInfo> LicenseInfoEntityList {
+        public System.ServiceModel.DomainServices.Client.EntitySet<LicenseInfo> LicenseInfoEntityList {
             get {
-                return this.EntityContainer.GetEntitySet<global::LightSwitchApplication.LicenseInfo>();
+                return this.EntityContainer.GetEntitySet<LicenseInfo>();
             }
         }
         
@@ -277,7 +277,7 @@ namespace LightSwitchApplication.Implementation {
             [System.ServiceModel.Web.WebGetAttribute()]
             System.IAsyncResult BeginGetLicenseInfo(string frameworkOperators, System.AsyncCallback callback, object asyncState);
             
-            System.ServiceModel.DomainServices.Client.QueryResult<global::LightSwitchApplication.LicenseInfo> EndGetLicenseInfo(System.IAsyncResult result);
+            System.ServiceModel.DomainServices.Client.QueryResult<LicenseInfo> EndGetLicenseInfo(System.IAsyncResult result);
             
             [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/LicenseInfoServiceDataDomainService/LicenseInfoes_Single", ReplyAction="http://tempuri.org/LicenseInfoServiceDataDomainService/LicenseInfoes_SingleResp" +
                 "onse")]
@@ -286,7 +286,7 @@ namespace LightSwitchApplication.Implementation {
             [System.ServiceModel.Web.WebGetAttribute()]
             System.IAsyncResult BeginLicenseInfoes_Single(string frameworkOperators, System.Nullable<int> Id, System.AsyncCallback callback, object asyncState);
             
-            System.ServiceModel.DomainServices.Client.QueryResult<global::LightSwitchApplication.LicenseInfo> EndLicenseInfoes_Single(System.IAsyncResult result);
+            System.ServiceModel.DomainServices.Client.QueryResult<LicenseInfo> EndLicenseInfoes_Single(System.IAsyncResult result);
             
             [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/LicenseInfoServiceDataDomainService/LicenseInfoes_Sing" +
                 "leOrDefault", ReplyAction="http://tempuri.org/LicenseInfoServiceDataDomainService/LicenseInfoes_SingleOrDefaultResp" +
@@ -296,7 +296,7 @@ namespace LightSwitchApplication.Implementation {
             [System.ServiceModel.Web.WebGetAttribute()]
             System.IAsyncResult BeginLicenseInfoes_SingleOrDefault(string frameworkOperators, System.Nullable<int> Id, System.AsyncCallback callback, object asyncState);
             
-            System.ServiceModel.DomainServices.Client.QueryResult<global::LightSwitchApplication.LicenseInfo> EndLicenseInfoes_SingleOrDefault(System.IAsyncResult result);
+            System.ServiceModel.DomainServices.Client.QueryResult<LicenseInfo> EndLicenseInfoes_SingleOrDefault(System.IAsyncResult result);
             
             [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/LicenseInfoServiceDataDomainService/LicenseInfoes_All" +
                 "", ReplyAction="http://tempuri.org/LicenseInfoServiceDataDomainService/LicenseInfoes_AllResponse")]
@@ -305,7 +305,7 @@ namespace LightSwitchApplication.Implementation {
             [System.ServiceModel.Web.WebGetAttribute()]
             System.IAsyncResult BeginLicenseInfoes_All(string frameworkOperators, System.AsyncCallback callback, object asyncState);
             
-            System.ServiceModel.DomainServices.Client.QueryResult<global::LightSwitchApplication.LicenseInfo> EndLicenseInfoes_All(System.IAsyncResult result);
+            System.ServiceModel.DomainServices.Client.QueryResult<LicenseInfo> EndLicenseInfoes_All(System.IAsyncResult result);
             
             [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/LicenseInfoServiceDataDomainService/SubmitChanges", ReplyAction="http://tempuri.org/LicenseInfoServiceDataDomainService/SubmitChangesResponse")]
             [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.DomainServices.Client.DomainServiceFault), Action="http://tempuri.org/LicenseInfoServiceDataDomainService/SubmitChangesDomainSe" +

@@ -10,7 +10,7 @@ using System.Text;
 
 namespace Valrelia.Core.Silverlight.Lsui
 {
-    public static class LightSwitchUtilities 
+    public static partial class LightSwitchUtilities 
     {
         public static Color GetColorFromHexString(string s)
         {

@@ -25,7 +25,7 @@ namespace Valrelia.Core.Silverlight.Lsui
     /// Add your property names and default values with ManageLocalScreenProperty. Can maintain multiple properties.
     /// Then, use engage to wire up the maintenance to your instance of the screenobject
     /// </summary>
-    public class LocalPropertyValueMaintainer
+    public partial class LocalPropertyValueMaintainer
     {
         /// <summary>
         /// Holds the current values of the screen properties being maintained

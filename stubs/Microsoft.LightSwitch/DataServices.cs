@@ -20,8 +20,16 @@ namespace Microsoft.LightSwitch.Framework
         IEnumerable<IEntityObject> TrackedEntities { get; }
     }
 
-    public class EntitySet<T> : ObjectWithDetails<EntitySet<T>, EntitySetDetails<T>>, ITrackingSet where T : class
+    public class EntitySet<T> : ObjectWithDetails<EntitySet<T>, EntitySetDetails<T>>, ITrackingSet, IDataServiceQueryable<T> where T : class
     {
+        Type IDataServiceQueryable.ElementType { get { return typeof(T); } }
+
+        IEnumerable<T> IDataServiceQueryable<T>.Execute() { return GetQuery().Execute(); }
+
+        IEnumerator<T> IEnumerable<T>.GetEnumerator() { return GetQuery().GetEnumerator(); }
+
+        IEnumerator IEnumerable.GetEnumerator() { return GetQuery().GetEnumerator(); }
+
         IEnumerable<IEntityObject> ITrackingSet.TrackedEntities { get { return Details.Tracked.Cast<IEntityObject>(); } }
 
         public EntitySet(IDataService dataService, string name)

@@ -18,10 +18,21 @@ namespace Microsoft.LightSwitch.Framework.Base
         public TDetails Details { get; internal set; }
     }
 
-    public abstract class EntityObject<E, D> : ObjectWithDetails<E, D>, IEntityObject
+    public abstract class EntityObject<E, D> : ObjectWithDetails<E, D>, IEntityObject, System.ComponentModel.INotifyPropertyChanged
         where E : class
         where D : class
     {
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        internal void OnPropertyChanged(string propertyName)
+        {
+            var handler = PropertyChanged;
+            if (handler != null)
+            {
+                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+
         internal readonly EntitySet<E> initialEntitySet;
 
         protected EntityObject(EntitySet<E> entitySet)
@@ -440,6 +451,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         void IEntityImplementationHost.RaisePropertyChanged(string propertyName)
         {
+            ((Microsoft.LightSwitch.Framework.Base.EntityObject<E, D>)(object)entity).OnPropertyChanged(propertyName);
         }
 
         public TR GetImplementationValue<TR, TRD>(EntityReferenceProperty<E, D, TR>.Entry entry, ref EntityReferenceProperty<E, D, TR>.Data data) where TR : class

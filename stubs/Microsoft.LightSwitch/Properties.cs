@@ -262,9 +262,15 @@ namespace Microsoft.LightSwitch.Details.Framework
         }
     }
 
-    public class EntityCollectionProperty<E, D, T> : EntityPropertyBase<E, D> where E : class where D : class where T : class
+    public class EntityCollectionProperty<E, D, T> : EntityPropertyBase<E, D>, Microsoft.LightSwitch.Details.ILoadableProperty where E : class where D : class where T : class
     {
         internal Entry entry;
+
+        /// <summary>The query of the related entities.</summary>
+        public object Loader
+        {
+            get { return EntityDetails<E, D>.GetQuery<T>(Entity, entry); }
+        }
 
         public EntityCollection<T> Value
         {
@@ -301,5 +307,15 @@ namespace Microsoft.LightSwitch.Details.Framework
                 return data.property;
             }
         }
+    }
+}
+
+namespace Microsoft.LightSwitch.Details
+{
+    /// <summary>A navigation property whose related entities can be queried.</summary>
+    public interface ILoadableProperty
+    {
+        /// <summary>The query of the related entities (an IDataServiceQueryable of their type).</summary>
+        object Loader { get; }
     }
 }

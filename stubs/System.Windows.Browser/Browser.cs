@@ -36,6 +36,12 @@ namespace System.Windows.Browser
             }
             Process.Start(new ProcessStartInfo(navigateToUri.ToString()) { UseShellExecute = true });
         }
+
+        /// <summary>Runs script in the hosting page. A desktop program has no page and no script engine, so it is refused.</summary>
+        public object Eval(string code)
+        {
+            throw new NotSupportedException("There is no hosting page to run script in.");
+        }
     }
 
     /// <summary>Encodes text for use in an address.</summary>

@@ -162,7 +162,7 @@ namespace Microsoft.LightSwitch.Details.Client
     {
         string Name { get; }
 
-        object Value { get; }
+        object Value { get; set; }
     }
 
     public interface IScreenPropertySet
@@ -173,6 +173,12 @@ namespace Microsoft.LightSwitch.Details.Client
     public interface IScreenDetails
     {
         Microsoft.LightSwitch.Client.IApplicationObject Application { get; }
+
+        /// <summary>The screen's data workspace.</summary>
+        IDataWorkspace DataWorkspace { get; }
+
+        /// <summary>The dispatcher the screen's code runs on.</summary>
+        IDispatcher Dispatcher { get; }
 
         IScreenPropertySet Properties { get; }
     }
@@ -188,7 +194,7 @@ namespace Microsoft.LightSwitch.Client
     }
 
     /// <summary>A screen.</summary>
-    public interface IScreenObject
+    public interface IScreenObject : System.ComponentModel.INotifyPropertyChanged
     {
         IScreenDetails Details { get; }
     }
