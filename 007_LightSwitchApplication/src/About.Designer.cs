@@ -309,7 +309,7 @@ namespace LightSwitchApplication
 
                 private static global::Microsoft.LightSwitch.IDataServiceQueryable _GetDatabaseInfo_CreateQuery(DetailsClass d, object[] args)
                 {
-                    return null;
+                    return new global::Microsoft.LightSwitch.DataServiceQueryable<DatabaseInfo>(() => new[] { d.Screen.DataWorkspace.DatabaseActionServiceData.GetDatabaseInfo() });
                 }
 
                 private static void _GetDatabaseInfo_OnValueChanged(About s)
@@ -331,7 +331,7 @@ namespace LightSwitchApplication
 
                 private static global::Microsoft.LightSwitch.IDataServiceQueryable _GetLicenseInfo_CreateQuery(DetailsClass d, object[] args)
                 {
-                    return null;
+                    return new global::Microsoft.LightSwitch.DataServiceQueryable<LicenseInfo>(() => new[] { d.Screen.DataWorkspace.LicenseInfoServiceData.GetLicenseInfo() });
                 }
 
                 private static void _GetLicenseInfo_OnValueChanged(About s)
