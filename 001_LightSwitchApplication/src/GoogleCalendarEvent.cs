@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
+using System.Linq;
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Framework.Base;
@@ -19,6 +20,12 @@ namespace LightSwitchApplication
             // Only import up through today, because we do not know if there was another appointment later in the day yet to be scheduled.
             DateTime endDate = DateTime.Today.AddDays(1).AddSeconds(-1);
             
+            // Bring the calendar list of each active account up to date first
+            foreach (GoogleAccount googleAccount in dataWorkspace.MedicalExpenseServiceData.GoogleAccounts.GetQuery().Execute().Where(a => a.IsActive).ToList())
+            {
+                GoogleCalendar.ImportCalendars(dataWorkspace, googleAccount);
+            }
+
             // Loop through all Google Calendar instances that have been designated as Medical calendars
             foreach (GoogleCalendar googleCalendar in dataWorkspace.MedicalExpenseServiceData.GetActiveCalendarsWithMedicalEvents())
             {
@@ -72,6 +79,13 @@ namespace LightSwitchApplication
                             else if (rule != null && rule.Provider != null)
                             {
                                 medicalGoogleCalendarEvent.Provider = rule.Provider;
+
+                                // An Auto-Accept rule converts the event into a medical event right away
+                                if (rule.AutoAccept && medicalGoogleCalendarEvent.Patient != null)
+                                {
+                                    medicalGoogleCalendarEvent.Accept();
+                                    importResult.AutoAcceptedCount++;
+                                }
                             }
                                 // The event's name is not found in a rule, so we'll have the user manually review it later.                            
                             else

@@ -4,7 +4,8 @@
  * DataWorkspace, then refreshes that collection so the grid shows the new state. Accepting or
  * rejecting the selected event also records a MedicalEventImportRule keyed by the event's
  * OriginalTitle when none exists yet, so each title gets a rule only once. Accepting further
- * copies the event's Patient and Provider into other actionable events with the same title.
+ * copies the event's Patient and Provider into other actionable events with the same title, or,
+ * when the user answers Yes to an auto-accept rule, accepts those events at once.
  */
 using System.Windows;
 using System.Windows.Controls;
@@ -48,6 +49,13 @@ namespace LightSwitchApplication
             // with the same title records only one rule.
             if (!MedicalEventImportRule.Exists(this.DataWorkspace, googleCalendarEvent.OriginalTitle))
             {
+                // A Yes answer creates an auto-accept rule and accepts the other events with this title at once
+                if (DoPromptUserForAutoAcceptRuleCreation(googleCalendarEvent.OriginalTitle, googleCalendarEvent.Provider.Name))
+                {
+                    MedicalEventImportRule.CreateAndExecuteAutoAcceptImportRule(this.DataWorkspace, googleCalendarEvent.OriginalTitle, googleCalendarEvent.Provider);
+                    this.GoogleCalendarEvents.Refresh();
+                    return;
+                }
                 MedicalEventImportRule.CreateImportRule(this.DataWorkspace, googleCalendarEvent.OriginalTitle, googleCalendarEvent.Provider);
             }
 

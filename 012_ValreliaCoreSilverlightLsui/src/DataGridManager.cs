@@ -81,6 +81,44 @@ namespace Valrelia.Core.Silverlight.Lsui
             e.Row.Background = colorBrush;
         }
 
+        protected override void OnControlAvailable()
+        {
+            base.OnControlAvailable();
+
+            if (EnableMultiSelect)
+            {
+                DataGrid.SelectionMode = DataGridSelectionMode.Extended;
+                DataGrid.SelectionChanged += OnSelectedItemsChanged_UpdateSelectedCountPropertyd;
+                UpdateSelectedCountProperty();
+            }
+
+            if (LoadingRowEventHandler != null)
+            {
+                DataGrid.LoadingRow += this.LoadingRowEventHandler;
+            }
+
+            if (!string.IsNullOrWhiteSpace(RowColorBindingPath))
+            {
+                DataGrid.LoadingRow += DataGrid_LoadingRow_BindingRowColor;
+            }
+
+            if (columnVisibilityHandlers.Count > 0)
+            {
+                SetColumnVisibility();
+            }
+        }
+
+        private void SetColumnVisibility()
+        {
+            foreach (KeyValuePair<Func<bool>, int[]> handler in columnVisibilityHandlers)
+            {
+                foreach (int columnIndex in handler.Value)
+                {
+                    DataGrid.Columns[columnIndex].Visibility = handler.Key() ? Visibility.Visible : Visibility.Collapsed;
+                }
+            }
+        }
+
         protected override void OnControlUnavailable()
         {
             if (EnableMultiSelect)

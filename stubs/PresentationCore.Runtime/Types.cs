@@ -12,9 +12,10 @@ namespace System.Windows
 
     public delegate void RoutedEventHandler(object sender, RoutedEventArgs e);
 
-    /// <summary>A visual element; headless no control is ever available, so the type only has to exist for the managers' fields.</summary>
+    /// <summary>A visual element without its user interface (the base of the controls a headless host may show).</summary>
     public class UIElement
     {
+        public event RoutedEventHandler LostFocus;
     }
 }
 

@@ -18,9 +18,54 @@ namespace System.Windows
 
 namespace System.Windows.Controls
 {
-    /// <summary>A data grid; headless no grid is ever shown, so the type only has to exist for the managers' fields.</summary>
-    public class DataGrid
+    /// <summary>A data grid without its user interface: a headless host may show one on a screen and select its rows.</summary>
+    public class DataGrid : Primitives.MultiSelector
     {
+        public DataGridSelectionMode SelectionMode { get; set; }
+
+        public event EventHandler<DataGridRowEventArgs> LoadingRow;
+    }
+
+    public enum DataGridSelectionMode
+    {
+        Single = 0,
+        Extended = 1
+    }
+
+    public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
+}
+
+namespace System.Windows.Controls.Primitives
+{
+    /// <summary>A control whose items can be selected; SelectionChanged is raised when its selection changes.</summary>
+    public abstract class Selector : UIElement
+    {
+        public event SelectionChangedEventHandler SelectionChanged;
+
+        internal void OnSelectionChanged()
+        {
+            SelectionChangedEventHandler handler = SelectionChanged;
+            if (handler != null)
+            {
+                handler(this, new SelectionChangedEventArgs());
+            }
+        }
+    }
+
+    /// <summary>A selector of many items: a change of SelectedItems is a change of the selection.</summary>
+    public abstract class MultiSelector : Selector
+    {
+        private readonly Collections.ObjectModel.ObservableCollection<object> selectedItems = new Collections.ObjectModel.ObservableCollection<object>();
+
+        protected MultiSelector()
+        {
+            selectedItems.CollectionChanged += (sender, e) => OnSelectionChanged();
+        }
+
+        public Collections.IList SelectedItems
+        {
+            get { return selectedItems; }
+        }
     }
 }
 

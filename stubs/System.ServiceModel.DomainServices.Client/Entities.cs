@@ -1,6 +1,7 @@
 // Stand-in for the WCF RIA Services client (System.ServiceModel.DomainServices.Client), which no package registry
 // serves. Client entities with change notification and states, entity sets held by an entity container, and the
-// references and collections between entities, found in the container by their foreign-key filters.
+// references and collections between entities, found in the container by their foreign-key filters (a collection first
+// reads the entities of its type from the service, as a reference reads the one it points at).
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -309,6 +310,12 @@ namespace System.ServiceModel.DomainServices.Client
         /// </summary>
         public Func<Type, object, Entity> KeyLoader { get; set; }
 
+        /// <summary>
+        /// Reads all the entities of a type from the service (set by the domain context), so that the entities related to an
+        /// entity are read when its collection of them is first enumerated.
+        /// </summary>
+        public Action<Type> SetLoader { get; set; }
+
         /// <summary>The New, Modified and Deleted entities of all sets.</summary>
         public IEnumerable<Entity> GetChanges()
         {
@@ -387,7 +394,7 @@ namespace System.ServiceModel.DomainServices.Client
         }
     }
 
-    /// <summary>The entities that refer to one entity: those of the container its filter matches, with those added to it.</summary>
+    /// <summary>The entities that refer to one entity: those of the container its filter matches (all of their type read from the service when first enumerated), with those added to it.</summary>
     public sealed class EntityCollection<TEntity> : IEnumerable<TEntity> where TEntity : Entity
     {
         private readonly Entity parent;
@@ -396,6 +403,7 @@ namespace System.ServiceModel.DomainServices.Client
         private readonly Action<TEntity> detach;
         private readonly List<TEntity> added = new List<TEntity>();
         private readonly List<TEntity> removed = new List<TEntity>();
+        private bool loaded;
 
         public EntityCollection(Entity parent, string memberName, Func<TEntity, bool> entityPredicate)
             : this(parent, memberName, entityPredicate, null, null)
@@ -417,6 +425,15 @@ namespace System.ServiceModel.DomainServices.Client
 
         private List<TEntity> Items()
         {
+            if (!loaded)
+            {
+                loaded = true;
+                EntityContainer container = parent.EntitySet == null ? null : parent.EntitySet.EntityContainer;
+                if (container != null && container.SetLoader != null && parent.EntityState != EntityState.New)
+                {
+                    container.SetLoader(typeof(TEntity));
+                }
+            }
             var items = EntityContainer.Find(parent, filter).Where(e => !removed.Contains(e)).ToList();
             foreach (TEntity item in added)
             {

@@ -48,7 +48,7 @@ namespace LightSwitchApplication.Server.Tests
         {
             Assert.Equal(new[] { "Dr Adams", "Dr Lee" }, Data.Providers.GetQuery().Select(p => p.Name));
             Assert.Equal(new[] { "Ann", "Bob" }, Data.Patients.GetQuery().Select(p => p.Name));
-            Assert.Equal(new[] { "80050", "99213" }, Data.MedicalProcedures.GetQuery().Select(p => p.Code));
+            Assert.Equal(new[] { "_Summary", "80050", "99213" }, Data.MedicalProcedures.GetQuery().Select(p => p.Code));
         }
 
         [Fact]

@@ -39,6 +39,7 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
                 {
                     entityContainer = CreateEntityContainer();
                     entityContainer.KeyLoader = LoadByKey;
+                    entityContainer.SetLoader = LoadSet;
                 }
                 return entityContainer;
             }
@@ -59,6 +60,22 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
             var execute = typeof(IDataServiceImplementation).GetMethod("ExecuteQuery").MakeGenericMethod(definitionType);
             var loaded = ((System.Collections.IEnumerable)execute.Invoke(this, new object[] { setName + "_SingleOrDefault", new[] { key } })).Cast<IEntityObject>().FirstOrDefault();
             return loaded == null ? null : loaded.Details.Implementation as Entity;
+        }
+
+        /// <summary>Reads all the entities of a type through the _All query of its entity set.</summary>
+        private void LoadSet(Type implementationType)
+        {
+            ITypeMappingProvider mapping = ApplicationHost.TypeMappingProvider;
+            Type definitionType = mapping == null ? null : dataService.Details.EntityTypes.FirstOrDefault(t => mapping.GetImplementationType(t) == implementationType);
+            if (definitionType == null)
+            {
+                return;
+            }
+            object set = typeof(RuntimeEntities).GetMethod("GetEntitySet").MakeGenericMethod(definitionType).Invoke(null, new object[] { dataService });
+            object setDetails = set.GetType().GetProperty("Details").GetValue(set, null);
+            string setName = (string)setDetails.GetType().GetProperty("Name").GetValue(setDetails, null);
+            var execute = typeof(IDataServiceImplementation).GetMethod("ExecuteQuery").MakeGenericMethod(definitionType);
+            ((System.Collections.IEnumerable)execute.Invoke(this, new object[] { setName + "_All", new object[0] })).Cast<object>().ToList();
         }
 
         protected abstract EntityContainer CreateEntityContainer();

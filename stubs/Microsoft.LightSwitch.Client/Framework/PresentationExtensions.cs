@@ -1,6 +1,7 @@
 // Stand-in for the LightSwitch client's screen presentation members (Microsoft.LightSwitch.Presentation and its
 // Extensions), which no package registry serves. Headless there are no controls: FindControl gives one proxy per screen
-// and control name that keeps IsVisible/IsEnabled (its control never becomes available); ShowMessageBox writes the
+// and control name that keeps IsVisible/IsEnabled (its control becomes available only when the host shows one with
+// ShowControl, as a headless host does to select rows of a grid); ShowMessageBox writes the
 // message to the host's output and returns the answer the host is set to give; modal windows are recorded as open or
 // closed per screen.
 using System;
@@ -123,6 +124,12 @@ namespace Microsoft.LightSwitch.Presentation.Extensions
             controls.GetOrCreateValue(screen).OpenModalWindows.Remove(controlName);
         }
 
+        /// <summary>The host shows a control for the screen's control of that name: its proxy reports it available.</summary>
+        public static void ShowControl(this IScreenObject screen, string controlName, object control)
+        {
+            ((ContentItemProxy)FindControl(screen, controlName)).Show(control);
+        }
+
         /// <summary>True while the modal window of that name is open on the screen.</summary>
         public static bool IsModalWindowOpen(this IScreenObject screen, string controlName)
         {
@@ -144,10 +151,15 @@ namespace Microsoft.LightSwitch.Presentation.Extensions
 
             public bool IsEnabled { get; set; }
 
-            public event EventHandler<ControlAvailableEventArgs> ControlAvailable
+            public event EventHandler<ControlAvailableEventArgs> ControlAvailable;
+
+            public void Show(object control)
             {
-                add { }
-                remove { }
+                EventHandler<ControlAvailableEventArgs> handler = ControlAvailable;
+                if (handler != null)
+                {
+                    handler(this, new ControlAvailableEventArgs(control));
+                }
             }
 
             public event EventHandler<ControlUnavailableEventArgs> ControlUnavailable

@@ -523,13 +523,23 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             {
                 return;
             }
-            if (entry.initializeDataWorkspace != null)
+            // while the screen opens, an entity made with no entity set (new X()) joins the screen's workspace
+            IDataWorkspace caller = Microsoft.LightSwitch.Framework.Base.DataWorkspaceTracker.Current;
+            Microsoft.LightSwitch.Framework.Base.DataWorkspaceTracker.Current = DataWorkspace;
+            try
             {
-                entry.initializeDataWorkspace(Screen, new List<IDataService>());
+                if (entry.initializeDataWorkspace != null)
+                {
+                    entry.initializeDataWorkspace(Screen, new List<IDataService>());
+                }
+                if (entry.created != null)
+                {
+                    entry.created(Screen);
+                }
             }
-            if (entry.created != null)
+            finally
             {
-                entry.created(Screen);
+                Microsoft.LightSwitch.Framework.Base.DataWorkspaceTracker.Current = caller;
             }
         }
 
@@ -984,7 +994,20 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             return new MethodInvocation<S, D>(
                 e.Name,
                 () => e.canInvoke == null ? null : e.canInvoke(d, arguments, new InvalidOperationException("The method " + e.Name + " cannot be run now.")),
-                () => e.invoke(d, arguments));
+                () =>
+                {
+                    // while the method runs, an entity made with no entity set (new X()) joins the screen's workspace
+                    IDataWorkspace caller = Microsoft.LightSwitch.Framework.Base.DataWorkspaceTracker.Current;
+                    Microsoft.LightSwitch.Framework.Base.DataWorkspaceTracker.Current = d.DataWorkspace;
+                    try
+                    {
+                        e.invoke(d, arguments);
+                    }
+                    finally
+                    {
+                        Microsoft.LightSwitch.Framework.Base.DataWorkspaceTracker.Current = caller;
+                    }
+                });
         }
 
         public sealed class Data
