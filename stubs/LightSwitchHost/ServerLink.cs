@@ -1,4 +1,4 @@
-// The host's join of the client to the server in one process (what the LightSwitch host's RIA endpoints do across the
+// Stand-in for the LightSwitch host (part of stubs/LightSwitchHost). The host's join of the client to the server in one process (what the LightSwitch host's RIA endpoints do across the
 // wire): the client's domain clients reach the server's outer domain services by the class the .svc address names;
 // queries run by name, change sets are submitted, and the entities cross between the client's (008) and the server's
 // (003) implementation types with the DataContractSerializer, by their data contract names. The process-wide
