@@ -4,10 +4,8 @@
 // create the server application through the exported factory and run its initialization.
 using System;
 using System.ComponentModel.Composition.Hosting;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Xml.Linq;
 using Microsoft.LightSwitch.Internal;
 using Microsoft.LightSwitch.Model;
 using Microsoft.LightSwitch.ServerGenerated;
@@ -23,41 +21,10 @@ namespace Microsoft.LightSwitch.Server
             var container = new CompositionContainer(catalog);
             ApplicationHost.DataServiceFactory = container.GetExportedValue<IDataServiceFactory>();
             ApplicationHost.TypeMappingProvider = container.GetExportedValueOrDefault<ITypeMappingProvider>();
-            IApplicationDefinition definition = LoadDefinition(container.GetExportedValue<IApplicationDefinitionLoaderService>());
+            IApplicationDefinition definition = ApplicationDefinitionReader.Load(container.GetExportedValue<IApplicationDefinitionLoaderService>());
             IServerApplication application = container.GetExportedValue<IServerApplicationFactory>().CreateApplication(definition, new InlineDispatcher());
             application.Initialize();
             return application;
-        }
-
-        private static IApplicationDefinition LoadDefinition(IApplicationDefinitionLoaderService loader)
-        {
-            string name = null;
-            foreach (Stream fragment in loader.LoadModelFragments())
-            {
-                using (fragment)
-                {
-                    XElement application = XDocument.Load(fragment).Descendants().FirstOrDefault(e => e.Name.LocalName == "Application");
-                    if (application != null && name == null)
-                    {
-                        name = (string)application.Attribute("Name");
-                    }
-                }
-            }
-            if (name == null)
-            {
-                throw new InvalidOperationException("The application definition names no application.");
-            }
-            return new ApplicationDefinition(name);
-        }
-
-        private sealed class ApplicationDefinition : IApplicationDefinition
-        {
-            public ApplicationDefinition(string name)
-            {
-                Name = name;
-            }
-
-            public string Name { get; private set; }
         }
 
         /// <summary>Runs the logic's actions at once, on the calling thread.</summary>

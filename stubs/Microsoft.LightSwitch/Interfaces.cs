@@ -306,6 +306,47 @@ namespace Microsoft.LightSwitch.Model
     {
         IEnumerable<Stream> LoadModelFragments();
     }
+
+    /// <summary>The host's reading of the application definition: the name of the Application element of the loader's model fragments.</summary>
+    public static class ApplicationDefinitionReader
+    {
+        /// <summary>Reads the fragments; each fragment's document is also handed to readFragment, when given.</summary>
+        public static IApplicationDefinition Load(IApplicationDefinitionLoaderService loader, Action<System.Xml.Linq.XDocument> readFragment = null)
+        {
+            string name = null;
+            foreach (Stream fragment in loader.LoadModelFragments())
+            {
+                using (fragment)
+                {
+                    System.Xml.Linq.XDocument document = System.Xml.Linq.XDocument.Load(fragment);
+                    if (readFragment != null)
+                    {
+                        readFragment(document);
+                    }
+                    System.Xml.Linq.XElement application = document.Descendants().FirstOrDefault(e => e.Name.LocalName == "Application");
+                    if (application != null && name == null)
+                    {
+                        name = (string)application.Attribute("Name");
+                    }
+                }
+            }
+            if (name == null)
+            {
+                throw new InvalidOperationException("The application definition names no application.");
+            }
+            return new ApplicationDefinition(name);
+        }
+
+        private sealed class ApplicationDefinition : IApplicationDefinition
+        {
+            public ApplicationDefinition(string name)
+            {
+                Name = name;
+            }
+
+            public string Name { get; private set; }
+        }
+    }
 }
 
 namespace Microsoft.LightSwitch.Threading

@@ -56,43 +56,10 @@ namespace Microsoft.LightSwitch.Client
             var container = new CompositionContainer(catalog);
             ApplicationHost.DataServiceFactory = container.GetExportedValue<IDataServiceFactory>();
             ApplicationHost.TypeMappingProvider = container.GetExportedValueOrDefault<ITypeMappingProvider>();
-            IApplicationDefinition definition = LoadDefinition(container.GetExportedValue<IApplicationDefinitionLoaderService>());
+            IApplicationDefinition definition = ApplicationDefinitionReader.Load(container.GetExportedValue<IApplicationDefinitionLoaderService>(), ScreenQueryBindings.Load);
             IClientApplication application = container.GetExportedValue<IClientApplicationFactory>().CreateApplication(definition);
             application.Initialize();
             return application;
-        }
-
-        private static IApplicationDefinition LoadDefinition(IApplicationDefinitionLoaderService loader)
-        {
-            string name = null;
-            foreach (Stream fragment in loader.LoadModelFragments())
-            {
-                using (fragment)
-                {
-                    XDocument document = XDocument.Load(fragment);
-                    ScreenQueryBindings.Load(document);
-                    XElement application = document.Descendants().FirstOrDefault(e => e.Name.LocalName == "Application");
-                    if (application != null && name == null)
-                    {
-                        name = (string)application.Attribute("Name");
-                    }
-                }
-            }
-            if (name == null)
-            {
-                throw new InvalidOperationException("The application definition names no application.");
-            }
-            return new ApplicationDefinition(name);
-        }
-
-        private sealed class ApplicationDefinition : IApplicationDefinition
-        {
-            public ApplicationDefinition(string name)
-            {
-                Name = name;
-            }
-
-            public string Name { get; private set; }
         }
     }
 }
@@ -430,7 +397,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
     }
 
     /// <summary>An application command (a navigation item): the executable its generated function makes.</summary>
-    public class ApplicationCommand<A, D> : IExecutable
+    public class ApplicationCommand<A, D> : CommandExecutable
         where A : ClientApplication<A, D>
         where D : ClientApplicationDetails<A, D>, new()
     {
@@ -439,57 +406,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
 
         public string Name { get { return entry.Name; } }
 
-        private IExecutable Executable { get { return entry.createExecutable(details); } }
-
-        public bool CanExecute { get { return Executable.CanExecute; } }
-
-        public bool CanExecuteAsync { get { return Executable.CanExecuteAsync; } }
-
-        public bool CanExecuteAsyncCancel { get { return false; } }
-
-        public Exception ExecutionError { get; private set; }
-
-        public ExecutionState ExecutionState { get; private set; }
-
-        public event EventHandler<ExecuteCompletedEventArgs> ExecuteCompleted;
-
-        public void Execute()
-        {
-            try
-            {
-                Executable.Execute();
-                ExecutionState = ExecutionState.CompletedExecution;
-            }
-            catch (Exception e)
-            {
-                ExecutionError = e;
-                ExecutionState = ExecutionState.ErrorCompletedExecution;
-                throw;
-            }
-            finally
-            {
-                EventHandler<ExecuteCompletedEventArgs> handler = ExecuteCompleted;
-                if (handler != null)
-                {
-                    handler(this, new ExecuteCompletedEventArgs(ExecutionError, false));
-                }
-            }
-        }
-
-        public void ExecuteAsync()
-        {
-            try
-            {
-                Execute();
-            }
-            catch (Exception)
-            {
-            }
-        }
-
-        public void ExecuteAsyncCancel()
-        {
-        }
+        protected override IExecutable Executable { get { return entry.createExecutable(details); } }
 
         public sealed class Data
         {

@@ -1043,7 +1043,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
     }
 
     /// <summary>A screen command: the executable its generated function makes (an invocation of the screen method).</summary>
-    public class ScreenCommand<S, D> : IExecutable
+    public class ScreenCommand<S, D> : CommandExecutable
         where S : ScreenObject<S, D>
         where D : ScreenDetails<S, D>, new()
     {
@@ -1052,58 +1052,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
 
         public string Name { get { return entry.Name; } }
 
-        private IExecutable Executable { get { return entry.createExecutable(details); } }
-
-        public bool CanExecute { get { return Executable.CanExecute; } }
-
-        public bool CanExecuteAsync { get { return Executable.CanExecuteAsync; } }
-
-        public bool CanExecuteAsyncCancel { get { return false; } }
-
-        public Exception ExecutionError { get; private set; }
-
-        public ExecutionState ExecutionState { get; private set; }
-
-        public event EventHandler<ExecuteCompletedEventArgs> ExecuteCompleted;
-
-        public void Execute()
-        {
-            IExecutable executable = Executable;
-            try
-            {
-                executable.Execute();
-                ExecutionState = ExecutionState.CompletedExecution;
-            }
-            catch (Exception e)
-            {
-                ExecutionError = e;
-                ExecutionState = ExecutionState.ErrorCompletedExecution;
-                throw;
-            }
-            finally
-            {
-                EventHandler<ExecuteCompletedEventArgs> handler = ExecuteCompleted;
-                if (handler != null)
-                {
-                    handler(this, new ExecuteCompletedEventArgs(ExecutionError, false));
-                }
-            }
-        }
-
-        public void ExecuteAsync()
-        {
-            try
-            {
-                Execute();
-            }
-            catch (Exception)
-            {
-            }
-        }
-
-        public void ExecuteAsyncCancel()
-        {
-        }
+        protected override IExecutable Executable { get { return entry.createExecutable(details); } }
 
         public sealed class Data
         {
