@@ -75,7 +75,16 @@ namespace LightSwitchHost
                 (Server.DomainOperation)Enum.Parse(typeof(Server.DomainOperation), e.Operation.ToString())) { Associations = e.Associations }).ToList();
             return OnServer(service, Server.DomainOperationType.Submit, domainService =>
             {
-                bool saved = domainService.Submit(new Server.ChangeSet(received));
+                bool saved;
+                try
+                {
+                    saved = domainService.Submit(new Server.ChangeSet(received));
+                }
+                catch (Exception refused)
+                {
+                    // what the RIA endpoint sends the client of a save the server fails: the server's message
+                    throw new Client.DomainOperationException(refused.Message, refused);
+                }
                 if (!saved && !received.Any(e => e.HasError))
                 {
                     throw new Client.DomainOperationException("The service refused the changes.");

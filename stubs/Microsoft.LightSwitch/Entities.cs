@@ -186,6 +186,45 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         void SetImplementationValue(object entity, object value);
     }
 
+    /// <summary>
+    /// The values an entity's model requires, from the conceptual models (.csdl) that the assembly of its implementation
+    /// holds: the properties of its entity type that are Nullable="false", and the references whose association has a
+    /// required ("1") end, known by the association that the implementation's navigation property names (RIA's
+    /// Association or EF's EdmRelationshipNavigationProperty attribute).
+    /// </summary>
+    internal static class RequiredMembers
+    {
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<Type, string[]> cache = new System.Collections.Concurrent.ConcurrentDictionary<Type, string[]>();
+
+        public static IEnumerable<string> Of(Type implementationType)
+        {
+            return cache.GetOrAdd(implementationType, type =>
+            {
+                var model = new List<System.Xml.Linq.XElement>();
+                foreach (string resource in type.Assembly.GetManifestResourceNames().Where(n => n.EndsWith(".csdl", StringComparison.OrdinalIgnoreCase)))
+                {
+                    using (var stream = type.Assembly.GetManifestResourceStream(resource))
+                    {
+                        model.AddRange(System.Xml.Linq.XDocument.Load(stream).Root.Elements());
+                    }
+                }
+                var values = model.Where(e => e.Name.LocalName == "EntityType" && (string)e.Attribute("Name") == type.Name)
+                    .SelectMany(e => e.Elements()).Where(p => (string)p.Attribute("Nullable") == "false").Select(p => (string)p.Attribute("Name"));
+                var requiredAssociations = new HashSet<string>(model.Where(e => e.Name.LocalName == "Association" && e.Elements().Any(end => (string)end.Attribute("Multiplicity") == "1"))
+                    .Select(e => (string)e.Attribute("Name")));
+                var references = type.GetProperties().Where(p => !typeof(IEnumerable).IsAssignableFrom(p.PropertyType)
+                    && p.GetCustomAttributes(true).Any(a => requiredAssociations.Contains(AssociationName(a)))).Select(p => p.Name);
+                return values.Concat(references).ToArray();
+            });
+        }
+
+        private static string AssociationName(object attribute)
+        {
+            var name = attribute.GetType().GetProperty(attribute.GetType().Name == "AssociationAttribute" ? "Name" : "RelationshipName");
+            return name == null ? null : name.GetValue(attribute, null) as string;
+        }
+    }
+
     public abstract class EntityDetails<E, D> : BusinessDetails<E, D>, IEntityDetails, IEntityImplementationHost, IEntityStateChange
         where E : class
         where D : class
@@ -433,13 +472,21 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             entityState = state;
         }
 
-        /// <summary>Runs every property validation of the entity.</summary>
+        /// <summary>Runs every property validation of the entity; a value its model requires that is left empty is an error on its property.</summary>
         public ValidationResults Validate()
         {
             var results = new ValidationResults();
             foreach (IEntityPropertyEntry entry in PropertyEntries)
             {
                 entry.Validate(entity, results);
+            }
+            foreach (string name in RequiredMembers.Of(implementation.GetType()))
+            {
+                System.Reflection.PropertyInfo property = typeof(E).GetProperty(name);
+                if (property != null && property.GetValue(entity, null) == null)
+                {
+                    results.Add(new ValidationResult(entity, name, "This field is required."));
+                }
             }
             return results;
         }

@@ -52,7 +52,9 @@ namespace LightSwitchApplication.Client.Tests
                 case "GetSettingByName":
                     return new[] { showGettingStarted };
                 case "MedicalEventCharges_SingleOrDefault":
-                    return (int?)args[0] == 5 ? new[] { new Impl.MedicalEventCharge { Id = 5, StatusId = 5, ChargeUnits = 2, ChargeAmountPerUnit = 10m, EobIsArrived = false } } : new Entity[0];
+                    return (int?)args[0] == 5 ? new[] { new Impl.MedicalEventCharge { Id = 5, MedicalEventId = 3, StatusId = 5, ChargeUnits = 2, ChargeAmountPerUnit = 10m, EobIsArrived = false } } : new Entity[0];
+                case "MedicalEvents_SingleOrDefault":
+                    return new[] { new Impl.MedicalEvent { Id = (int)args[0], PatientId = 1, ProviderId = 1, StatusId = 2, StartDate = new DateTime(2026, 3, 4) } };
                 case "MedicalEventChargeStatuses_Single":
                 case "MedicalEventChargeStatuses_SingleOrDefault":
                     return (int)args[0] == 0 ? new Entity[0] : new[] { new Impl.MedicalEventChargeStatus { Id = (int)args[0], Description = "Status " + args[0], IsOpen = true, IndicatesActionRequired = false } };

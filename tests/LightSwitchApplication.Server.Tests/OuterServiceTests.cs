@@ -144,9 +144,11 @@ namespace LightSwitchApplication.Server.Tests
 
             // the entity's own (property) validation refuses an event that ends before it starts
             var medicalEvent = new Impl.MedicalEvent { StartDate = new DateTime(2026, 3, 4), EndDate = new DateTime(2026, 3, 1), StatusId = 2 };
-            changeSet = new ChangeSet(new[] { Insert(1, new Impl.Patient { Name = "Ann" }), Insert(2, medicalEvent, "Patient", 1) });
+            var invalidEntry = Insert(2, medicalEvent, "Patient", 1);
+            invalidEntry.Associations["Provider"] = new[] { 3 };
+            changeSet = new ChangeSet(new[] { Insert(1, new Impl.Patient { Name = "Ann" }), invalidEntry, Insert(3, new Impl.Provider { Name = "Dr Lee" }) });
             Assert.False(NewService<MedicalExpenseServiceDataDomainService>(DomainOperationType.Submit).Submit(changeSet));
-            error = changeSet.ChangeSetEntries.Last().ValidationErrors.Single();
+            error = invalidEntry.ValidationErrors.Single();
             Assert.Equal("Must be after the Start Date", error.Message);
             Assert.Equal(new[] { "EndDate" }, error.SourceMemberNames);
         }

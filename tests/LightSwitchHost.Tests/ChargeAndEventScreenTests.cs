@@ -155,6 +155,55 @@ namespace LightSwitchHost.Tests
             }
         }
 
+        [Fact]
+        public void ScreenListsFollowTheirFiltersAndTheChargesAddedAndDeleted()
+        {
+            using (var host = new Started())
+            {
+                Application application = host.Application;
+                MedicalEvent annEvent = SaveEvent(application, "Ann", new DateTime(2026, 3, 4));
+                SaveEvent(application, "Bob", new DateTime(2026, 3, 5));
+
+                application.ShowEvents();
+                var events = host.Screen<Events>();
+                Assert.Equal(2, events.MedicalEvents.Count);
+                events.FilterParameter_Patient = WorkspaceOf(events).MedicalExpenseServiceData.Patients_Single(annEvent.Patient.Id);
+                Assert.Equal(new[] { annEvent.Id }, events.MedicalEvents.Select(e => e.Id));
+
+                application.ShowAddOrEditEvent(annEvent.Id);
+                var edit = host.Screen<AddOrEditEvent>();
+                edit.Details.Commands.QuickAddCharge.Execute();
+                MedicalEventCharge quick = edit.MedicalEventCharges.SelectedItem;
+                SelfSubmitted(quick);
+                edit.Details.Commands.SaveAndAddAnotherQuickCharge.Execute();
+                MedicalEventCharge another = edit.MedicalEventCharges.SelectedItem;
+                Assert.Equal(new[] { quick.Id, another.Id }.OrderBy(id => id), edit.MedicalEventCharges.Select(c => c.Id).OrderBy(id => id));
+
+                another.Delete();
+                Assert.Equal(new[] { quick.Id }, edit.MedicalEventCharges.Select(c => c.Id));
+                edit.Save();
+                Assert.Equal(new[] { quick.Id }, edit.MedicalEventCharges.Select(c => c.Id));
+            }
+        }
+
+        [Fact]
+        public void AnEventSavedWithoutAPatientIsRefusedByItsRequiredValue()
+        {
+            using (var host = new Started())
+            {
+                Application application = host.Application;
+                MedicalEvent saved = SaveEvent(application, "Ann", new DateTime(2026, 3, 4));
+                application.ShowAddOrEditEvent(null);
+                var screen = host.Screen<AddOrEditEvent>();
+                screen.MedicalEvent.Provider = WorkspaceOf(screen).MedicalExpenseServiceData.Providers_Single(saved.Provider.Id);
+                screen.MedicalEvent.StartDate = new DateTime(2026, 3, 6);
+
+                var refused = Assert.Throws<ValidationException>(() => screen.Save());
+                Assert.Equal("Patient", refused.ValidationResults.Single().PropertyName);
+                Assert.Single(application.CreateDataWorkspace().MedicalExpenseServiceData.MedicalEvents.GetQuery().Execute());
+            }
+        }
+
         private static string[] Enabled(AddOrEditCharge screen)
         {
             var commands = screen.Details.Commands;
@@ -402,7 +451,6 @@ namespace LightSwitchHost.Tests
 
                 // with every charge shown, the one closed by hand cannot take an EOB
                 screen.FilterParameter_IncludeAll = true;
-                charges.Refresh();
                 charges.SelectedItem = charges.Single(c => c.Id == ids[1]);
                 screen.Details.Commands.LaunchFullEobModal.Execute();
                 Assert.Contains("[Message] Cannot edit this Charge as it has been manually Completed.", host.Messages.ToString());

@@ -202,6 +202,29 @@ namespace LightSwitchHost.Tests
         }
 
         [Fact]
+        public void ADeletionTheServerRefusesIsShownInTheSaveErrorBox()
+        {
+            using (var host = new Started())
+            {
+                Application application = host.Application;
+                var data = application.CreateDataWorkspace().MedicalExpenseServiceData;
+                var policy = data.InsurancePolicies.AddNew();
+                policy.PlanName = "Basic";
+                policy.Subscriber = data.Patients.AddNew();
+                policy.Subscriber.Name = "Ann";
+                data.SaveChanges();
+
+                application.ShowManageInsurancePolicies();
+                var screen = host.Screen<ManageInsurancePolicies>();
+                screen.InsurancePolicies.Single().Members.Single().Delete();
+                screen.Save();
+
+                Assert.Contains("[Message: Save Error] The Member cannot be deleted as the Policy must include the Subscriber as a Member", host.Messages.ToString());
+                Assert.Single(application.CreateDataWorkspace().MedicalExpenseServiceData.InsurancePolicyMembers.GetQuery().Execute());
+            }
+        }
+
+        [Fact]
         public void TheJoinRefusesWhatTheServerDoesNotHaveAndGivesTheClientItsStateBack()
         {
             using (var host = new Started())

@@ -108,7 +108,8 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
 
         /// <summary>
         /// Submits the changes as one change set (each entry with the references it has to other entries); the
-        /// server's values come back into the entities; the entries the server refused are reported together.
+        /// server's values come back into the entities; the entries the server refused are reported together, as is a save the
+        /// server failed (a DataServiceOperationException with the server's message).
         /// </summary>
         void IDataServiceImplementation.SaveChanges(IEnumerable<IEntityObject> changes)
         {
@@ -165,7 +166,15 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
                 }
             }
 
-            List<ChangeSetEntry> results = DomainClient.Submit(entries).ToList();
+            List<ChangeSetEntry> results;
+            try
+            {
+                results = DomainClient.Submit(entries).ToList();
+            }
+            catch (DomainOperationException failed)
+            {
+                throw new DataServiceOperationException(failed.Message, failed);
+            }
             List<string> errors = results.Where(r => r.HasError).SelectMany(r => r.ValidationErrors).ToList();
             if (errors.Count > 0)
             {

@@ -122,8 +122,8 @@ namespace Microsoft.LightSwitch.Framework.Client
     }
 
     /// <summary>
-    /// The entities a screen collection shows, loaded through the screen's query when first read and on Refresh,
-    /// with the selected one.
+    /// The entities a screen collection shows, loaded through the screen's query when first read, on Refresh, when a
+    /// screen property that its query read changes and after the screen saves, with the selected one.
     /// </summary>
     public class VisualCollection<T> : IEnumerable<T>, INotifyPropertyChanged, INotifyCollectionChanged, IVisualCollection where T : class
     {
@@ -146,7 +146,7 @@ namespace Microsoft.LightSwitch.Framework.Client
 
         public event NotifyCollectionChangedEventHandler CollectionChanged;
 
-        public int Count { get { return Items.Count; } }
+        public int Count { get { return Shown.Count(); } }
 
         public bool IsLoaded { get { return items != null; } }
 
@@ -159,6 +159,19 @@ namespace Microsoft.LightSwitch.Framework.Client
                     Load();
                 }
                 return items;
+            }
+        }
+
+        /// <summary>The entities shown: deleted ones (and those a save has removed) are left out.</summary>
+        private IEnumerable<T> Shown
+        {
+            get
+            {
+                return Items.Where(item =>
+                {
+                    var entity = item as IEntityObject;
+                    return entity == null || (entity.Details.EntityState != EntityState.Deleted && entity.Details.EntityState != EntityState.Discarded);
+                });
             }
         }
 
@@ -220,7 +233,7 @@ namespace Microsoft.LightSwitch.Framework.Client
                     collectionChanged(reset);
                 }
                 Raise("Count");
-                T selection = selectedItem != null && items.Contains(selectedItem) ? selectedItem : items.FirstOrDefault();
+                T selection = selectedItem != null && Shown.Contains(selectedItem) ? selectedItem : Shown.FirstOrDefault();
                 SelectedItem = selection;
                 if (loaded != null)
                 {
@@ -257,7 +270,7 @@ namespace Microsoft.LightSwitch.Framework.Client
 
         public IEnumerator<T> GetEnumerator()
         {
-            return Items.ToList().GetEnumerator();
+            return Shown.ToList().GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()
@@ -284,6 +297,35 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
                 result = data;
             }, details, null);
             return result;
+        }
+    }
+
+    /// <summary>The screen properties read while a screen query is made, so that its collection follows them.</summary>
+    internal static class ScreenReads
+    {
+        [ThreadStatic]
+        private static HashSet<object> current;
+
+        public static void Note(object property)
+        {
+            if (current != null)
+            {
+                current.Add(property);
+            }
+        }
+
+        public static T While<T>(Func<T> make, out HashSet<object> read)
+        {
+            HashSet<object> outer = current;
+            current = read = new HashSet<object>();
+            try
+            {
+                return make();
+            }
+            finally
+            {
+                current = outer;
+            }
         }
     }
 
@@ -552,7 +594,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             }
         }
 
-        /// <summary>Saving may cancel; the data services of the workspace that have changes save them; then Saved, or SaveError.</summary>
+        /// <summary>Saving may cancel; the data services of the workspace that have changes save them, the collections load again; then Saved, or SaveError.</summary>
         internal void Save()
         {
             Entry entry = ScreenEntry;
@@ -578,6 +620,10 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
                 }
                 throw;
             }
+            foreach (IScreenCollection collection in Entries.Select(e => e.GetItem(this)).OfType<IScreenCollection>())
+            {
+                collection.Refresh();
+            }
             if (entry != null && entry.saved != null)
             {
                 entry.saved(Screen);
@@ -594,6 +640,15 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
                 {
                     refreshable.Refresh();
                 }
+            }
+        }
+
+        /// <summary>A screen property changed: the collections whose query read it load again.</summary>
+        internal void Changed(object property)
+        {
+            foreach (IScreenCollection collection in Entries.Select(e => e.GetItem(this)).OfType<IScreenCollection>())
+            {
+                collection.Changed(property);
             }
         }
 
@@ -631,6 +686,11 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
     internal interface IRefreshable
     {
         void Refresh();
+    }
+
+    internal interface IScreenCollection : IRefreshable
+    {
+        void Changed(object property);
     }
 
     internal interface IValidatableEntry
@@ -701,7 +761,11 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
 
         public T Value
         {
-            get { return value; }
+            get
+            {
+                ScreenReads.Note(this);
+                return value;
+            }
             set
             {
                 if (EqualityComparer<T>.Default.Equals(this.value, value))
@@ -710,6 +774,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
                 }
                 this.value = value;
                 details.Screen.OnPropertyChanged(Name);
+                details.Changed(this);
                 if (entry.onValueChanged != null)
                 {
                     entry.onValueChanged(details.Screen);
@@ -789,6 +854,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
                 {
                     Load();
                 }
+                ScreenReads.Note(this);
                 return value;
             }
             set
@@ -800,6 +866,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
                 }
                 this.value = value;
                 details.Screen.OnPropertyChanged(Name);
+                details.Changed(this);
                 if (entry.onValueChanged != null)
                 {
                     entry.onValueChanged(details.Screen);
@@ -880,12 +947,13 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
     }
 
     /// <summary>A screen property that shows many entities through a VisualCollection.</summary>
-    public class ScreenCollectionProperty<S, D, T> : ScreenPropertyBase<S, D>, IRefreshable
+    public class ScreenCollectionProperty<S, D, T> : ScreenPropertyBase<S, D>, IScreenCollection
         where S : ScreenObject<S, D>
         where D : ScreenDetails<S, D>, new()
         where T : class
     {
         private VisualCollection<T> value;
+        private HashSet<object> reads = new HashSet<object>();
         internal Entry entry;
 
         public VisualCollection<T> Value
@@ -896,7 +964,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
                 {
                     S screen = details.Screen;
                     value = new VisualCollection<T>(
-                        () => entry.createQuery == null ? null : entry.createQuery(details, ScreenQueryBindings.Arguments(screen, screen.Name, Name)),
+                        () => entry.createQuery == null ? null : ScreenReads.While(() => entry.createQuery(details, ScreenQueryBindings.Arguments(screen, screen.Name, Name)), out reads),
                         succeeded => { if (entry.onLoaded != null) entry.onLoaded(screen, succeeded); },
                         () => { if (entry.selectionChanged != null) entry.selectionChanged(screen); },
                         e => { if (entry.collectionChanged != null) entry.collectionChanged(screen, e); });
@@ -922,6 +990,14 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             if (value != null && value.IsLoaded)
             {
                 value.Refresh();
+            }
+        }
+
+        void IScreenCollection.Changed(object property)
+        {
+            if (reads.Contains(property))
+            {
+                Refresh();
             }
         }
 
