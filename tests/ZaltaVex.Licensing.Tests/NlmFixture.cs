@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using ZaltaVex.Licensing.Nlm.Core.v5;
 using ZaltaVex.Licensing.Nlm.v5;
 using ZaltaVex.Licensing.v5;
@@ -68,7 +69,7 @@ namespace ZaltaVex.Licensing.Tests
 
 		/// <summary>
 		/// Connects a client behind its certificate check: the handshake of NetworkLicenseClient.Connect up to the
-		/// check, then the session handed to the client as Connect does after the check passes.
+		/// check, then the session handed to the client's internal fields (by reflection) as Connect does after the check passes.
 		/// </summary>
 		public NetworkLicenseClient ConnectBehindGate(string machineName, int processId)
 		{
@@ -79,7 +80,7 @@ namespace ZaltaVex.Licensing.Tests
 		{
 			client.Machine = new Machine(machineName, "127.0.0.1");
 			client.ProcessId = processId;
-			client.ServerUri = MonitorUri;
+			Internal(client, "ServerUri", MonitorUri);
 			var monitor = new NetworkLicenseMonitorClient(client, MonitorUri);
 			var nonce = DiffieHellmanKeyExchange.GenerateExchangeData();
 			using (var dh = new DiffieHellmanKeyExchange(nonce))
@@ -89,14 +90,26 @@ namespace ZaltaVex.Licensing.Tests
 				message.Values.Add(NetworkLicenseMessage.PublicKey, Convert.ToBase64String(dh.GetPublicKey()));
 				message.Values.Add(NetworkLicenseMessage.Nounce, Convert.ToBase64String(nonce));
 				var reply = monitor.Connect(message, NetworkLicenseClient.ProtocolVersion);
-				client.MonitorClient = monitor;
-				client.SessionKey = dh.DeriveSessionKey(Convert.FromBase64String(reply.Values[NetworkLicenseMessage.PublicKey]));
-				client.HeartbeatPeriod = TimeSpan.Parse(reply.Values[NetworkLicenseMessage.HeartbeatInterval]);
-				client.DeadTimeout = TimeSpan.Parse(reply.Values[NetworkLicenseMessage.DeadConnectionDelay]);
-				client.CheckoutLimit = TimeSpan.Parse(reply.Values[NetworkLicenseMessage.MaxCheckoutLength]);
-				client.SessionActive = true;
+				Internal(client, "MonitorClient", monitor);
+				Internal(client, "SessionKey", dh.DeriveSessionKey(Convert.FromBase64String(reply.Values[NetworkLicenseMessage.PublicKey])));
+				Internal(client, "HeartbeatPeriod", TimeSpan.Parse(reply.Values[NetworkLicenseMessage.HeartbeatInterval]));
+				Internal(client, "DeadTimeout", TimeSpan.Parse(reply.Values[NetworkLicenseMessage.DeadConnectionDelay]));
+				Internal(client, "CheckoutLimit", TimeSpan.Parse(reply.Values[NetworkLicenseMessage.MaxCheckoutLength]));
+				Internal(client, "SessionActive", true);
 			}
 			return client;
+		}
+
+		/// <summary>Sets an internal field of the library (its internals stay closed to other assemblies).</summary>
+		public static void Internal(object target, string field, object value)
+		{
+			target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
+		}
+
+		/// <summary>Reads an internal field of the library.</summary>
+		public static T Internal<T>(object target, string field)
+		{
+			return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
 		}
 
 		public IList<NetworkLicenseInstance> StoredInstances()

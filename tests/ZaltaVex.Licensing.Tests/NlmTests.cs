@@ -114,13 +114,13 @@ namespace ZaltaVex.Licensing.Tests
 			try
 			{
 				var noExpiry = new NetworkLicenseMessage(NetworkLicenseCommand.RequestUse) { Machine = client.Machine, ProcessId = 301 };
-				var ex = Assert.Throws<FaultException<NetworkLicenseServiceExceptionDetails>>(() => client.MonitorClient.HandleMessage(noExpiry.ToEncryptedArray(client.SessionKey)));
+				var ex = Assert.Throws<FaultException<NetworkLicenseServiceExceptionDetails>>(() => client.Monitor.HandleMessage(noExpiry.ToEncryptedArray(NlmFixture.Internal<byte[]>(client, "SessionKey"))));
 				Assert.Contains("Connection was not established", ex.Detail.Message);
 
 				client.RequestUse();
 				var disconnect = new NetworkLicenseMessage(NetworkLicenseCommand.Disconnect) { Machine = client.Machine, ProcessId = 301 };
 				disconnect.Values[NetworkLicenseMessage.Expiry] = DateTime.UtcNow.AddMinutes(1).ToString("o");
-				var fault = Assert.ThrowsAny<FaultException>(() => client.MonitorClient.HandleMessage(disconnect.ToEncryptedArray(client.SessionKey)));
+				var fault = Assert.ThrowsAny<FaultException>(() => client.Monitor.HandleMessage(disconnect.ToEncryptedArray(NlmFixture.Internal<byte[]>(client, "SessionKey"))));
 				Assert.Contains("The instance was in use", fault.Message);
 				Assert.True(client.HasLicense);
 			}

@@ -78,7 +78,7 @@ namespace ZaltaVex.Licensing.Tests
 			Display.Ensure();
 			var limit = new NetworkLicenseClientLimit { Certificate = fx.Authority.Certificate };
 			var monitor = limit.GetMonitor(null);
-			var client = fx.ConnectBehindGate(monitor.client, "PC-P", 401);
+			var client = fx.ConnectBehindGate(NlmFixture.Internal<NetworkLicenseClient>(monitor, "client"), "PC-P", 401);
 			try
 			{
 				client.RequestUse();
@@ -86,7 +86,7 @@ namespace ZaltaVex.Licensing.Tests
 				var checkout = new CheckoutPanel(limit);
 				DateTime shown = DateTime.Now.AddDays(3);
 				Assert.Equal(FormResult.OK, Show(checkout, "Generic.Checkout", "checkout-panel"));
-				Assert.Equal(shown.Date, checkout.ExpiryPicker.Value.Date);
+				Assert.Equal(shown.Date, NlmFixture.Internal<DateTimePicker>(checkout, "ExpiryPicker").Value.Date);
 				Assert.True(limit.CheckedOutUntil > DateTime.UtcNow.AddDays(2));
 				Assert.Equal(NetworkLicenseUsage.CheckedOut, fx.StoredInstances().Single(i => i.Machine.Name == "PC-P").Usage);
 
@@ -104,7 +104,7 @@ namespace ZaltaVex.Licensing.Tests
 				for (int i = 0; i < 100 && monitor.LostLicenseReason == null; i++) Thread.Sleep(100);
 				var booted = new BootedPanel(limit);
 				Assert.Equal(FormResult.OK, Show(booted, "Generic.Done", "booted-panel"));
-				Assert.Equal("maintenance", booted.DetailsLabel.Text);
+				Assert.Equal("maintenance", NlmFixture.Internal<Control>(booted, "DetailsLabel").Text);
 			}
 			finally
 			{
