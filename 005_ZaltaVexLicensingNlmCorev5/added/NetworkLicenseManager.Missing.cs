@@ -99,8 +99,9 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 					client.LastHeartbeat = DateTime.Now;
 				if (!instance.InUse)
 				{
+					// Licensed uses (in use, checked out) count against MaxIn; grace uses fill the rest of MaxOut (licensed plus grace machines).
 					int inUse = useCount.Instances.Count(i => i.InUse);
-					if (inUse < useCount.MaxIn)
+					if (useCount.Instances.Count(i => i.Usage == NetworkLicenseUsage.InUse || i.Usage == NetworkLicenseUsage.CheckedOut) < useCount.MaxIn)
 						instance.Usage = NetworkLicenseUsage.InUse;
 					else if (inUse < useCount.MaxOut)
 						instance.Usage = NetworkLicenseUsage.OverUse;

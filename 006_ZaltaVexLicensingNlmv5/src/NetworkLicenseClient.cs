@@ -474,7 +474,7 @@ namespace ZaltaVex.Licensing.Nlm.v5 {
 			if (checkOutUntil < DateTime.UtcNow)
 				throw new NetworkLicenseException("InvalidCheckoutTime");
 			NetworkLicenseMessage request = new NetworkLicenseMessage(NetworkLicenseCommand.Checkout);
-			request.Values.Add("CheckedOutUntil", checkOutUntil.ToString("s"));
+			request.Values.Add("CheckedOutUntil", checkOutUntil.ToString("o"));
 			request.Values.Add("Reason", reason);
 			NetworkLicenseMessage response = SendMessage(request, false);
 			if (response == null || response.Command == NetworkLicenseCommand.Failure)

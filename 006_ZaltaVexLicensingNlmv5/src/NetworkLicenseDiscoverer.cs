@@ -241,7 +241,11 @@ namespace ZaltaVex.Licensing.Nlm.v5
                     {
                         int entriesRead;
                         int totalEntries;
-                        var result = NetServerEnum(null, 101, ref handle, -1, out entriesRead, out totalEntries, -1, null, IntPtr.Zero);
+                        int result;
+                        // netapi32 is Windows-only: elsewhere discovery finds no manager.
+                        try { result = NetServerEnum(null, 101, ref handle, -1, out entriesRead, out totalEntries, -1, null, IntPtr.Zero); }
+                        catch (DllNotFoundException) { break; }
+                        catch (EntryPointNotFoundException) { break; }
                         if (result != 0 || handle == IntPtr.Zero)
                         {
                             Thread.Sleep(1000);

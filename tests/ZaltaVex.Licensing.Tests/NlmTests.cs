@@ -66,6 +66,51 @@ namespace ZaltaVex.Licensing.Tests
 			Assert.DoesNotContain(fx.StoredInstances(), i => i.Machine.Name.StartsWith("PC-"));
 		}
 
+		// A licensed seat freed by a release goes to the next client as a licensed use, not as grace.
+		[Fact]
+		public void ReleasedLicensedSeat_IsGrantedAsLicensed_NotAsGrace()
+		{
+			var a = fx.ConnectBehindGate("PC-G1", 501);
+			var b = fx.ConnectBehindGate("PC-G2", 502);
+			var c = fx.ConnectBehindGate("PC-G3", 503);
+			try
+			{
+				a.RequestUse();
+				b.RequestUse();
+				Assert.True(b.HasGraceLicense);
+				Assert.True(a.ReleaseUse());
+				c.RequestUse();
+				Assert.True(c.HasLicense);
+				Assert.False(c.HasGraceLicense);
+			}
+			finally { a.Dispose(); b.Dispose(); c.Dispose(); }
+		}
+
+		// A checkout time arrives as the instant the client sent, also where local time is not UTC.
+		[Fact]
+		public void Checkout_KeepsTheAskedInstant_OutsideUtc()
+		{
+			string tz = Environment.GetEnvironmentVariable("TZ");
+			Environment.SetEnvironmentVariable("TZ", "America/New_York");
+			TimeZoneInfo.ClearCachedData();
+			var client = fx.ConnectBehindGate("PC-T", 601);
+			try
+			{
+				Assert.NotEqual(TimeSpan.Zero, TimeZoneInfo.Local.GetUtcOffset(DateTime.UtcNow));
+				var asked = DateTime.UtcNow.AddHours(1);
+				asked = asked.AddTicks(-(asked.Ticks % TimeSpan.TicksPerSecond));
+				Assert.Equal(asked, client.Checkout(asked, "zone"));
+				Assert.Equal(asked, fx.StoredInstances().Single(i => i.Machine.Name == "PC-T").CheckedOutUntil);
+			}
+			finally
+			{
+				if (client.CheckedOutUntil != DateTime.MinValue) client.Checkin();
+				client.Dispose();
+				Environment.SetEnvironmentVariable("TZ", tz);
+				TimeZoneInfo.ClearCachedData();
+			}
+		}
+
 		[Fact]
 		public void Client_Connect_IsRefusedByTheCertificateCheck()
 		{
