@@ -180,7 +180,7 @@ namespace ZaltaVex.Licensing.Management.v5
                 using (XmlTextWriter writer = new XmlTextWriter(crypts, new UTF8Encoding(false)))
                 {
                     writer.Formatting = System.Xml.Formatting.Indented;
-                    writer.WriteStartDocument();
+                    if (stream.Length == 0) writer.WriteStartDocument();
                     WriteToXml(writer);
                     writer.Flush();
                     crypts.FlushFinalBlock();

@@ -125,9 +125,9 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
             NetworkLicenseLimit limit = license.Limits.FindLimitByType(typeof(NetworkLicenseLimit)) as NetworkLicenseLimit;
             if (limit == null)
                 throw new NetworkLicenseManagerException(SRId.CorruptedNetworkLicense);
-            if (limit.InstanceInfo == null)
+            if (limit.Certificate == null)
                 throw new NetworkLicenseManagerException(SRId.CorruptedNetworkLicense);
-            return limit.InstanceInfo;
+            return limit.Certificate;
         }
 
         public static INetworkLicenseAuthority GetAuthority()

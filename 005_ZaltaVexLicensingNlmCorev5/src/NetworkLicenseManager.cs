@@ -35,12 +35,12 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 
             public int MaxIn
             {
-                get { return (int)Limit.MaxIn; }
+                get { return (int)Limit.LicensedMachines.Total; }
             }
 
             public int MaxOut
             {
-                get { return (int)Limit.MaxIn + Limit.MaxOut; }
+                get { return (int)Limit.LicensedMachines.Total + Limit.GraceMachines; }
             }
 
             public Elrora.Shared.v5.ReaderWriterHelper GetLock(bool write)
@@ -382,7 +382,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
                 {
                     if (i.Machine == machine)
                     {
-                        if (LicensedCapacity.LimitTracking != NetworkLicenseTrackingMethod.PerPurchaser || i.Clients.Contains(client))
+                        if (LicensedCapacity.TrackingMethod != NetworkLicenseTrackingMethod.PerPurchaser || i.Clients.Contains(client))
                         {
                             instance = i;
                             break;
@@ -502,7 +502,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
                 {
                     try
                     {
-                        process.Client.OnMessage(message.Encrypt(process.SessionKey));
+                        process.Client.OnMessage(message.ToEncryptedArray(process.SessionKey));
                     }
                     catch (Exception ex)
                     {
@@ -726,15 +726,15 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 
                 MaxCheckoutLength = Settings.Nlm.Service.MaxCheckoutLength,
 
-                MaxAllowedCheckoutLength = limit == null ? TimeSpan.Zero : limit.MaxCheckoutLength,
+                MaxAllowedCheckoutLength = limit == null ? TimeSpan.Zero : limit.MaximumCheckoutLength,
 
                 DeadConnectionTimeout = Settings.Nlm.Service.DeadConnectionTimeout,
 
-                MinAllowedDeadConnectionTimeout = limit == null ? NetworkLicenseClient.DefaultDeadConnection : limit.DeadConnectionTimeout
+                MinAllowedDeadConnectionTimeout = limit == null ? NetworkLicenseClient.DefaultDeadConnection : limit.DisconnectedTimeout
             };
 
             if (config.Port == 0 && limit != null)
-                config.Port = limit.Port;
+                config.Port = limit.DefaultPort;
 
             if (config.Port == 0)
                 config.Port = 80;
@@ -743,10 +743,10 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 
             var deadConn = config.DeadConnectionTimeout;
             if (deadConn == TimeSpan.Zero && limit != null)
-                deadConn = limit.DeadConnectionTimeout;
+                deadConn = limit.DisconnectedTimeout;
 
-            if (limit != null && deadConn < limit.DeadConnectionTimeout)
-                deadConn = limit.DeadConnectionTimeout;
+            if (limit != null && deadConn < limit.DisconnectedTimeout)
+                deadConn = limit.DisconnectedTimeout;
 
             if (deadConn == TimeSpan.Zero)
                 deadConn = NetworkLicenseClient.DefaultDeadConnection;
@@ -764,7 +764,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 
             config.HeartbeatInterval = heartbeat;
 
-            var maxCheckout = limit == null ? config.MaxCheckoutLength : limit.MaxCheckoutLength;
+            var maxCheckout = limit == null ? config.MaxCheckoutLength : limit.MaximumCheckoutLength;
 
             if (Settings.Nlm.Service.MaxCheckoutLength != TimeSpan.Zero)
             {

@@ -30,7 +30,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 
 			var requestMessage = new ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage(cmd, clientConnection.Secret);
 			NetworkLicenseManager.Instance.Logger.Log(requestMessage.Machine, MessageSeverity.Diagnostic, "command from {0}", requestMessage.Command);
-			requestMessage.Headers.TryGetValue(Constants.Sys_SessionKey, out sessionKey);
+			requestMessage.Values.TryGetValue(Constants.Sys_SessionKey, out sessionKey);
 			using (new ReaderWriterHelper(m_lock, true)) {
 				ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage responseMessage;
 				try {
@@ -40,7 +40,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 					responseMessage = CreateErrorMessage(ex);
 				}
 				if (sessionKey != Constants.Sys_Login_SessionKey) responseMessage.RequestId = requestMessage.RequestId;
-				return responseMessage.ToByteArray(clientConnection.Secret);
+				return responseMessage.ToEncryptedArray(clientConnection.Secret);
 			}
 		}
 
@@ -56,7 +56,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 
 			var requestMessage = new ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage(shutdownCmd, clientConnection.Secret);
 			NetworkLicenseManager.Instance.Logger.Log(requestMessage.Machine, MessageSeverity.Diagnostic, "command from {0}", requestMessage.Command);
-			requestMessage.Headers.TryGetValue(Constants.Sys_SessionKey, out sessionKey);
+			requestMessage.Values.TryGetValue(Constants.Sys_SessionKey, out sessionKey);
 			GetResponse(clientConnection, requestMessage, sessionKey);
 		}
 
@@ -71,16 +71,16 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 			var clientConnection = GetClient(callback, message.Machine);
 
 			string publicKey, serverKey;
-			if (!message.Headers.TryGetValue(Constants.Sys_PublicKey, out publicKey) || !message.Headers.TryGetValue(Constants.Sys_Random, out serverKey)) {
+			if (!message.Values.TryGetValue(Constants.Sys_PublicKey, out publicKey) || !message.Values.TryGetValue(Constants.Sys_Random, out serverKey)) {
 				throw CreateFault("communicationFailed");
 			}
 
 			using (var dhe = new DiffieHellmanKeyExchange(serverKey.FromBase64())) {
-				clientConnection.Secret = dhe.ComputeSharedKey(publicKey.FromBase64());
-				var clientPublicKey = dhe.PublicKey;
+				clientConnection.Secret = dhe.DeriveSessionKey(publicKey.FromBase64());
+				var clientPublicKey = dhe.GetPublicKey();
 
 				var response = new ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage(NetworkLicenseCommand.Connect);
-				response.Headers.Add(Constants.Sys_PublicKey, clientPublicKey.ToBase64());
+				response.Values.Add(Constants.Sys_PublicKey, clientPublicKey.ToBase64());
 
 				return response;
 			}
@@ -127,7 +127,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 			{
 				foreach (var client in m_clients)
 				{
-					try { client.Callback.OnMessage(e.ToByteArray(client.Secret)); }
+					try { client.Callback.OnMessage(e.ToEncryptedArray(client.Secret)); }
 					catch (Exception ex)
 					{
 						if (CommunicationHelper.IgnoreException(ex)) continue;
@@ -186,8 +186,8 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 			NetworkLicenseManager.Instance.Logger.Log(null, exceptionDetails);
 			var message = new ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage(NetworkLicenseCommand.AppLicenseError);
 
-			message.Headers.Add(Constants.Sys_ErrorTitle, exceptionDetails.Title);
-			message.Headers.Add(Constants.Sys_ErrorMessage, exceptionDetails.Message);
+			message.Values.Add(Constants.Sys_ErrorTitle, exceptionDetails.Title);
+			message.Values.Add(Constants.Sys_ErrorMessage, exceptionDetails.Message);
 
 			return message;
 		}
@@ -231,7 +231,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 					if (CommunicationHelper.IsSameChannel(m.Callback, e)) return m;
 				}
 
-				helper.UpgradeToWriter();
+				helper.UpgradeToWriterLock();
 
 				// Find a client that has the same machine context
 				foreach (var m in m_clients) {
@@ -273,7 +273,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 			{
 				case NetworkLicenseCommand.Ping:
 					Manager.Logger.Log(e.Machine, MessageSeverity.High, "ping response", message.Payload);
-					Manager.SetLicenseOK(message.Payload, message.GetHeader(Constants.Sys_Reserved, false), sessionKey == Constants.Sys_LocalSessionKey);
+					Manager.SetLicenseOK(message.Payload, message.GetValue(Constants.Sys_Reserved), sessionKey == Constants.Sys_LocalSessionKey);
 					return message;
 				case NetworkLicenseCommand.PingResponse:
 					Manager.Logger.Log(e.Machine, MessageSeverity.Normal, "pong");
@@ -281,8 +281,8 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 					return message;
 				case NetworkLicenseCommand.Boot:
 					licenseKey = message.LicenseKey;
-					reason = message.GetHeader(Constants.Sys_ErrorMessage);
-					machineXml = message.GetHeader(Constants.Sys_Machine);
+					reason = message.GetValue(Constants.Sys_ErrorMessage);
+					machineXml = message.GetValue(Constants.Sys_Machine);
 					if (machineXml != null) {
 						machine = Machine.FromXmlString<Machine>(machineXml);
 						Manager.Logger.Log(e.Machine, MessageSeverity.High, "boot {0} from {1}: {2}", machine, licenseKey, reason);
@@ -298,7 +298,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 					break;
 				case NetworkLicenseCommand.Checkin:
 					licenseKey = message.LicenseKey;
-					machineXml = message.GetHeader(Constants.Sys_Machine);
+					machineXml = message.GetValue(Constants.Sys_Machine);
 					if (machineXml == null) throw CreateFault("missingHeader", "checkin", Constants.Sys_Machine);
 					machine = Machine.FromXmlString<Machine>(machineXml);
 
@@ -309,7 +309,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 
 					return message;
 				case NetworkLicenseCommand.SetServiceConfig:
-					var serviceConfig = message.GetHeader(Constants.Sys_Data);
+					var serviceConfig = message.GetValue(Constants.Sys_Data);
 					if (serviceConfig == null) throw CreateFault("missingHeader", "setServiceConfig", Constants.Sys_Data);
 					var s = ServiceConfiguration.FromXmlString(serviceConfig);
 
@@ -326,7 +326,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 					}
 					return message;
 				case NetworkLicenseCommand.GetServiceConfig:
-					message.Headers.Add(Constants.Sys_Data, Manager.Config.ToXmlString());
+					message.Values.Add(Constants.Sys_Data, Manager.Config.ToXmlString());
 					return message;
 			}
 			return CreateErrorMessage();

@@ -160,7 +160,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
             Check(cmd, NetworkLicenseCommand.GetConfiguration);
 
             // The configuration travels as an XML string under the "config" item of the reply.
-            string config = cmd.Items["config"];
+            string config = cmd.Values["config"];
             return ServiceConfiguration.FromXmlString(config);
         }
 
@@ -179,7 +179,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
             bool portWillChange = config.Port != accessUri.Port;
 
             NetworkLicenseMessage cmd = new NetworkLicenseMessage(NetworkLicenseCommand.SetConfiguration);
-            cmd.Items["config"] = config.ToXmlString();
+            cmd.Values["config"] = config.ToXmlString();
 
             cmd = this.Command(cmd);
             Check(cmd, NetworkLicenseCommand.SetConfiguration);
@@ -211,11 +211,11 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
             // channel is not open.
             NetworkLicenseMessage cmd = new NetworkLicenseMessage(NetworkLicenseCommand.Boot);
 
-			cmd.Items["reason"] = reason;
+			cmd.Values["reason"] = reason;
 			// The isolation key is stored through SetEncryptedValue, not as a plain item like
 			// reason and machine.
 			cmd.SetEncryptedValue("isolationKey", isolationKey);
-			cmd.Items["machine"] = machine.ToString();
+			cmd.Values["machine"] = machine.ToString();
 
             cmd = this.Command(cmd);
             Check(cmd, NetworkLicenseCommand.Boot);
@@ -237,7 +237,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
             // boot every client.
             NetworkLicenseMessage cmd = new NetworkLicenseMessage(NetworkLicenseCommand.Boot);
 
-			cmd.Items["reason"] = reason;
+			cmd.Values["reason"] = reason;
 			cmd.SetEncryptedValue("isolationKey", isolationKey);
 
             cmd = this.Command(cmd);
@@ -261,7 +261,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 
             NetworkLicenseMessage cmd = new NetworkLicenseMessage(NetworkLicenseCommand.Checkin);
 
-			cmd.Items["machine"] = machine.ToString();
+			cmd.Values["machine"] = machine.ToString();
 			cmd.SetEncryptedValue("isolationKey", isolationKey);
 
             cmd = this.Command(cmd);
@@ -371,19 +371,19 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 
             try
             {
-                byte[] serverPubKey = exchange.GetCommonKey();
+                byte[] serverPubKey = exchange.GetPublicKey();
 
-                // The value from GetCommonKey goes out under "publicKey" and the local public key
+                // The value from GetPublicKey goes out under "publicKey" and the local public key
                 // under "clientPublicKey".
-                cmd.Items["publicKey"] = serverPubKey.Base64Encode();
-                cmd.Items["clientPublicKey"] = pubKey.Base64Encode();
+                cmd.Values["publicKey"] = serverPubKey.Base64Encode();
+                cmd.Values["clientPublicKey"] = pubKey.Base64Encode();
 
                 // Unencrypted handshake using protocol version 3; the server's reply must carry
                 // its own "publicKey".
                 cmd = this.proxy.Connect(cmd, 3);
 
                 string serverPubKeyString;
-                if (!cmd.Items.TryGetValue("publicKey", out serverPubKeyString))
+                if (!cmd.Values.TryGetValue("publicKey", out serverPubKeyString))
                 {
                     // Tears down the half-open connection and ignores communication errors from
                     // that, so the missing-key exception is the one the caller sees.
@@ -394,7 +394,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
                 serverPubKey = serverPubKeyString.Base64Decode();
                 // The shared key is derived from the server's decoded public key; from here on
                 // every message is encrypted with it.
-                this.encryptionKey = exchange.GenerateSharedKey(serverPubKey);
+                this.encryptionKey = exchange.DeriveSessionKey(serverPubKey);
 
                 this.OnConnected(EventArgs.Empty);
 
@@ -498,8 +498,8 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
             this.Verify();
 
             NetworkLicenseMessage cmd = new NetworkLicenseMessage(NetworkLicenseCommand.Shutdown);
-            cmd.Items["reason"] = reason;
-            cmd.Items["autoBoot"] = autoBoot.ToString();
+            cmd.Values["reason"] = reason;
+            cmd.Values["autoBoot"] = autoBoot.ToString();
 
             // The server sends no reply, so unlike Command there is no ticket check, no reconnect
             // and no LastResponse update.
@@ -507,7 +507,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
             try
             {
                 this.HandleTestCommand(cmd);
-                this.proxy.Shutdown(cmd.Encrypt(this.encryptionKey));
+                this.proxy.Shutdown(cmd.ToEncryptedArray(this.encryptionKey));
             }
             catch (NetworkLicenseException)
             {
@@ -531,14 +531,14 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
             if (msg == null) throw new ArgumentNullException("msg");
 
             // The server reports failures as an Exception-type reply with the text under
-            // "errorMessage" and the code under "reason", both read through GetEncryptedValue.
+            // "errorMessage" and the code under "reason", both read through GetValue.
             if (msg.Command == NetworkLicenseCommand.Exception)
             {
                 throw new NetworkLicenseServiceException(
                     new NetworkLicenseServiceExceptionDetails()
                     {
-                        ErrorMessage = msg.GetEncryptedValue("errorMessage"),
-                        ErrorCode = msg.GetEncryptedValue("reason")
+                        ErrorMessage = msg.GetValue("errorMessage"),
+                        ErrorCode = msg.GetValue("reason")
                     }
                     );
             }
@@ -567,11 +567,11 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 
                 // The encryption key is read after any reconnect, so it is the key from the newest
                 // handshake.
-                byte[] response = this.proxy.Command(cmd.Encrypt(this.encryptionKey));
+                byte[] response = this.proxy.Command(cmd.ToEncryptedArray(this.encryptionKey));
                 if (response != null)
                 {
                     NetworkLicenseMessage ret = new NetworkLicenseMessage(response, this.encryptionKey);
-                    // The reply is accepted only if its encrypted "ticket" value equals the one
+                    // The reply is accepted only if its RequestId equals the one
                     // carried by the command just sent.
                     if (ret.RequestId != cmd.RequestId)
                         throw new NetworkLicenseException("Possible man-in-the-middle server response.");
@@ -582,7 +582,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
             }
             catch (NetworkLicenseException)
             {
-                // Rethrows license errors, including the ticket mismatch above and Reconnect's
+                // Rethrows license errors, including the RequestId mismatch above and Reconnect's
                 // failure, without wrapping.
                 throw;
             }
@@ -614,7 +614,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
             // outgoing message carries it.
             if (this.TestCommand == null) return;
 
-            cmd.Items["testCommand"] = this.TestCommand;
+            cmd.Values["testCommand"] = this.TestCommand;
             this.TestCommand = null;
         }
 

@@ -40,7 +40,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5 {
 				client = new ProcessClient(callback, message.GetProcessId());
 				instance = NlmService.ConnectLicenseInstance(message.GetMachine(), message.GetIsolationKey(), client);
 				instance.ProtocolVersion = desiredVersion;
-                instance.Username = message.GetStringData("LoggedOnUser");
+                instance.Username = message.GetValue("LoggedOnUser");
 
 				//generate the keys
 				if (!message.TryGetStringData(NetworkLicenseMessage.PublicKey, out clientPubKey) || !message.TryGetStringData(NetworkLicenseMessage.Nounce, out nounce))
@@ -50,7 +50,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5 {
 
 				//generate the shared key
 				try {
-					client.SessionKey = keyGen.GenerateSessionKey(Convert.FromBase64String(clientPubKey));
+					client.SessionKey = keyGen.DeriveSessionKey(Convert.FromBase64String(clientPubKey));
 				
 				byte[] publicKeyData = keyGen.GetPublicKey();
 
@@ -101,7 +101,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5 {
 			if (expiry == "FINAL")
 				result.SetStringData(NetworkLicenseMessage.Expiry, "FINAL");
 
-            return result.GetReply(client.SessionKey);
+            return result.ToEncryptedArray(client.SessionKey);
         }
 
         // Private Methods (4) 
@@ -180,7 +180,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5 {
 						}
                         break;
                     case NetworkLicenseCommand.CheckOut:
-                        NlmService.Checkout(instance, received.GetDateData(NetworkLicenseMessage.WellKnownValues.CheckedOutUntil, DateTime.MinValue), received.GetStringData(NetworkLicenseMessage.CheckedOutReason));
+                        NlmService.Checkout(instance, received.GetDateData(NetworkLicenseMessage.WellKnownValues.CheckedOutUntil, DateTime.MinValue), received.GetValue(NetworkLicenseMessage.CheckedOutReason));
 						NlmService.Logger.Log(received.GetMachine(), MessageSeverity.Information, "License checked out by {0}", instance.Username);
 						return NetworkLicenseMonitorService.GetResponse(instance);
                     case NetworkLicenseCommand.CheckIn:

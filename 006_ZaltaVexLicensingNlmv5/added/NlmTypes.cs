@@ -275,9 +275,7 @@ namespace ZaltaVex.Licensing.Nlm.v5
 			return b;
 		}
 
-		public byte[] PublicKey { get { return publicValue.ToByteArray(); } }
-		public byte[] GetPublicKey() { return PublicKey; }
-		public byte[] GetCommonKey() { return PublicKey; }
+		public byte[] GetPublicKey() { return publicValue.ToByteArray(); }
 
 		/// <summary>The 24-byte session key from the other side's public value and the exchange data.</summary>
 		public byte[] DeriveSessionKey(byte[] otherPublicKey)
@@ -296,9 +294,6 @@ namespace ZaltaVex.Licensing.Nlm.v5
 				return key;
 			}
 		}
-		public byte[] GenerateSessionKey(byte[] otherPublicKey) { return DeriveSessionKey(otherPublicKey); }
-		public byte[] ComputeSharedKey(byte[] otherPublicKey) { return DeriveSessionKey(otherPublicKey); }
-		public byte[] GenerateSharedKey(byte[] otherPublicKey) { return DeriveSessionKey(otherPublicKey); }
 
 		public void Dispose() { privateValue = BigInteger.Zero; }
 	}

@@ -296,16 +296,6 @@ namespace ZaltaVex.Licensing.Nlm.v5
 			return true;
 		}
 		
-		#region Names the manager (005) reads
-		public int MaxIn { get { return LicensedMachines.Total; } }
-		public int MaxOut { get { return graceMachines; } }
-		public NetworkLicenseTrackingMethod LimitTracking { get { return trackingMethod; } }
-		public TimeSpan MaxCheckoutLength { get { return maximumCheckoutLength; } }
-		public TimeSpan DeadConnectionTimeout { get { return disconnectedTimeout; } }
-		public int Port { get { return defaultPort; } }
-		public NetworkLicenseCertificate InstanceInfo { get { return certificate; } }
-		#endregion
-
 		private bool ValidateCertificate()
 		{
 			if(certificate == null || certificate.Signature == null || certificate.Signature.Length == 0) return false;

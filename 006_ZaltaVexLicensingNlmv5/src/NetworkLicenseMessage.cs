@@ -503,27 +503,17 @@ namespace ZaltaVex.Licensing.Nlm.v5
 		public const string ErrorMessage = Localization.ReasonValueKey;
 		public const string LicenseUsage = "GraceLicense";
 		public const string CheckedOutReason = WellKnownValues.Reason;
-		public Dictionary<string, string> Headers { get { return _values; } }
-		public Dictionary<string, string> Items { get { return _values; } }
-		public Dictionary<string, string> Parameters { get { return _values; } }
 		public string Payload { get { return GetValue("Payload"); } set { SetStringData("Payload", value); } }
-		public string LicenseKey { get { return GetEncryptedValue("isolationKey"); } }
-		public string GetHeader(string key) { return GetValue(key); }
-		public string GetHeader(string key, bool required) { string v = GetValue(key); if(v == null && required) throw new NetworkLicenseException("MissingHeader", key); return v; }
-		public string GetStringData(string key) { return GetValue(key); }
+		public string LicenseKey { get { return GetValue("isolationKey"); } }
 		public void SetStringData(string key, string value) { if(value == null) _values.Remove(key); else _values[key] = value; }
 		public bool TryGetStringData(string key, out string value) { return _values.TryGetValue(key, out value); }
 		public DateTime GetDateData(string key, DateTime defaultValue) { return GetValue(key, defaultValue); }
-		public string GetEncryptedValue(string key) { return GetValue(key); }
 		public void SetEncryptedValue(string key, string value) { SetStringData(key, value); }
 		public Machine GetMachine() { return machine; }
 		public int GetProcessId() { return processId; }
 		public string GetIsolationKey() { return isolationKey; }
 		public NetworkLicenseCommand GetCommand() { return command; }
 		public void SendLicense(NetworkLicenseCertificate certificate) { SetStringData(Localization.Certificate, certificate == null ? null : certificate.ToXmlString(true)); }
-		public byte[] GetReply(byte[] key) { return ToEncryptedArray(key); }
-		public byte[] ToByteArray(byte[] key) { return ToEncryptedArray(key); }
-		public byte[] Encrypt(byte[] key) { return ToEncryptedArray(key); }
 		#endregion
 
 		static byte[] Decrypt(byte[] data, byte[] key)

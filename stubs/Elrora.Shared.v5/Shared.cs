@@ -31,7 +31,6 @@ namespace Elrora.Shared.v5
             cookie = rwLock.UpgradeToWriterLock(Timeout.Infinite);
             upgraded = true;
         }
-        public void UpgradeToWriter() { UpgradeToWriterLock(); }
 
         public void Dispose()
         {

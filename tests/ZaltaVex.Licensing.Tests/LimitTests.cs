@@ -33,9 +33,9 @@ namespace ZaltaVex.Licensing.Tests
 			var s = (NetworkLicenseLimit)limits.FindLimitByType(typeof(NetworkLicenseLimit));
 			var c = (NetworkLicenseClientLimit)limits.FindLimitByType(typeof(NetworkLicenseClientLimit));
 			Assert.Equal("Acme", s.Certificate.IssuedTo);
-			Assert.Equal(4, s.MaxIn);
-			Assert.Equal(1, s.MaxOut);
-			Assert.Equal(9000, s.Port);
+			Assert.Equal(4, s.LicensedMachines.Total);
+			Assert.Equal(1, s.GraceMachines);
+			Assert.Equal(9000, s.DefaultPort);
 			Assert.Equal("Acme", c.Certificate.IssuedTo);
 			Assert.False(c.AutoDiscover);
 		}
