@@ -8,6 +8,7 @@ extern alias server;
 
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using System.ComponentModel.Composition.Primitives;
 using System.IO;
@@ -41,7 +42,7 @@ namespace LightSwitchHost
             {
                 switch (args[i])
                 {
-                    case "--answer":
+                    case "--answer" when new[] { "OK", "Cancel", "Yes", "No" }.Contains(args[i + 1], StringComparer.OrdinalIgnoreCase):
                         MessageBoxHost.Answer = (MessageBoxResult)Enum.Parse(typeof(MessageBoxResult), args[i + 1], true);
                         break;
                     case "--file":
@@ -123,13 +124,13 @@ namespace LightSwitchHost
                     new TypeCatalog(type).Parts.SelectMany(part => part.ExportDefinitions).ToList();
                     parts.Add(type);
                 }
-                catch (TypeLoadException)
+                catch (Exception e) when (e is TypeLoadException || e is FileNotFoundException)
                 {
-                    LeftOut.Add(type);
-                }
-                catch (FileNotFoundException)
-                {
-                    LeftOut.Add(type);
+                    // only a type that exports something is a part left out (its export attributes still load)
+                    if (type.GetCustomAttributesData().Any(a => typeof(ExportAttribute).IsAssignableFrom(a.AttributeType)))
+                    {
+                        LeftOut.Add(type);
+                    }
                 }
             }
             return new TypeCatalog(parts);

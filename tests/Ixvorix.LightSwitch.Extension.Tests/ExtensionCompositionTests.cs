@@ -11,6 +11,7 @@ using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using Microsoft.LightSwitch.Model;
 using Microsoft.LightSwitch.Presentation;
+using Microsoft.LightSwitch.Runtime.Shell;
 using Microsoft.LightSwitch.Theming;
 using Xunit;
 
@@ -18,7 +19,7 @@ namespace Ixvorix.LightSwitch.Extension.Tests
 {
     /// <summary>
     /// The extension as the LightSwitch host takes it in at start: the MEF exports of its common assembly (module loader)
-    /// and of its client assembly (themes, theme extensions, control factories). Mono has no WPF (PresentationCore and
+    /// and of its client assembly (themes, theme extensions, shells, control factories). Mono has no WPF (PresentationCore and
     /// PresentationFramework), so the client assembly's types that use WPF types cannot be loaded here: the control
     /// factories are found through their export attributes in the metadata, and the parts that load are composed.
     /// </summary>
@@ -34,20 +35,6 @@ namespace Ixvorix.LightSwitch.Extension.Tests
         /// test loads more of the client assembly: Mono does not load a type again once loading its members has failed.
         /// </summary>
         private static readonly Dictionary<string, string> FactoryTemplates = ReadControlFactories();
-
-        [Fact]
-        public void ModuleLoader_IsExportedAndReturnsTheModelFragmentOfTheModule()
-        {
-            using (CompositionContainer container = new CompositionContainer(new AssemblyCatalog(Common)))
-            {
-                Lazy<IModuleDefinitionLoader, IDictionary<string, object>> loader = Assert.Single(container.GetExports<IModuleDefinitionLoader, IDictionary<string, object>>());
-                Assert.Equal(ModuleName, loader.Metadata["ModuleName"]);
-
-                Stream fragment = Assert.Single(loader.Value.LoadModelFragments());
-                XDocument model = XDocument.Load(fragment);
-                Assert.Equal(ModuleName, (string)model.Root.Element(Model + "Module").Attribute("Name"));
-            }
-        }
 
         [Fact]
         public void ModelFragment_TextsResolveThroughTheModuleResources()
@@ -84,6 +71,26 @@ namespace Ixvorix.LightSwitch.Extension.Tests
                 {
                     Uri styles = Assert.Single(extension.Value.GetControlStyleResources((string)extension.Metadata["ThemeId"], "1.0", new IModuleDefinition[0]));
                     AssertIsComponentResource(componentResources, styles);
+                }
+            }
+        }
+
+        [Fact]
+        public void Shells_AreComposedAsTheShellsOfTheModelFragmentAndTheirXamlIsInTheClientAssembly()
+        {
+            using (CompositionContainer container = new CompositionContainer(LoadablePartsOf(Client)))
+            {
+                var shells = container.GetExports<IShell, IDictionary<string, object>>().ToList();
+
+                string[] shellIds = { ModuleName + ":LogoDefaultShell", ModuleName + ":MenuNavigationShell" };
+                Assert.Equal(shellIds, shells.Select(s => (string)s.Metadata["Name"]).OrderBy(id => id));
+                Assert.Equal(shellIds, LoadModel().Root.Elements(Model + "Shell").Select(s => ModuleName + ":" + (string)s.Attribute("Name")).OrderBy(id => id));
+
+                ResourceSet componentResources = ComponentResources();
+                foreach (var shell in shells)
+                {
+                    Assert.Equal(shell.Metadata["Name"], shell.Value.Name);
+                    AssertIsComponentResource(componentResources, shell.Value.ShellUri);
                 }
             }
         }

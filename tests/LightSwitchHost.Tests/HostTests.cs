@@ -10,6 +10,7 @@ using System.ServiceModel.DomainServices.Client;
 using Microsoft.LightSwitch.Details.Client;
 using Microsoft.LightSwitch.Model;
 using Microsoft.LightSwitch.Presentation;
+using Microsoft.LightSwitch.Runtime.Shell;
 using Microsoft.LightSwitch.Theming;
 using Xunit;
 
@@ -216,10 +217,11 @@ namespace LightSwitchHost.Tests
             }
             Assert.Equal(2, Program.Main(new string[0]));
             Assert.Equal(2, Program.Main(new[] { "data", "--colour", "blue" }));
+            Assert.Equal(2, Program.Main(new[] { "data", "--answer", "Maybe" }));
         }
 
         [Fact]
-        public void TheHostsCompositionHoldsTheExtensionsModuleLoaderAndThemesAndNamesItsControlFactories()
+        public void TheHostsCompositionHoldsTheExtensionsModuleLoaderThemesAndShellsAndNamesItsControlFactories()
         {
             using (CompositionContainer container = Program.Compose(typeof(Application).Assembly))
             {
@@ -230,6 +232,8 @@ namespace LightSwitchHost.Tests
 
                 Assert.Equal(new[] { "Ixvorix.LightSwitch.Extension:HillCountryTheme", "Ixvorix.LightSwitch.Extension:TwilightGreenTheme" },
                     container.GetExports<ITheme, IDictionary<string, object>>().Select(t => (string)t.Metadata["Id"]).OrderBy(id => id));
+                Assert.Equal(new[] { "Ixvorix.LightSwitch.Extension:LogoDefaultShell", "Ixvorix.LightSwitch.Extension:MenuNavigationShell" },
+                    container.GetExports<IShell, IDictionary<string, object>>().Select(s => (string)s.Metadata["Name"]).OrderBy(id => id));
 
                 // the control factories need WPF's DataTemplate: left out here, each names a control of the model fragment
                 string[] factories = Program.LeftOut.Where(t => t.GetCustomAttributesData().Any(a => a.AttributeType == typeof(System.ComponentModel.Composition.ExportAttribute)
@@ -238,6 +242,8 @@ namespace LightSwitchHost.Tests
                     .OrderBy(id => id).ToArray();
                 Assert.Equal(model.Root.Elements().Where(e => e.Name.LocalName == "Control").Select(c => "Ixvorix.LightSwitch.Extension:" + (string)c.Attribute("Name")).OrderBy(id => id), factories);
                 Assert.Equal(7, factories.Length);
+                // the types that export nothing are not named
+                Assert.Equal(7, Program.LeftOut.Count);
             }
         }
     }

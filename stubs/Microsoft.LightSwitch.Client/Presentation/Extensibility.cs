@@ -1,6 +1,6 @@
 // Stand-in for the LightSwitch runtime's extensibility contracts (module definition loader, control factories,
-// themes and theme extensions), which no package registry serves. Extensions export their parts through MEF with
-// these contracts; each attribute is MEF export metadata, so the host reads the ids without creating the parts.
+// themes, theme extensions and shells), which no package registry serves. Extensions export their parts through MEF
+// with these contracts; each attribute is MEF export metadata, so the host reads the ids without creating the parts.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
@@ -103,5 +103,29 @@ namespace Microsoft.LightSwitch.Theming
         }
 
         public string ThemeId { get; private set; }
+    }
+}
+
+namespace Microsoft.LightSwitch.Runtime.Shell
+{
+    /// <summary>A shell: its name and the XAML of its root control.</summary>
+    public interface IShell
+    {
+        string Name { get; }
+
+        Uri ShellUri { get; }
+    }
+
+    /// <summary>The name an IShell export stands for.</summary>
+    [MetadataAttribute]
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
+    public sealed class ShellAttribute : Attribute
+    {
+        public ShellAttribute(string name)
+        {
+            Name = name;
+        }
+
+        public string Name { get; private set; }
     }
 }
