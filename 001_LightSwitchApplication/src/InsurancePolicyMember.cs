@@ -1,5 +1,3 @@
-#if true // built for the server too (was: #if SILVERLIGHT)
-
 namespace LightSwitchApplication
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
@@ -728,4 +726,3 @@ void Summary_Compute(ref string result) {
         }
     }
 }
-#endif

@@ -14,7 +14,7 @@ namespace LightSwitchApplication
         {
             this.gridManager = new DataGridManager<ManageProviders, DetailsClass, Provider>(this, "grid");
             // The condition is passed as a lambda rather than a fixed value, so the manager
-            // decides when to read IsNathan.
+            // decides when to read IsSylelix.
             this.gridManager.SetColumnVisibility(() => Application.LicenseInfo.IsSylelix, new int[] { 1 });
             this.gridManager.Initialize();
         }
