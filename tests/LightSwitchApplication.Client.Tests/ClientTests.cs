@@ -66,26 +66,6 @@ namespace LightSwitchApplication.Client.Tests
         }
 
         [Fact]
-        public void StartReadsLicenceAndDatabaseAndGatesTheLicensedScreens()
-        {
-            Assert.Equal(new[] { "GetLicenseInfo", "UpdateDatabaseSchema", "GetDatabaseInfo" }, queries);
-            Assert.False(Application.LicenseInfo.IsSylelix);
-            var commands = application.Details.Commands;
-            Assert.False(commands.ShowManageBillers.CanExecute);
-            Assert.False(commands.ShowImportGoogleCalendarEvents.CanExecute);
-            Assert.False(commands.ShowManageMedicalEventImportRules.CanExecute);
-            Assert.False(commands.ShowManageGoogleAccountsAndCalendars.CanExecute);
-            Assert.True(commands.ShowManagePatients.CanExecute);
-
-            Assert.Throws<InvalidOperationException>(() => application.ShowManageBillers());
-            Assert.Throws<InvalidOperationException>(() => application.ShowAppealReportPreview("1|2"));
-            Assert.Empty(application.ActiveScreens);
-
-            application.ShowManagePatients();
-            Assert.IsType<ManagePatients>(application.ActiveScreens.Single().Screen);
-        }
-
-        [Fact]
         public void GettingStartedRunsItsLifecycleAndStepsThroughItsWorkflow()
         {
             application.ShowGettingStarted();

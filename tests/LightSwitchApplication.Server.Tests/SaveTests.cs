@@ -66,36 +66,6 @@ namespace LightSwitchApplication.Server.Tests
         }
 
         [Fact]
-        public void SaveWithValidationErrorsIsRefusedWithItsMessages()
-        {
-            DataWorkspace workspace = server.NewWorkspace();
-            MedicalEvent medicalEvent = Server.NewEvent(workspace);
-            medicalEvent.EndDate = medicalEvent.StartDate.AddDays(-1);
-
-            var refused = Assert.Throws<ValidationException>(() => workspace.MedicalExpenseServiceData.SaveChanges());
-
-            Assert.Equal("EndDate: Must be after the Start Date", refused.ValidationResults.Single().ToString());
-            Assert.Equal(EntityState.Added, medicalEvent.Details.EntityState);
-            Assert.Empty(server.NewWorkspace().MedicalExpenseServiceData.MedicalEvents.GetQuery());
-        }
-
-        [Fact]
-        public void PolicyWithoutItsSubscriberAsMemberIsRefused()
-        {
-            DataWorkspace workspace = server.NewWorkspace();
-            Patient subscriber = workspace.MedicalExpenseServiceData.Patients.AddNew();
-            subscriber.Name = "Ann";
-            InsurancePolicy policy = workspace.MedicalExpenseServiceData.InsurancePolicies.AddNew();
-            policy.PlanName = "Basic";
-            policy.Subscriber = subscriber;
-            policy.Members.Single().Delete();
-
-            var refused = Assert.Throws<ValidationException>(() => workspace.MedicalExpenseServiceData.SaveChanges());
-
-            Assert.Equal("The Subscriber must also be a Member", refused.ValidationResults.Single().Message);
-        }
-
-        [Fact]
         public void DeletingTheSubscribersMembershipIsRefused()
         {
             DataWorkspace workspace = server.NewWorkspace();

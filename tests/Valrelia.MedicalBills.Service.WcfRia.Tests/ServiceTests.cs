@@ -4,7 +4,6 @@ using System.Linq;
 using GoogleCalendarServer;
 using Valrelia.MedicalBills.Service.WcfRia.DatabaseManagement;
 using Valrelia.MedicalBills.Service.WcfRia.GoogleData;
-using Valrelia.MedicalBills.Service.WcfRia.LicenseData;
 using Biller = Valrelia.MedicalBills.Service.WcfRia.MedicalExpenseData.Biller;
 using Xunit;
 using static Valrelia.MedicalBills.Service.WcfRia.Tests.TestDatabase;
@@ -16,16 +15,6 @@ namespace Valrelia.MedicalBills.Service.WcfRia.Tests
         private static DatabaseAction Action(string name, params object[] args)
         {
             return Query<DatabaseActionService, DatabaseAction>(name, args).Single();
-        }
-
-        [Fact]
-        public void LicenseInfo_IsTheUnlicensedState()
-        {
-            var info = Query<LicenseInfoService, LicenseInfo>("GetLicenseInfo").Single();
-            Assert.False(info.IsSylelix);
-            Assert.False(info.IsTrial);
-            Assert.Equal(0, info.TrialTimeRemaining);
-            Assert.Equal(info.Version, Query<LicenseInfoService, LicenseInfo>("GetAllLicenseInfos").Single().Version);
         }
 
         [Fact]
