@@ -87,9 +87,6 @@ namespace System.ServiceModel.DomainServices.Client
 
         [DataMember]
         public string ErrorMessage { get; set; }
-
-        [DataMember]
-        public IEnumerable<string> OperationErrors { get; set; }
     }
 
     /// <summary>Thrown when the domain service refuses an operation.</summary>

@@ -110,19 +110,6 @@ namespace System.ServiceModel.DomainServices.Client
             }
         }
 
-        /// <summary>Values of the data members (the state that crosses to the server).</summary>
-        internal Dictionary<string, object> GetDataMemberValues()
-        {
-            var values = new Dictionary<string, object>();
-            foreach (var property in GetType().GetProperties())
-            {
-                if (property.IsDefined(typeof(DataMemberAttribute), true) && property.GetIndexParameters().Length == 0)
-                {
-                    values[property.Name] = property.GetValue(this, null);
-                }
-            }
-            return values;
-        }
 
         /// <summary>Takes the data-member values of another instance of the same type (e.g. the server's answer).</summary>
         public void ApplyState(Entity source)
@@ -301,8 +288,6 @@ namespace System.ServiceModel.DomainServices.Client
             }
             return set;
         }
-
-        public IEnumerable<EntitySet> EntitySets { get { return sets.Values; } }
 
         /// <summary>
         /// Reads the entity of a type with a key from the service (set by the domain context), so that a reference to an

@@ -251,14 +251,9 @@ namespace System.ServiceModel.DomainServices.Server
 
     public abstract class DomainService : IDisposable
     {
-        private DomainServiceContext serviceContext;
-
         public virtual void Initialize(DomainServiceContext context)
         {
-            serviceContext = context;
         }
-
-        protected DomainServiceContext ServiceContext { get { return serviceContext; } }
 
         protected ChangeSet ChangeSet { get; private set; }
 
@@ -373,6 +368,5 @@ namespace System.ServiceModel.DomainServices.Hosting
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class EnableClientAccessAttribute : Attribute
     {
-        public bool RequiresSecureEndpoint { get; set; }
     }
 }

@@ -42,9 +42,6 @@ namespace System.Windows.Controls
 
         public string DefaultExt { get; set; }
 
-        /// <summary>The name of the chosen file, without its folder.</summary>
-        public string SafeFileName { get { return path == null ? null : Path.GetFileName(path); } }
-
         public bool? ShowDialog()
         {
             path = Chooser != null ? Chooser(Filter) : AskUser();

@@ -285,7 +285,6 @@ namespace ZaltaVex.Licensing.v5
     {
         readonly List<string> lines = new List<string>();
         public void Log(string message) { lock (lines) lines.Add(message); }
-        public IList<string> Lines { get { lock (lines) return lines.ToArray(); } }
     }
 
     public static class SecureLicenseManager

@@ -173,10 +173,8 @@ namespace ZaltaVex.Licensing.v5
 
         public SecureLicenseContext Context { get; private set; }
         public SuperFormLicenseInfo LicenseInfo { get; private set; }
-        public SuperFormPanel CurrentPanel { get { return pages.Count == 0 ? null : pages.Peek().Key; } }
         public FormResult? Result { get; private set; }
         public IList<Exception> Exceptions { get; private set; }
-        public IEnumerable<Button> BottomButtons { get { foreach (Control c in buttons.Controls) yield return (Button)c; } }
 
         /// <summary>Shows a panel; the callback receives the panel's result.</summary>
         public void ShowPanel(SuperFormPanel panel, Action<FormResult> returned)

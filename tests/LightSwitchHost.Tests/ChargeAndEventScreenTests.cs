@@ -124,13 +124,13 @@ namespace LightSwitchHost.Tests
                 Assert.False(edit.Details.Commands.CreateSummaryCharge.CanExecute);
 
                 edit.Details.Commands.QuickAddCharge.Execute();
-                Assert.True(edit.IsModalWindowOpen("QuickAddChargeModal"));
+                Assert.True(host.ModalWindowOpen("QuickAddChargeModal"));
                 MedicalEventCharge quick = edit.MedicalEventCharges.SelectedItem;
                 Assert.NotEqual(0, quick.Id);
                 Assert.NotEqual(summary.Id, quick.Id);
                 SelfSubmitted(quick);
                 edit.Details.Commands.SaveAndCloseQuickAddChargeModal.Execute();
-                Assert.False(edit.IsModalWindowOpen("QuickAddChargeModal"));
+                Assert.False(host.ModalWindowOpen("QuickAddChargeModal"));
                 Assert.Equal(MedicalEventChargeStatus.SUBMIT_CLAIM, Stored(application, quick.Id).Status.Id);
 
                 // the charges to submit go to CreateClaims by their ids, whose claim dialog opens at once
@@ -138,7 +138,7 @@ namespace LightSwitchHost.Tests
                 edit.Details.Commands.CreateClaim.Execute();
                 var claims = host.Screen<CreateClaims>();
                 Assert.Equal(quick.Id.ToString(), claims.FilterParameter_Ids);
-                Assert.True(claims.IsModalWindowOpen("ClaimCreationModal"));
+                Assert.True(host.ModalWindowOpen("ClaimCreationModal"));
                 claims.Details.Commands.CancelClaim.Execute();
                 Assert.DoesNotContain(application.ActiveScreens, a => a.Screen is CreateClaims);
 
@@ -189,14 +189,14 @@ namespace LightSwitchHost.Tests
                 Assert.Equal(new[] { "OpenCreateClaimModal", "CompleteCharge" }, Enabled(screen));
 
                 screen.Details.Commands.OpenCreateClaimModal.Execute();
-                Assert.True(screen.IsModalWindowOpen("CreateClaimModal"));
+                Assert.True(host.ModalWindowOpen("CreateClaimModal"));
                 screen.Charge.InsuranceSelfSubmitClaimIdentifier = "C-1";
                 screen.Save();
                 Assert.Equal(MedicalEventChargeStatus.PENDING_EOB, Stored(application, chargeId).Status.Id);
                 Assert.Equal(new[] { "DeleteClaim", "EnterFullEob", "EnterSimpleEobModal", "CompleteCharge", "DeleteInsuranceInfo" }, Enabled(screen));
 
                 screen.Details.Commands.EnterFullEob.Execute();
-                Assert.True(screen.IsModalWindowOpen("EnterFullEobModal"));
+                Assert.True(host.ModalWindowOpen("EnterFullEobModal"));
                 Assert.True(screen.Charge.EobIsArrived);
                 Assert.False(screen.Charge.EobIsSimple);
                 FullEob(screen.Charge);
@@ -211,14 +211,14 @@ namespace LightSwitchHost.Tests
                 screen.Details.Commands.AttachRemarks.Execute();
                 remarksGrid.SelectedItems.Add(screen.AllEobRemarks.Single(r => r.Code == "R2"));
                 screen.Details.Commands.AttachRemarks.Execute();
-                Assert.False(screen.IsModalWindowOpen("EobRemarksChooserModal"));
+                Assert.False(host.ModalWindowOpen("EobRemarksChooserModal"));
                 screen.Save();
                 Assert.Equal(new[] { "R1", "R2" }, Stored(application, chargeId).EobRemarks.Select(r => r.Remark.Code).OrderBy(c => c));
                 Assert.Equal(MedicalEventChargeStatus.SUBMIT_APPEAL, Stored(application, chargeId).Status.Id);
                 Assert.Equal(new[] { "EnterFullEob", "DeleteEob", "OpenAttachRemarksModal", "CreateAppeal", "CompleteCharge", "DeleteInsuranceInfo" }, Enabled(screen));
 
                 screen.Details.Commands.CreateAppeal.Execute();
-                Assert.True(screen.IsModalWindowOpen("CreateAppealModal"));
+                Assert.True(host.ModalWindowOpen("CreateAppealModal"));
                 Assert.Equal(DateTime.Today.AddDays(45), screen.Charge.AppealFollowupDate);
                 screen.Save();
                 Assert.Equal(MedicalEventChargeStatus.PENDING_APPEAL_RESPONSE, Stored(application, chargeId).Status.Id);
@@ -226,10 +226,10 @@ namespace LightSwitchHost.Tests
 
                 // each delete takes only its own stage and appends what it removed to the notes
                 screen.Details.Commands.DeleteAppeal.Execute();
-                Assert.True(screen.IsModalWindowOpen("DeleteInsuranceInfoModal"));
+                Assert.True(host.ModalWindowOpen("DeleteInsuranceInfoModal"));
                 Assert.Equal(new[] { true, false, false, true }, new[] { screen.IncludeAppealInDelete, screen.IncludeEobInDelete, screen.IncludeInsuranceInDelete, screen.AppendCommentDuringDelete });
                 screen.Details.Commands.ConfirmDeleteInsuranceInfo.Execute();
-                Assert.False(screen.IsModalWindowOpen("DeleteInsuranceInfoModal"));
+                Assert.False(host.ModalWindowOpen("DeleteInsuranceInfoModal"));
                 screen.Save();
                 MedicalEventCharge stored = Stored(application, chargeId);
                 Assert.False(stored.AppealSent);
@@ -282,7 +282,7 @@ namespace LightSwitchHost.Tests
                 application.ShowCreateClaims(ids[0] + "|" + ids[1]);
                 var screen = host.Screen<CreateClaims>();
                 Assert.Equal(ids.Take(2), screen.GetMedicalEventChargesInSubmitClaimStatus.Select(c => c.Id).OrderBy(id => id));
-                Assert.True(screen.IsModalWindowOpen("ClaimCreationModal"));
+                Assert.True(host.ModalWindowOpen("ClaimCreationModal"));
                 Assert.Equal(DateTime.Today, screen.ClaimDate);
                 Assert.False(screen.FindControl("Filter").IsVisible);
 
@@ -329,12 +329,12 @@ namespace LightSwitchHost.Tests
                 Assert.False(screen.Details.Commands.EditEvent.CanExecute);
                 screen.Details.Commands.OpenCreateAppealModal.Execute();
                 Assert.Contains("[Message] All appealed charges must be for the same patient", host.Messages.ToString());
-                Assert.False(screen.IsModalWindowOpen("CreateAppealModal"));
+                Assert.False(host.ModalWindowOpen("CreateAppealModal"));
 
                 grid.SelectedItems.RemoveAt(1);
                 grid.SelectedItems.Add(rows.Single(c => c.Id == annIds[1]));
                 screen.Details.Commands.OpenCreateAppealModal.Execute();
-                Assert.True(screen.IsModalWindowOpen("CreateAppealModal"));
+                Assert.True(host.ModalWindowOpen("CreateAppealModal"));
                 Assert.Equal(DateTime.Today, screen.AppealDate);
                 Assert.Equal(DateTime.Today.AddMonths(2), screen.FollowupDate);
                 // the report preview is for licensed users only
@@ -346,7 +346,7 @@ namespace LightSwitchHost.Tests
 
                 screen.MyAppealIdentifier = "AP-1";
                 screen.Details.Commands.CreateAppeal.Execute();
-                Assert.False(screen.IsModalWindowOpen("CreateAppealModal"));
+                Assert.False(host.ModalWindowOpen("CreateAppealModal"));
                 foreach (int id in annIds)
                 {
                     MedicalEventCharge stored = Stored(application, id);
@@ -379,12 +379,12 @@ namespace LightSwitchHost.Tests
                 MedicalEventCharge charge = charges.SelectedItem;
 
                 screen.Details.Commands.LaunchFullEobModal.Execute();
-                Assert.True(screen.IsModalWindowOpen("FullEobModal"));
+                Assert.True(host.ModalWindowOpen("FullEobModal"));
                 Assert.True(charge.EobIsArrived);
                 Assert.False(charge.EobIsSimple);
                 charge.EobClaimNumber = "E-1";
                 screen.Details.Commands.CancelFullEob.Execute();
-                Assert.False(screen.IsModalWindowOpen("FullEobModal"));
+                Assert.False(host.ModalWindowOpen("FullEobModal"));
                 Assert.False(charge.EobIsArrived);
                 Assert.Null(charge.EobClaimNumber);
                 Assert.Equal(EntityState.Unchanged, charge.Details.EntityState);
@@ -394,7 +394,7 @@ namespace LightSwitchHost.Tests
                 charge.SimpleEobInsuranceReimbursed = 0m;
                 Assert.True(screen.Details.Commands.SaveSimpleEob.CanExecute);
                 screen.Details.Commands.SaveSimpleEob.Execute();
-                Assert.False(screen.IsModalWindowOpen("SimpleEobModal"));
+                Assert.False(host.ModalWindowOpen("SimpleEobModal"));
                 MedicalEventCharge stored = Stored(application, ids[0]);
                 Assert.True(stored.EobIsArrived);
                 Assert.True(stored.EobIsSimple);
@@ -406,7 +406,7 @@ namespace LightSwitchHost.Tests
                 charges.SelectedItem = charges.Single(c => c.Id == ids[1]);
                 screen.Details.Commands.LaunchFullEobModal.Execute();
                 Assert.Contains("[Message] Cannot edit this Charge as it has been manually Completed.", host.Messages.ToString());
-                Assert.False(screen.IsModalWindowOpen("FullEobModal"));
+                Assert.False(host.ModalWindowOpen("FullEobModal"));
                 Assert.False(charges.SelectedItem.EobIsArrived);
             }
         }

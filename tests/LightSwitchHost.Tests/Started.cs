@@ -99,6 +99,13 @@ namespace LightSwitchHost.Tests
             }
         }
 
+        /// <summary>True when the last the host wrote of the modal window of that name is that it opened.</summary>
+        public bool ModalWindowOpen(string name)
+        {
+            string prefix = "[Modal window: " + name + "] ";
+            return Messages.ToString().Split('\n').Select(l => l.TrimEnd()).LastOrDefault(l => l.StartsWith(prefix)) == prefix + "open";
+        }
+
         /// <summary>The open screen of that type.</summary>
         public T Screen<T>()
         {

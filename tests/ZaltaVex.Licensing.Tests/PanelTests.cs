@@ -54,7 +54,8 @@ namespace ZaltaVex.Licensing.Tests
 				using (var g = Graphics.FromImage(bmp)) g.CopyFromScreen(form.Location, Point.Empty, form.Size);
 				bmp.Save(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, shot + ".png"));
 			}
-			form.BottomButtons.Single(b => b.Text == button).PerformClick();
+			// the bottom buttons: the form's row of buttons beside the panel's body
+			form.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
 			Application.DoEvents();
 			Assert.Equal(result, form.Result);
 			form.Dispose();

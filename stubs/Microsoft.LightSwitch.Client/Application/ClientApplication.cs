@@ -112,8 +112,6 @@ namespace Microsoft.LightSwitch.Framework.Client
             get { return activeScreens.Cast<IActiveScreen>().ToList(); }
         }
 
-        internal int ActiveScreenCount { get { return activeScreens.Count; } }
-
         internal abstract IDataWorkspace CreateDataWorkspaceObject();
 
         public abstract void Initialize();

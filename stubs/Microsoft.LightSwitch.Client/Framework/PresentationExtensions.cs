@@ -2,8 +2,8 @@
 // Extensions), which no package registry serves. Headless there are no controls: FindControl gives one proxy per screen
 // and control name that keeps IsVisible/IsEnabled (its control becomes available only when the host shows one with
 // ShowControl, as a headless host does to select rows of a grid); ShowMessageBox writes the
-// message to the host's output and returns the answer the host is set to give; modal windows are recorded as open or
-// closed per screen.
+// message to the host's output and returns the answer the host is set to give; a modal window's opening and closing
+// are written to the same output.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -58,7 +58,7 @@ namespace Microsoft.LightSwitch.Presentation.Extensions
         YesNoCancel
     }
 
-    /// <summary>What the host does with a screen's message boxes: where their text goes and which answer they get.</summary>
+    /// <summary>Where a screen's message boxes and modal windows are written, and which answer the boxes get.</summary>
     public static class MessageBoxHost
     {
         private static TextWriter output = Console.Out;
@@ -79,7 +79,6 @@ namespace Microsoft.LightSwitch.Presentation.Extensions
         private sealed class ScreenControls
         {
             public readonly Dictionary<string, ContentItemProxy> Proxies = new Dictionary<string, ContentItemProxy>();
-            public readonly HashSet<string> OpenModalWindows = new HashSet<string>();
         }
 
         private static readonly ConditionalWeakTable<IScreenObject, ScreenControls> controls = new ConditionalWeakTable<IScreenObject, ScreenControls>();
@@ -116,24 +115,18 @@ namespace Microsoft.LightSwitch.Presentation.Extensions
 
         public static void OpenModalWindow(this IScreenObject screen, string controlName)
         {
-            controls.GetOrCreateValue(screen).OpenModalWindows.Add(controlName);
+            MessageBoxHost.Output.WriteLine("[Modal window: " + controlName + "] open");
         }
 
         public static void CloseModalWindow(this IScreenObject screen, string controlName)
         {
-            controls.GetOrCreateValue(screen).OpenModalWindows.Remove(controlName);
+            MessageBoxHost.Output.WriteLine("[Modal window: " + controlName + "] closed");
         }
 
         /// <summary>The host shows a control for the screen's control of that name: its proxy reports it available.</summary>
         public static void ShowControl(this IScreenObject screen, string controlName, object control)
         {
             ((ContentItemProxy)FindControl(screen, controlName)).Show(control);
-        }
-
-        /// <summary>True while the modal window of that name is open on the screen.</summary>
-        public static bool IsModalWindowOpen(this IScreenObject screen, string controlName)
-        {
-            return controls.GetOrCreateValue(screen).OpenModalWindows.Contains(controlName);
         }
 
         private sealed class ContentItemProxy : IContentItemProxy

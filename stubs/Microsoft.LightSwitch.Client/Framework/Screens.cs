@@ -41,11 +41,6 @@ namespace Microsoft.LightSwitch.Framework.Client
         {
             results.Add(new ValidationResult(propertyName, message));
         }
-
-        public void AddScreenError(string message)
-        {
-            results.Add(new ValidationResult(null, message));
-        }
     }
 
     /// <summary>A screen: its details, title, Save, Refresh and Close.</summary>
