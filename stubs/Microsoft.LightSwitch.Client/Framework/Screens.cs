@@ -615,7 +615,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
                 }
                 throw;
             }
-            foreach (IScreenCollection collection in Entries.Select(e => e.GetItem(this)).OfType<IScreenCollection>())
+            foreach (IScreenCollection collection in Collections)
             {
                 collection.Refresh();
             }
@@ -638,10 +638,15 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             }
         }
 
+        private IEnumerable<IScreenCollection> Collections
+        {
+            get { return Entries.Select(e => e.GetItem(this)).OfType<IScreenCollection>(); }
+        }
+
         /// <summary>A screen property changed: the collections whose query read it load again.</summary>
         internal void Changed(object property)
         {
-            foreach (IScreenCollection collection in Entries.Select(e => e.GetItem(this)).OfType<IScreenCollection>())
+            foreach (IScreenCollection collection in Collections)
             {
                 collection.Changed(property);
             }
