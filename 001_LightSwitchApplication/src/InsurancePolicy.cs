@@ -43,7 +43,7 @@ namespace LightSwitchApplication
             var members = new List<int>();
             foreach (var member in Members)
             {
-                if (member.Member != null)
+                if (member.Member != null && member.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted)
                 {
                     if (members.Contains(member.Member.Id))
                     {

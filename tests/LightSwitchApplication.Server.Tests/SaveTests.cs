@@ -83,6 +83,29 @@ namespace LightSwitchApplication.Server.Tests
         }
 
         [Fact]
+        public void AMemberDeletedAndAddedAgainBeforeTheSaveIsNoDuplicate()
+        {
+            DataWorkspace workspace = server.NewWorkspace();
+            var data = workspace.MedicalExpenseServiceData;
+            Patient subscriber = data.Patients.AddNew();
+            subscriber.Name = "Ann";
+            Patient child = data.Patients.AddNew();
+            child.Name = "Bo";
+            data.SaveChanges();
+            InsurancePolicy policy = data.InsurancePolicies.AddNew();
+            policy.PlanName = "Basic";
+            policy.Subscriber = subscriber;
+            policy.Members.AddNew().Member = child;
+            data.SaveChanges();
+
+            policy.Members.Single(m => m.Member == child).Delete();
+            policy.Members.AddNew().Member = child;
+            data.SaveChanges();
+
+            Assert.Equal(2, server.NewWorkspace().MedicalExpenseServiceData.InsurancePolicyMembers.GetQuery().Count());
+        }
+
+        [Fact]
         public void DeletingAnEventDeletesItsCalendarEvents()
         {
             DataWorkspace workspace = server.NewWorkspace();
