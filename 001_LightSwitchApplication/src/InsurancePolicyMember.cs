@@ -36,7 +36,7 @@ void Policy_Validate(global::Microsoft.LightSwitch.EntityValidationResultsBuilde
 
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
 void Summary_Compute(ref string result) {
-            result = string.Format("{0}- {1}", Policy.PlanName, Member != null ? Member.Name : null);
+            result = string.Format("{0}- {1}", Policy != null ? Policy.PlanName : null, Member != null ? Member.Name : null);
         }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
