@@ -192,7 +192,10 @@ namespace LightSwitchApplication
         {
             foreach (var charge in this.MedicalEventCharges)
             {
-                result = result + charge.ChargeAmountTotal;
+                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded)
+                {
+                    result = result + charge.ChargeAmountTotal;
+                }
             }
         }
 
@@ -200,7 +203,10 @@ namespace LightSwitchApplication
         {
             foreach (var charge in this.MedicalEventCharges)
             {
-                result = result + (charge.PaymentAmountPaid == null ? 0 : charge.PaymentAmountPaid.Value);
+                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded)
+                {
+                    result = result + (charge.PaymentAmountPaid == null ? 0 : charge.PaymentAmountPaid.Value);
+                }
             }
         }
 
@@ -208,7 +214,10 @@ namespace LightSwitchApplication
         {
             foreach (var charge in this.MedicalEventCharges)
             {
-                result = result + (charge.ComputedMemberResponsibility == null ? 0 : charge.ComputedMemberResponsibility.Value);
+                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded)
+                {
+                    result = result + (charge.ComputedMemberResponsibility == null ? 0 : charge.ComputedMemberResponsibility.Value);
+                }
             }
         }
 
@@ -216,7 +225,10 @@ namespace LightSwitchApplication
         {
             foreach (var charge in this.MedicalEventCharges)
             {
-                result = result + (charge.ComputedPaymentAmountOwed == null ? 0 : charge.ComputedPaymentAmountOwed.Value);
+                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded)
+                {
+                    result = result + (charge.ComputedPaymentAmountOwed == null ? 0 : charge.ComputedPaymentAmountOwed.Value);
+                }
             }
         }
 
@@ -224,7 +236,10 @@ namespace LightSwitchApplication
         {
             foreach (var charge in this.MedicalEventCharges)
             {
-                result = result + (charge.ComputedOutOfPocketCost == null ? 0 : charge.ComputedOutOfPocketCost.Value);
+                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded)
+                {
+                    result = result + (charge.ComputedOutOfPocketCost == null ? 0 : charge.ComputedOutOfPocketCost.Value);
+                }
             }
         }
     }

@@ -55,6 +55,8 @@ namespace LightSwitchApplication.Server.Tests
             kept.InsuranceClaimHandlingId = MedicalEventCharge.CLAIM_HANDLING_DO_NOT_SUBMIT;
             removed.Delete();
             Assert.Equal(EntityState.Deleted, removed.Details.EntityState);
+            Assert.Equal(10m, medicalEvent.ComputedTotalChargeAmount);
+            Assert.Equal(10m, medicalEvent.ComputedTotalOwed);
             workspace.MedicalExpenseServiceData.SaveChanges();
 
             Assert.Equal(EntityState.Discarded, removed.Details.EntityState);
