@@ -25,6 +25,10 @@ namespace LightSwitchApplication
         
         partial void ChargeAmountTotal_Changed()
         {
+            if (this.ChargeUnits == 0)
+            {
+                return;
+            }
             var value = (this.ChargeAmountTotal / (decimal)this.ChargeUnits);
             if (value != this.ChargeAmountPerUnit)
             {
@@ -36,6 +40,10 @@ namespace LightSwitchApplication
     
         partial void ChargeUnits_Changed()
         {
+            if (this.ChargeUnits == 0)
+            {
+                return;
+            }
             var value = (this.ChargeAmountTotal / (decimal)this.ChargeUnits);
             if (value != this.ChargeAmountPerUnit)
             {

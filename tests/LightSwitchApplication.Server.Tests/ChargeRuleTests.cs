@@ -37,6 +37,9 @@ namespace LightSwitchApplication.Server.Tests
             charge.ChargeAmountTotal = 120m;
             charge.ChargeUnits = 2;
             Assert.Equal(60m, charge.ChargeAmountPerUnit);
+            charge.ChargeUnits = 0;
+            charge.ChargeAmountTotal = 90m;
+            Assert.Equal(60m, charge.ChargeAmountPerUnit);
             Assert.Throws<InvalidOperationException>(() => charge.ChargeAmountPerUnit = 1m);
         }
 
