@@ -87,7 +87,7 @@ namespace LightSwitchApplication
         {
             if (this.EobIsArrived && (bool)!this.EobIsSimple)
             {
-                if (this.EobChargeAmount != null && this.EobAllowedAmount != null)
+                if (this.EobChargeAmount != null && this.EobChargeAmount != 0 && this.EobAllowedAmount != null)
                 {
                     result = Math.Round((EobAllowedAmount ?? 0) / (EobChargeAmount ?? 0), 2);
 
@@ -207,13 +207,13 @@ namespace LightSwitchApplication
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         partial void ComputedStatusReadyToBePaid_Compute(ref bool result)
         {
-            result = this.ComputedInsuranceIsHandlingComplete && this.ComputedPaymentAmountOwed.Value > 0;
+            result = this.ComputedInsuranceIsHandlingComplete && this.ComputedPaymentAmountOwed > 0;
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         partial void ComputedStatusOverpaid_Compute(ref bool result)
         {
-            result = this.ComputedInsuranceIsHandlingComplete && this.ComputedPaymentAmountOwed.Value < 0;
+            result = this.ComputedInsuranceIsHandlingComplete && this.ComputedPaymentAmountOwed < 0;
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -311,7 +311,7 @@ namespace LightSwitchApplication
         {
             if (this.EobIsArrived)
             {
-                if ((bool)!this.EobIsSimple)
+                if ((bool)!this.EobIsSimple && this.ChargeUnits != 0)
                     result = (this.EobAllowedAmount ?? 0) / this.ChargeUnits;
             }
         }
