@@ -198,7 +198,7 @@ namespace ZaltaVex.Licensing.Management.v5
 
 			if ((reader.LocalName!="themePackage") || reader.IsEmptyElement)
 			{
-				reader.ReadEndElement();
+				reader.Skip();
 				return;
 			}
 
@@ -220,7 +220,7 @@ namespace ZaltaVex.Licensing.Management.v5
 							ResourceCollection.LoadFromFile(reader);
 							break;
 						default:
-							reader.ReadEndElement();
+							reader.Skip();
 							break;
 					}
 				}

@@ -72,6 +72,11 @@ namespace ZaltaVex.Licensing.Tests
 			loaded.Load(new MemoryStream(stream.ToArray()));
 			Assert.Equal(Color.DarkRed.ToArgb(), loaded.Theme.TitleForeColor.ToArgb());
 			Assert.Equal(new byte[] { 1, 2, 3 }, (byte[])loaded.Resources["logo.png"]);
+			string withUnknownElement = Encoding.UTF8.GetString(stream.ToArray()).Replace("<themePackage>", "<themePackage><note>newer</note>");
+			var skipping = new ThemePackage();
+			skipping.Load(new MemoryStream(Encoding.UTF8.GetBytes(withUnknownElement)));
+			Assert.Equal(Color.DarkRed.ToArgb(), skipping.Theme.TitleForeColor.ToArgb());
+			new ThemePackage().Load(new MemoryStream(Encoding.UTF8.GetBytes("<themePackage/>")));
 
 			var target = new LicenseFile();
 			loaded.ApplyToLicenseFile(target);
