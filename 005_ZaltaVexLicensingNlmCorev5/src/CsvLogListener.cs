@@ -53,7 +53,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 			} else {
 				Write(null);
 			}
-			Write(message.Details);
+			Write(message.Details, true);
 			m_writer.WriteLine();
 			m_writer.Flush();
 		}
@@ -65,6 +65,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 				e = e.Replace("\n", "\\n");
 				e = e.Replace("\r", "\\r");
 				var idx = e.IndexOf(m_deliminator);
+				if (idx == -1) idx = e.IndexOf('\"');
 				if (idx != -1) m_writer.Write('\"');
 				m_writer.Write(e);
 				if (idx != -1) m_writer.Write('\"');

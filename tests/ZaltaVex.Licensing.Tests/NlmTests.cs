@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
+using System.Text;
 using System.Threading;
 using ZaltaVex.Licensing.Nlm.Core.v5;
 using ZaltaVex.Licensing.Nlm.v5;
@@ -214,6 +215,20 @@ namespace ZaltaVex.Licensing.Tests
 			{
 				held.Dispose();
 			}
+		}
+
+		// The manager's log: a CSV row holds a field a value, a quoted text enclosed; a log file reads back each message with its reason.
+		[Fact]
+		public void Log_IsWrittenAsCsv_AndALogFileReadsBackEachReason()
+		{
+			var csv = new MemoryStream();
+			using (new CsvLogListener(csv))
+				NetworkLicenseManager.Instance.Logger.Log(new LogMessage("LOG-1", "say \"hi\"", MessageSeverity.Normal, null, "first reason"));
+			Assert.Contains(Encoding.UTF8.GetString(csv.ToArray()).Split('\n'), line => line.TrimEnd('\r').EndsWith(",LOG-1,Normal,\"say \"\"hi\"\"\",,first reason"));
+
+			var log = new LogFile();
+			log.Load(new MemoryStream(Encoding.UTF8.GetBytes("<logMessages><log code=\"LOG-1\" text=\"a\"><reason>first reason</reason></log><log code=\"LOG-2\" text=\"b\"><reason>second reason</reason></log></logMessages>")));
+			Assert.Equal(new[] { "first reason", "second reason" }, log.Messages.Select(m => m.Details));
 		}
 	}
 }
