@@ -48,7 +48,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 
 		protected override void Log(LogMessage message)
 		{
-			m_locker.AcquireReaderLock(-1);
+			m_locker.AcquireWriterLock(-1);
 			try {
 				LastMessage = message;
 				if (MaxCount > 0) {
@@ -59,7 +59,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 				Messages.Insert(0, message);
 				OnReceivedMessage(EventArgs.Empty);
 			} finally {
-				m_locker.ReleaseReaderLock();
+				m_locker.ReleaseWriterLock();
 			}
 		}
 	}
