@@ -157,7 +157,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
                         if (name.Equals("machine"))
                             this.machine = new Machine(reader);
                         else if (name.Equals("reason"))
-                            this.details = reader.ReadString();
+                            this.details = reader.ReadElementContentAsString();
                         else
                             reader.Skip();
                     }
