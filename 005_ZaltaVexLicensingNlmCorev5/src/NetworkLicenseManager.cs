@@ -343,6 +343,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
             using (var l = new ReaderWriterHelper(rwuc))
             {
                 foreach (var use in useCounts)
+                    using (var l2 = use.Value.GetLock(false))
                     foreach (var it in use.Value.Instances)
                         foreach (var c in it.Clients)
                             if (CommunicationHelper.IsSameChannel(c.Client, client))
@@ -354,7 +355,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
         public NetworkLicenseInstance FindLicenseInstance(Machine machine, string isolationKey)
         {
             var @useCount = GetUsageCount(isolationKey);
-            using (var l = new ReaderWriterHelper(rwuc))
+            using (var l = @useCount.GetLock(false))
             {
                 foreach (var it in @useCount.Instances)
                     if (it.Machine == machine)
@@ -839,8 +840,10 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
                 System.Threading.Thread.Sleep(100);
                 result = true;
 
+                using (var l = new ReaderWriterHelper(rwuc))
                 foreach (var v in useCounts)
                 {
+                    using (var l2 = v.Value.GetLock(false))
                     if (v.Value.Instances.Count != 0)
                     {
                         foreach (var inst in v.Value.Instances)
