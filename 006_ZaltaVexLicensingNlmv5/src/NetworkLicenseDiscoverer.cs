@@ -21,7 +21,7 @@ namespace ZaltaVex.Licensing.Nlm.v5
         internal int port;
         internal IList<Uri> servers;
         internal readonly ManualResetEvent stopEvent = new ManualResetEvent(false);
-        internal readonly ManualResetEvent discoveringEvent = new ManualResetEvent(false);
+        internal readonly ManualResetEvent discoveringEvent = new ManualResetEvent(true);
 
         public NetworkLicenseDiscoverer(int port) : this(port, NlmEndpointType.Monitor) { }
 
@@ -235,7 +235,7 @@ namespace ZaltaVex.Licensing.Nlm.v5
                 {
                     var handle = IntPtr.Zero;
                     var ready = new Dictionary<string, ServerCandidate>();
-                    QueryServer("EnumerateServers");
+                    QueryServer(Environment.MachineName);
 
                     try
                     {
