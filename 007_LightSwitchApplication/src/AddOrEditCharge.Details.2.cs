@@ -431,10 +431,15 @@ namespace LightSwitchApplication
                 }
 
                 public static readonly ScreenCommand<AddOrEditCharge, DetailsClass>.Entry DeleteClaim =
-                    new ScreenCommand<AddOrEditCharge, DetailsClass>.Entry("DeleteClaim", _DeleteClaim_Stub, null);
+                    new ScreenCommand<AddOrEditCharge, DetailsClass>.Entry("DeleteClaim", _DeleteClaim_Stub, _DeleteClaim_CreateExecutableObject);
                 private static void _DeleteClaim_Stub(DetailsCallback<DetailsClass, ScreenCommand<AddOrEditCharge, DetailsClass>.Data> c, DetailsClass d, object sf)
                 {
                     c.Invoke(d, ref d._DeleteClaimCommand, sf);
+                }
+
+                private static IExecutable _DeleteClaim_CreateExecutableObject(AddOrEditCharge.DetailsClass d)
+                {
+                    return d.Methods.DeleteClaim.CreateInvocation();
                 }
 
             }
