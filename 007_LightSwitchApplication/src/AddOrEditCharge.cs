@@ -487,8 +487,8 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// Posts one action to the dispatcher of every open AddOrEditEvent screen. The action is
-        /// built on the first match and reused for each later one.
+        /// Posts one action to the dispatcher of every open AddOrEditEvent screen. A separate
+        /// action is built for each match.
         /// </summary>
         private void RefreshParentEventScreen()
         {
@@ -497,6 +497,7 @@ namespace LightSwitchApplication
             foreach (var screen in this.Application.ActiveScreens.Where(s => s.Screen is AddOrEditEvent))
             {
                 var dispatcher = screen.Screen.Details.Dispatcher;
+                action = null;
                 
                 if (action == null)
                 {
