@@ -489,6 +489,10 @@ namespace LightSwitchApplication
             /// </summary>
             private void SetPaymentDateToToday_Execute()
             {
+                if (this.MedicalEventCharges.SelectedItem == null)
+                {
+                    return;
+                }
                 this.MedicalEventCharges.SelectedItem.PaymentDate = DateTime.Today;
             }
 
