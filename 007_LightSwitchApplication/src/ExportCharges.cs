@@ -38,7 +38,7 @@ namespace LightSwitchApplication
             {
                 filterValueMaintainer = new LocalPropertyValueMaintainer();
                 // Defaults are: closed charges shown, the actionable-only option off, and the
-                // dates, patient, provider, biller and status empty (null).
+                // dates, patient, provider, biller, status, procedure and other text empty (null).
                 filterValueMaintainer.ManageLocalScreenProperty(this.Details.Properties.FilterParameter_ShowClosedCharges.Name, true);
                 filterValueMaintainer.ManageLocalScreenProperty(this.Details.Properties.FilterParameter_ShowOnlyActionableCharges.Name, false);
                 filterValueMaintainer.ManageLocalScreenProperty(this.Details.Properties.FilterParameter_StartDate.Name, (DateTime?)null);
@@ -47,6 +47,8 @@ namespace LightSwitchApplication
                 filterValueMaintainer.ManageLocalScreenProperty(this.Details.Properties.FilterParameter_Provider.Name, (Provider)null);
                 filterValueMaintainer.ManageLocalScreenProperty(this.Details.Properties.FilterParameter_Biller.Name, (Biller)null);
                 filterValueMaintainer.ManageLocalScreenProperty(this.Details.Properties.FilterParameter_Status.Name, (MedicalEventChargeStatus)null);
+                filterValueMaintainer.ManageLocalScreenProperty(this.Details.Properties.FilterParameter_Procedure.Name, (MedicalProcedure)null);
+                filterValueMaintainer.ManageLocalScreenProperty(this.Details.Properties.FilterParameter_Other.Name, (string)null);
             }
 
             // This runs for every instance, including the first, so the shared maintainer always

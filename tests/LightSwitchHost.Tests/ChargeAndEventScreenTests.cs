@@ -476,6 +476,9 @@ namespace LightSwitchHost.Tests
                 {
                     application.ShowExportCharges();
                     var charges = host.Screen<ExportCharges>();
+                    charges.FilterParameter_Other = "x-ray";
+                    charges.Details.Commands.ResetFilter.Execute();
+                    Assert.Null(charges.FilterParameter_Other);
                     charges.FilterParameter_Patient = WorkspaceOf(charges).MedicalExpenseServiceData.Patients_Single(annsEvent.Patient.Id);
                     charges.Details.Commands.Export.Execute();
                     Assert.Equal("CSV Files (*.csv)|*.csv", filter);
