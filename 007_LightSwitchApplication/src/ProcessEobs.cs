@@ -230,7 +230,7 @@ namespace LightSwitchApplication
         partial void SaveFullEob_CanExecute(ref bool result)
         {
             // Save is enabled only while the selected charge has no validation errors.
-            result = this.GetMedicalEventChargesInPendingEobStatus.SelectedItem.Details.ValidationResults.Errors.Count() == 0;
+            result = this.GetMedicalEventChargesInPendingEobStatus.SelectedItem != null && this.GetMedicalEventChargesInPendingEobStatus.SelectedItem.Details.ValidationResults.Errors.Count() == 0;
         }
         
         partial void SaveSimpleEob_Execute()
@@ -242,7 +242,7 @@ namespace LightSwitchApplication
 
         partial void SaveSimpleEob_CanExecute(ref bool result)
         {
-            result = this.GetMedicalEventChargesInPendingEobStatus.SelectedItem.Details.ValidationResults.Errors.Count() == 0;
+            result = this.GetMedicalEventChargesInPendingEobStatus.SelectedItem != null && this.GetMedicalEventChargesInPendingEobStatus.SelectedItem.Details.ValidationResults.Errors.Count() == 0;
         }
 
         partial void CancelFullEob_Execute()

@@ -448,6 +448,8 @@ namespace LightSwitchHost.Tests
                 Assert.True(stored.EobIsArrived);
                 Assert.True(stored.EobIsSimple);
                 Assert.Equal(20m, stored.SimpleEobPatientResponsibility);
+                Assert.Empty(charges);
+                Assert.False(screen.Details.Commands.SaveFullEob.CanExecute);
 
                 // with every charge shown, the one closed by hand cannot take an EOB
                 screen.FilterParameter_IncludeAll = true;
