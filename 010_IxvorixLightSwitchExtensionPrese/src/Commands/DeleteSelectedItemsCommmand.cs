@@ -326,7 +326,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Commands {
 
         private bool NeedMonitorEvents {
             get {
-                return this.canExecuteChanged != null;
+                return this.canExecuteChanged != null || this.propertyChanged != null;
             }
         }
 
