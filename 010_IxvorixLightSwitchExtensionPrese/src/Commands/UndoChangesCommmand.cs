@@ -187,6 +187,9 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Commands {
                         if ( rClientItem != null ) {
                             rClientItem.Details.Dispatcher.BeginInvoke(() => {
                                 rClientItem.Details.DiscardChanges();
+                                Dispatchers.Main.BeginInvoke(() => {
+                                    OnPropertyChanged("IsEnabled");
+                                });
                             });
                         }
                     }
@@ -351,7 +354,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Commands {
 
         private bool NeedMonitorEvents {
             get {
-                return this.canExecuteChanged != null;
+                return this.canExecuteChanged != null || this.propertyChanged != null;
             }
         }
 
