@@ -72,12 +72,12 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
         {
             get
             {
-                if (_undoSelectedItemsChangesImage == null)
+                if (exportToPDFImage == null)
                 {
-                    _undoSelectedItemsChangesImage = new BitmapImage(new Uri("/Ixvorix.LightSwitch.Extension.Client;component/Presentation/Controls/Images/PDFViewer.png", UriKind.RelativeOrAbsolute));
+                    exportToPDFImage = new BitmapImage(new Uri("/Ixvorix.LightSwitch.Extension.Client;component/Presentation/Controls/Images/PDFViewer.png", UriKind.RelativeOrAbsolute));
                 }
 
-                return _undoSelectedItemsChangesImage;
+                return exportToPDFImage;
             }
         }
 
