@@ -3,7 +3,8 @@
  * then opens it either in a named browser window when running in the browser or in the embedded
  * WebBrowser when running out of browser. Execute does its work on the dispatcher: it marks
  * ExecutionState as started, and internalBrowser_LoadCompleted later marks it completed and
- * reveals the browser. Every ExecutionState change passes through OnPropertyChanged, which also
+ * reveals the browser; in the browser, Execute marks it completed once the window is opened.
+ * Every ExecutionState change passes through OnPropertyChanged, which also
  * drives the busy state of cancellableControl. While the pointer is outside the control, the live
  * browser is collapsed and browserBrush shows its last snapshot instead. Closing the main window
  * or the host page blocks reactivation for one second through closeTimer, and a resize reactivates
@@ -87,6 +88,12 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
             // bounds.
             Application.Current.RootVisual.MouseMove += new MouseEventHandler(RootVisual_MouseMove);
             this.SizeChanged += new SizeChangedEventHandler(SSRSControl_SizeChanged);
+            this.Unloaded += new RoutedEventHandler(SSRSControl_Unloaded);
+        }
+
+        private void SSRSControl_Unloaded(object sender, RoutedEventArgs e)
+        {
+            Application.Current.RootVisual.MouseMove -= new MouseEventHandler(RootVisual_MouseMove);
         }
 
         /// <summary>
@@ -97,6 +104,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
         {
             AllowReactivate = false;
             closeTimer.Interval = new TimeSpan(0, 0, 1);
+            closeTimer.Tick -= new EventHandler(closeTimer_Tick);
             closeTimer.Tick += new EventHandler(closeTimer_Tick);
             closeTimer.Start();
         }
@@ -129,6 +137,9 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
                 state.BrowserClosing += new EventHandler<EventArgs>(state_BrowserClosing);
             }
 
+            Application.Current.RootVisual.MouseMove -= new MouseEventHandler(RootVisual_MouseMove);
+            Application.Current.RootVisual.MouseMove += new MouseEventHandler(RootVisual_MouseMove);
+
             // Captures whichever screen is active at load time.
             screenObject = ServiceProxy.ActiveScreensViewModel.Current;
         }
@@ -141,6 +152,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
         {
             AllowReactivate = false;
             closeTimer.Interval = new TimeSpan(0, 0, 1);
+            closeTimer.Tick -= new EventHandler(closeTimer_Tick);
             closeTimer.Tick += new EventHandler(closeTimer_Tick);
             closeTimer.Start();
         }
@@ -151,6 +163,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
         void SSRSControl_SizeChanged(object sender, SizeChangedEventArgs e)
         {
             timer.Interval = new TimeSpan(0, 0, 0, 0, 300);
+            timer.Tick -= new EventHandler(timer_Tick);
             timer.Tick += new EventHandler(timer_Tick);
             timer.Start();
         }
@@ -644,6 +657,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
                     renderParameters += "&rc:HeaderArea=" + ShowHeaderArea;
                 }
 
+                internalBrowser.LoadCompleted -= new System.Windows.Navigation.LoadCompletedEventHandler(this.internalBrowser_LoadCompleted);
                 internalBrowser.LoadCompleted += new System.Windows.Navigation.LoadCompletedEventHandler(this.internalBrowser_LoadCompleted);
 
                 // In the browser the address opens in the window named by PopupWindowName with the
@@ -657,6 +671,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
                     string settings = PopupWindowParameters;
 
                     HtmlPage.Window.Navigate(new Uri(renderParameters), PopupWindowName, settings);
+                    this.ExecutionState = ExecutionState.CompletedExecution;
                 }
                 else
                 {
@@ -738,8 +753,8 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
         {
             if (this.ExecuteCompleted != null)
             {
-                this.ExecuteCompleted(sender, e);
                 this.ExecutionState = ExecutionState.CompletedExecution;
+                this.ExecuteCompleted(sender, e);
             }
         }
 
