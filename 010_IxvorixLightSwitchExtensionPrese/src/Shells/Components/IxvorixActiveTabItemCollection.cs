@@ -80,8 +80,17 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Shells.Components {
                         return;
                     }
 
-                case NotifyCollectionChangedAction.Move:
-                    return;
+                case NotifyCollectionChangedAction.Move: {
+                        var movedItems = new List<IxvorixActiveScreenTabItem>();
+                        for (int i = 0; i < e.OldItems.Count; i++) {
+                            movedItems.Add(this[e.OldStartingIndex]);
+                            RemoveAt(e.OldStartingIndex);
+                        }
+                        for (int i = 0; i < movedItems.Count; i++) {
+                            Insert(e.NewStartingIndex + i, movedItems[i]);
+                        }
+                        return;
+                    }
 
                 case NotifyCollectionChangedAction.Reset: {
                         this.Clear();
