@@ -88,16 +88,16 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Shells
             int pixelWidth = (int)LogoImage.Source.GetValue(BitmapSource.PixelWidthProperty);
             int pixelHeight = (int)LogoImage.Source.GetValue(BitmapSource.PixelHeightProperty);
 
-            // Integer division truncates before the conversion to double: 300 by 100 gives 3, 250
-            // by 100 gives 2, and any image taller than it is wide gives 0.
-            double logoImageAspectRatio = pixelWidth / pixelHeight;
+            // Floating-point division keeps the fraction: 300 by 100 gives 3, 250 by 100 gives 2.5,
+            // and an image taller than it is wide gives a ratio below 1.
+            double logoImageAspectRatio = (double)pixelWidth / pixelHeight;
 
             //we make a special case for small images, see above; 
             if (!double.IsNaN(logoImageAspectRatio) || (pixelWidth < 16 && pixelHeight < 16))
             {
-                // A ratio from integer division is never NaN, so the branch is always taken; this
-                // unattached text block uses the shell's font and supplies the line height that
-                // the caps are built from.
+                // The ratio is NaN only for a 0 by 0 image, which the small-image test lets in, so the
+                // branch is always taken; this unattached text block uses the shell's font and
+                // supplies the line height that the caps are built from.
                 TextBlock dummyTextBlock = new TextBlock
                 {
                     FontFamily = this.FontFamily,
@@ -123,9 +123,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Shells
                 }
 
                 Grid applicationCommandsContainer = FindName("ApplicationCommandsContainer") as Grid;
-                // Width divided by the truncated ratio: a 300 by 100 image gives 300 / 3 = 100 px,
-                // while a ratio of 0 is a double division by zero that yields positive infinity
-                // and leaves the column uncapped.
+                // Width divided by the ratio: a 300 by 100 image gives 300 / 3 = 100 px.
                 applicationCommandsContainer.ColumnDefinitions[1].MaxWidth = pixelWidth / logoImageAspectRatio;
 
 
