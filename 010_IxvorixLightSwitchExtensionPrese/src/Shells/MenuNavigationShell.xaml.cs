@@ -198,7 +198,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Shells
             int imgWidth = (int)this.LogoImage.Source.GetValue(BitmapSource.PixelWidthProperty);
             int imgHeight = (int)this.LogoImage.Source.GetValue(BitmapSource.PixelHeightProperty);
 
-            double deviceRatio = imgWidth / imgHeight;
+            double deviceRatio = (double)imgWidth / imgHeight;
 
             if (!double.IsNaN(deviceRatio) || (imgWidth < 16 && imgHeight < 16))
             {
