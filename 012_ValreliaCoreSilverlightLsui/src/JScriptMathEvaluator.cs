@@ -31,6 +31,7 @@ namespace Valrelia.Core.Silverlight.Lsui
             expression = expression.Replace(format.CurrencyGroupSeparator, "");
             expression = expression.Replace(format.NumberGroupSeparator, "");
             expression = expression.Replace(format.PercentGroupSeparator, "");
+            expression = expression.Replace(format.NumberDecimalSeparator, ".");
 
             if (Regex.IsMatch(expression, @"^[0-9\.\+\-\*\/\(\)\s]+$"))
             {
