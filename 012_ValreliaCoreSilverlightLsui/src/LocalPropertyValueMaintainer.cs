@@ -75,12 +75,18 @@ namespace Valrelia.Core.Silverlight.Lsui
             // a second write of the values.
             if (screenObject != this.screenObject)
             {
+                IScreenObject previousScreenObject = this.screenObject;
                 this.screenObject = screenObject;
                 // The subscription is queued on the main dispatcher, so it can be attached after
                 // the synchronous writes below have already run.
                 Dispatchers.Main.BeginInvoke(() =>
                 {
-                    this.screenObject.PropertyChanged += this.PropertyValueChanged;
+                    if (previousScreenObject != null)
+                    {
+                        previousScreenObject.PropertyChanged -= this.PropertyValueChanged;
+                    }
+
+                    screenObject.PropertyChanged += this.PropertyValueChanged;
                 });
 
                 // Example: "Count" is registered with default 10, and the user changes it to 25.
