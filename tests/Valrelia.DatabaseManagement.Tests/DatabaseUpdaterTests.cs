@@ -33,7 +33,7 @@ namespace Valrelia.DatabaseManagement.Tests
             Directory.CreateDirectory(appDir);
             foreach (string file in Directory.GetFiles(TempFolder.TestBinDirectory))
                 File.Copy(file, Path.Combine(binDir, Path.GetFileName(file)));
-            File.Copy(Path.Combine(TempFolder.RepositoryRoot, "002_LightSwitchApplication", "web.config"), Path.Combine(appDir, "web.config"));
+            File.Copy(Path.Combine(TempFolder.RepositoryRoot, "LightSwitchApplication.Server", "web.config"), Path.Combine(appDir, "web.config"));
 
             string output = RunUpdater(binDir, dbDir, appDir);
 
