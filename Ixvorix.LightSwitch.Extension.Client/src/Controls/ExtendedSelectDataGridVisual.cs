@@ -138,8 +138,8 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
         #region Privates
         private static IContentItemService contentItemService;
         private CommandGroupPresenter commands;
-        private DeleteSelectedItemsCommmand deleteSelectedCommand;
-        private UndoChangesCommmand undoSelectedItemsChangesCommand;
+        private DeleteSelectedItemsCommand deleteSelectedCommand;
+        private UndoChangesCommand undoSelectedItemsChangesCommand;
         private ImageSource _deleteAllSelectedItemsImage;
         private ImageSource _undoSelectedItemsChangesImage;
         private ImageSource exportToPDFImage;
@@ -415,13 +415,13 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
             }
         }
 
-        private DeleteSelectedItemsCommmand DeleteSelectedItemsCommand
+        private DeleteSelectedItemsCommand DeleteSelectedItemsCommand
         {
             get
             {
                 if (this.deleteSelectedCommand == null)
                 {
-                    this.deleteSelectedCommand = new DeleteSelectedItemsCommmand(this.ContextScreen, "DeleteSelectedItems", "Delete Selected Items", "Delete all selected items in the list.", this.DeleteSeletedItemsImage, (this.DataContext as IContentItem).Name, this );
+                    this.deleteSelectedCommand = new DeleteSelectedItemsCommand(this.ContextScreen, "DeleteSelectedItems", "Delete Selected Items", "Delete all selected items in the list.", this.DeleteSeletedItemsImage, (this.DataContext as IContentItem).Name, this );
                     
                     if (base.CollectionView != null)
                     {
@@ -432,13 +432,13 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
             }
         }
 
-        private UndoChangesCommmand UndoSelectedItemsChangesCommand
+        private UndoChangesCommand UndoSelectedItemsChangesCommand
         {
             get
             {
                 if (this.undoSelectedItemsChangesCommand == null)
                 {
-                    this.undoSelectedItemsChangesCommand = new UndoChangesCommmand(this.ContextScreen, "UndoSelectedItemsChanges", "Undo Changes", "Undo changes for the selected items.", this.UndoSeletedItemsChangesImage, (this.DataContext as IContentItem).Name, this);
+                    this.undoSelectedItemsChangesCommand = new UndoChangesCommand(this.ContextScreen, "UndoSelectedItemsChanges", "Undo Changes", "Undo changes for the selected items.", this.UndoSeletedItemsChangesImage, (this.DataContext as IContentItem).Name, this);
 
                     if (base.CollectionView != null)
                     {

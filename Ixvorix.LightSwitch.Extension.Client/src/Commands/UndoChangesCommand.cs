@@ -27,7 +27,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Commands {
     /// <summary>
     /// Implementation of IControlExtendedCommand for toolbar buttons associated with collection controls bound to data grids.
     /// </summary>
-    public class UndoChangesCommmand : IControlExtendedCommand, ICommand, INotifyPropertyChanged {
+    public class UndoChangesCommand : IControlExtendedCommand, ICommand, INotifyPropertyChanged {
 
         #region Declarations
         private string _automationName;
@@ -109,7 +109,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Commands {
 
 
         #region Constructor
-        internal UndoChangesCommmand(IScreenObject contextScreen, string automationName, string displayName, string description, ImageSource image, string collectionName, IMultipleSelection boundList) {
+        internal UndoChangesCommand(IScreenObject contextScreen, string automationName, string displayName, string description, ImageSource image, string collectionName, IMultipleSelection boundList) {
             if (contextScreen == null) {
                 throw new ArgumentNullException("contextScreen");
             }

@@ -26,7 +26,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Commands {
     /// <summary>
     /// Custom button control that deletes selected entities from a list
     /// </summary>
-    public class DeleteSelectedItemsCommmand : IControlExtendedCommand, ICommand, INotifyPropertyChanged {
+    public class DeleteSelectedItemsCommand : IControlExtendedCommand, ICommand, INotifyPropertyChanged {
 
         #region Declarations
         private string _automationName;
@@ -108,7 +108,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Commands {
 
 
         #region Constructor
-        internal DeleteSelectedItemsCommmand(IScreenObject contextScreen, string automationName, string displayName, string description, ImageSource image, string collectionName, IMultipleSelection boundList) {
+        internal DeleteSelectedItemsCommand(IScreenObject contextScreen, string automationName, string displayName, string description, ImageSource image, string collectionName, IMultipleSelection boundList) {
             if (contextScreen == null) {
                 throw new ArgumentNullException("contextScreen");
             }
