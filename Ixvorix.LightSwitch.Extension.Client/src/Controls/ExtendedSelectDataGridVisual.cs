@@ -42,7 +42,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
 
         #region Images
 
-        private ImageSource DeleteSeletedItemsImage
+        private ImageSource DeleteSelectedItemsImage
         {
             get
             {
@@ -55,7 +55,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
             }
         }
 
-        private ImageSource UndoSeletedItemsChangesImage
+        private ImageSource UndoSelectedItemsChangesImage
         {
             get
             {
@@ -421,7 +421,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
             {
                 if (this.deleteSelectedCommand == null)
                 {
-                    this.deleteSelectedCommand = new DeleteSelectedItemsCommand(this.ContextScreen, "DeleteSelectedItems", "Delete Selected Items", "Delete all selected items in the list.", this.DeleteSeletedItemsImage, (this.DataContext as IContentItem).Name, this );
+                    this.deleteSelectedCommand = new DeleteSelectedItemsCommand(this.ContextScreen, "DeleteSelectedItems", "Delete Selected Items", "Delete all selected items in the list.", this.DeleteSelectedItemsImage, (this.DataContext as IContentItem).Name, this );
                     
                     if (base.CollectionView != null)
                     {
@@ -438,7 +438,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
             {
                 if (this.undoSelectedItemsChangesCommand == null)
                 {
-                    this.undoSelectedItemsChangesCommand = new UndoChangesCommand(this.ContextScreen, "UndoSelectedItemsChanges", "Undo Changes", "Undo changes for the selected items.", this.UndoSeletedItemsChangesImage, (this.DataContext as IContentItem).Name, this);
+                    this.undoSelectedItemsChangesCommand = new UndoChangesCommand(this.ContextScreen, "UndoSelectedItemsChanges", "Undo Changes", "Undo changes for the selected items.", this.UndoSelectedItemsChangesImage, (this.DataContext as IContentItem).Name, this);
 
                     if (base.CollectionView != null)
                     {

@@ -198,9 +198,9 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Shells
             int imgWidth = (int)this.LogoImage.Source.GetValue(BitmapSource.PixelWidthProperty);
             int imgHeight = (int)this.LogoImage.Source.GetValue(BitmapSource.PixelHeightProperty);
 
-            double deviceRatio = (double)imgWidth / imgHeight;
+            double aspectRatio = (double)imgWidth / imgHeight;
 
-            if (!double.IsNaN(deviceRatio) || (imgWidth < 16 && imgHeight < 16))
+            if (!double.IsNaN(aspectRatio) || (imgWidth < 16 && imgHeight < 16))
             {
                 // Method to change image size and display size of the logo
                 TextBlock dummy = new TextBlock()
@@ -222,16 +222,16 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Shells
 
                 // calculate the image width to scale properly
                 Grid ApplicationCommandsContainer = this.FindName("ApplicationCommandsContainer") as Grid;
-                ApplicationCommandsContainer.ColumnDefinitions[1].MaxWidth = imgWidth / deviceRatio;
+                ApplicationCommandsContainer.ColumnDefinitions[1].MaxWidth = imgWidth / aspectRatio;
 
                 _logoImage.Opacity = 1;
             }
         }
 
-        Point getTextWidthHeight(string text, MenuItem itemTextTB)
+        Point getTextWidthHeight(string text, MenuItem menuItem)
         {
             TextBlock tb = new TextBlock();
-            MenuItem parentItem = itemTextTB;
+            MenuItem parentItem = menuItem;
             while (parentItem.ParentItem != null)
             {
                 parentItem = parentItem.ParentItem;
