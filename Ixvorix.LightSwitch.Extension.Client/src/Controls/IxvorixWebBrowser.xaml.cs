@@ -417,7 +417,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
                     }
                     else
                     {
-                        System.Uri uri = new System.Uri((string)this.Url);
+                        System.Uri uri = new System.Uri(this.Url);
                         internalBrowser.Navigate(uri);
                     }
                 }

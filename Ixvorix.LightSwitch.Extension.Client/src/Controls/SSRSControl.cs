@@ -838,7 +838,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
         /// </summary>
         public void Execute(object parameter)
         {
-            if (((ICommand)this).CanExecute(parameter))
+            if (this.CanExecute(parameter))
             {
                 IContentItem c = (IContentItem)this.DataContext;
                 ((IExecutable)c.Details).Execute();

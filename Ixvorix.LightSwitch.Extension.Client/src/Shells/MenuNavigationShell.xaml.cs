@@ -36,12 +36,12 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Shells
             this.Loaded += MenuNavigationShell_Loaded;
             this.ActiveScreenArea.ScreensTab.SizeChanged += ScreensTab_SizeChanged;
             this.ServiceProxy.UserSettingsService.Closing += UserSettingsService_Closing;
-            if ((string)this.ServiceProxy.UserSettingsService.GetSetting<string>("MenuPlacement")!=null
-                    && (string)this.ServiceProxy.UserSettingsService.GetSetting<string>("MenuPlacement") != "")
-                MenuPlacementValue = (string)this.ServiceProxy.UserSettingsService.GetSetting<string>("MenuPlacement");
-            if ((string)this.ServiceProxy.UserSettingsService.GetSetting<string>("TabPlacement") != null
-                    && (string)this.ServiceProxy.UserSettingsService.GetSetting<string>("TabPlacement") != "")
-                TabPlacementValue = (string)this.ServiceProxy.UserSettingsService.GetSetting<string>("TabPlacement");
+            if (this.ServiceProxy.UserSettingsService.GetSetting<string>("MenuPlacement")!=null
+                    && this.ServiceProxy.UserSettingsService.GetSetting<string>("MenuPlacement") != "")
+                MenuPlacementValue = this.ServiceProxy.UserSettingsService.GetSetting<string>("MenuPlacement");
+            if (this.ServiceProxy.UserSettingsService.GetSetting<string>("TabPlacement") != null
+                    && this.ServiceProxy.UserSettingsService.GetSetting<string>("TabPlacement") != "")
+                TabPlacementValue = this.ServiceProxy.UserSettingsService.GetSetting<string>("TabPlacement");
             this.ApplicationCommands.SizeChanged += new SizeChangedEventHandler(ApplicationCommands_SizeChanged);
 
             ApplicationCommands.MouseEnter += ApplicationCommands_MouseEnter;

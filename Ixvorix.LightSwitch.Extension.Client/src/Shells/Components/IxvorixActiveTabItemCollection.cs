@@ -45,7 +45,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Shells.Components {
             switch (e.Action) {
                 case NotifyCollectionChangedAction.Add: {
                         int index = e.NewStartingIndex;
-                        foreach (var item in (System.Collections.IEnumerable)e.NewItems) {
+                        foreach (var item in e.NewItems) {
                             Insert(index, CreateTabItem(item));
                             index++;
                         }
