@@ -193,7 +193,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Commands {
                             });
                         }
                     }
-                    var refreshed = this.boundList.GetSelectedItemChanges();
+                    this.boundList.GetSelectedItemChanges();
                     OnPropertyChanged("IsEnabled");
                 }
             }

@@ -82,11 +82,10 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
         {
             this.InitializeComponent();
             this.internalBrowser.LoadCompleted += new System.Windows.Navigation.LoadCompletedEventHandler(internalBrowser_LoadCompleted);
-            IxvorixWebBrowser c = this;
-            c.MouseMove += new MouseEventHandler(IxvorixWebBrowser_MouseMove);
+            this.MouseMove += new MouseEventHandler(IxvorixWebBrowser_MouseMove);
             System.Windows.Application.Current.RootVisual.MouseMove += new MouseEventHandler(RootVisual_MouseMove);
-            c.SizeChanged += new SizeChangedEventHandler(IxvorixWebBrowser_SizeChanged);
-            c.Loaded += new RoutedEventHandler(IxvorixWebBrowser_Loaded);
+            this.SizeChanged += new SizeChangedEventHandler(IxvorixWebBrowser_SizeChanged);
+            this.Loaded += new RoutedEventHandler(IxvorixWebBrowser_Loaded);
         }
 
         void IxvorixWebBrowser_Loaded(object sender, RoutedEventArgs e)
@@ -397,9 +396,8 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
                 {
                     if (Application.Current.IsRunningOutOfBrowser == false)
                     {
-                        string popupWindowParameters = PopupWindowParameters;
                         System.Windows.Browser.HtmlPage.Window.Navigate(new
-                        Uri(Url, UriKind.RelativeOrAbsolute), PopupWindowName, popupWindowParameters);
+                        Uri(Url, UriKind.RelativeOrAbsolute), PopupWindowName, PopupWindowParameters);
                     }
                     else
                     {
@@ -411,9 +409,8 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
                 {
                     if (Application.Current.IsRunningOutOfBrowser == false)
                     {
-                        string popupWindowParameters = PopupWindowParameters;
                         System.Windows.Browser.HtmlPage.Window.Navigate(new
-                        Uri(Url, UriKind.RelativeOrAbsolute), PopupWindowName, popupWindowParameters);
+                        Uri(Url, UriKind.RelativeOrAbsolute), PopupWindowName, PopupWindowParameters);
                     }
                     else
                     {

@@ -668,9 +668,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
                 {
                     // Display different windows based on what NAME the Popup window should be
                     // set for in your site.
-                    string settings = PopupWindowParameters;
-
-                    HtmlPage.Window.Navigate(new Uri(renderParameters), PopupWindowName, settings);
+                    HtmlPage.Window.Navigate(new Uri(renderParameters), PopupWindowName, PopupWindowParameters);
                     this.ExecutionState = ExecutionState.CompletedExecution;
                 }
                 else

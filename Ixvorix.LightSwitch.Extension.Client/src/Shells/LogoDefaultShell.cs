@@ -106,20 +106,17 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Shells
                     Text = "Dummy"
                 };
 
-                TextBlock compressedModeMenuItemElement = dummyTextBlock;
-
-
                 //We will set the max height and width of the image here;
                 if (_commandsView.IsCompressedView)
                 {
                     // In compressed view the cap is one text line plus 4 px, so a 16 px line caps
                     // the logo at 20 px.
-                    _logoImage.MaxHeight = compressedModeMenuItemElement.ActualHeight + 4;
+                    _logoImage.MaxHeight = dummyTextBlock.ActualHeight + 4;
                 }
                 else
                 {
                     // With a 16 px line this gives 16 * 3 + 40 = 88 px.
-                    _logoImage.MaxHeight = compressedModeMenuItemElement.ActualHeight * 3 + 40; //3 is ths height of expanded buttons and we add a margin of 40px
+                    _logoImage.MaxHeight = dummyTextBlock.ActualHeight * 3 + 40; //3 is ths height of expanded buttons and we add a margin of 40px
                 }
 
                 Grid applicationCommandsContainer = FindName("ApplicationCommandsContainer") as Grid;

@@ -242,9 +242,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Shells
             tb.FontStyle = parentItem.FontStyle;
             tb.FontWeight = parentItem.FontWeight;
             tb.Text = text;
-            Point returnVal = new Point(tb.ActualWidth, tb.ActualHeight);
-
-            return returnVal;
+            return new Point(tb.ActualWidth, tb.ActualHeight);
         }
  
 
