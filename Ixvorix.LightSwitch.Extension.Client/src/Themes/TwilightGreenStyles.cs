@@ -10,7 +10,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Themes
     /// Export for a Theme Extension.  A Theme Extension provides the capability to package 
     /// alternate styling to all controls and layouts in the application.
     /// </summary>
-    [ThemeExtension("Ixvorix.LightSwitch.Extension:TwilightGreenTheme")]
+    [ThemeExtension(TwilightGreenTheme.ThemeId)]
     [Export(typeof(IThemeExtension))]
     public class TwilightGreenStyles : IThemeExtension
     {
