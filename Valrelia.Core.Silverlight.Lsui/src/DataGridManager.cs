@@ -88,7 +88,7 @@ namespace Valrelia.Core.Silverlight.Lsui
             if (EnableMultiSelect)
             {
                 DataGrid.SelectionMode = DataGridSelectionMode.Extended;
-                DataGrid.SelectionChanged += OnSelectedItemsChanged_UpdateSelectedCountPropertyd;
+                DataGrid.SelectionChanged += OnSelectedItemsChanged_UpdateSelectedCountProperty;
                 UpdateSelectedCountProperty();
             }
 
@@ -123,7 +123,7 @@ namespace Valrelia.Core.Silverlight.Lsui
         {
             if (EnableMultiSelect)
             {
-                DataGrid.SelectionChanged -= OnSelectedItemsChanged_UpdateSelectedCountPropertyd;
+                DataGrid.SelectionChanged -= OnSelectedItemsChanged_UpdateSelectedCountProperty;
                 UpdateSelectedCountProperty();
             }
 
@@ -140,7 +140,7 @@ namespace Valrelia.Core.Silverlight.Lsui
             base.OnControlUnavailable();
         }
 
-        private void OnSelectedItemsChanged_UpdateSelectedCountPropertyd(object sender, SelectionChangedEventArgs e)
+        private void OnSelectedItemsChanged_UpdateSelectedCountProperty(object sender, SelectionChangedEventArgs e)
         {
             UpdateSelectedCountProperty();
         }

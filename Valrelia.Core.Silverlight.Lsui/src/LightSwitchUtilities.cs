@@ -31,7 +31,7 @@ namespace Valrelia.Core.Silverlight.Lsui
             foreach (string controlName in controlNames)
             {
                 NumericTextBoxManager<TScreen, TDetails> manager = new NumericTextBoxManager<TScreen, TDetails>(screenObject, controlName);
-                manager.MathConverter = new MathEvalulatorConverter();
+                manager.MathConverter = new MathEvaluatorConverter();
                 manager.Initialize();
                 items.Add(manager);
             }

@@ -14,7 +14,7 @@ namespace Valrelia.Core.Silverlight.Lsui
         where TDetails : Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<TScreen, TDetails>, new()
     {
         private bool enableMultiSelect;
-        private MathEvalulatorConverter mathEvalulator;
+        private MathEvaluatorConverter mathConverter;
 
         public NumericTextBoxManager(TScreen screen, string controlName) :
             base(screen, controlName)
@@ -33,19 +33,19 @@ namespace Valrelia.Core.Silverlight.Lsui
         {
             get
             {
-                return mathEvalulator != null;
+                return mathConverter != null;
             }
         }
 
-        public MathEvalulatorConverter MathConverter
+        public MathEvaluatorConverter MathConverter
         {
             get
             {
-                return mathEvalulator;
+                return mathConverter;
             }
             set
             {
-                mathEvalulator = value;
+                mathConverter = value;
             }
         }
 

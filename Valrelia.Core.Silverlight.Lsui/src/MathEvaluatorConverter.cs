@@ -6,7 +6,7 @@ namespace Valrelia.Core.Silverlight.Lsui
     /// <summary>
     /// ValueConverter that attempts to evaluate expressions passed to the ConvertBack
     /// </summary>
-    public sealed class MathEvalulatorConverter : FormattingConverter
+    public sealed class MathEvaluatorConverter : FormattingConverter
     {
         /// <summary>
         /// Math Evaluator to use when evaluating expressions
@@ -14,9 +14,9 @@ namespace Valrelia.Core.Silverlight.Lsui
         public IMathEvaluator MathEvaluator { get; set; }
 
         /// <summary>
-        /// Initializes a new instance of the <see cref="MathEvalulatorConverter"/> class.
+        /// Initializes a new instance of the <see cref="MathEvaluatorConverter"/> class.
         /// </summary>
-        public MathEvalulatorConverter()
+        public MathEvaluatorConverter()
         {
             MathEvaluator = new CalcEngineMathEvaluator();
         }
