@@ -45,12 +45,11 @@ namespace Valrelia.Core.Silverlight.Lsui
 
             foreach (var entityItem in entityList)
             {
-                var keyedEntity = (IKeyedEntity<TId>)entityItem;
                 if (sb.Length > 0)
                 {
                     sb.Append("|");
                 }
-                sb.Append(keyedEntity.Id);
+                sb.Append(entityItem.Id);
             }
 
             return sb.ToString();
