@@ -89,7 +89,7 @@ namespace Valrelia.MedicalBills.Service.WcfRia.MedicalExpenseData
             }
 
             var readyToPayMedicalEventCharge = this.ObjectContext.MedicalEventCharges.Where(o => o.StatusId == (int)MedicalEventChargeStatusType.Ready_To_Pay);
-            var readyToPayMedicalEventCharges = readyToPayMedicalEventCharge.Select(o => new { ChargeAmountTotal = o.ChargeAmountTotal, PaymentAmountPaid = (decimal?)o.PaymentAmountPaid, ClaimHandler = o.InsuranceClaimHandlingId, EobIsSimple = o.EobIsSimple, EobPatientResponsibility = o.EobMemberResponsibility, SimpleEobPatientResponsibility = o.SimpleEobPatientResponsibility});
+            var readyToPayMedicalEventCharges = readyToPayMedicalEventCharge.Select(o => new { ChargeAmountTotal = o.ChargeAmountTotal, PaymentAmountPaid = o.PaymentAmountPaid, ClaimHandler = o.InsuranceClaimHandlingId, EobIsSimple = o.EobIsSimple, EobPatientResponsibility = o.EobMemberResponsibility, SimpleEobPatientResponsibility = o.SimpleEobPatientResponsibility});
             chargeSummaryInfo.ReadyToPayCount = readyToPayMedicalEventCharges.Count();
             foreach (var ReadyToPay in readyToPayMedicalEventCharges)
             {
