@@ -63,9 +63,9 @@ namespace Valrelia.MedicalBills.DatabaseUpdater
             LogManager.GetLog<Program>(this).DebugFormat("Entities Connection String: {0}", ConfigurationManager.ConnectionStrings["MyMedicalExpenseDataEntities"].ConnectionString);
             LogManager.GetLog<Program>(this).DebugFormat("Direct Database Connection String: {0}", ConfigurationManager.ConnectionStrings["MyMedicalExpenseDataDatabase"].ConnectionString);
 
-            var oDataProvider = new SchemaInfoProvider();
-            new SqlCe4SchemaUpdater(ConfigurationManager.ConnectionStrings["MyMedicalExpenseDataDatabase"].ConnectionString).UpdateDatabase(oDataProvider);
-            LogManager.GetLog<Program>(this).Info(oDataProvider.GetLogContent());
+            var schemaInfoProvider = new SchemaInfoProvider();
+            new SqlCe4SchemaUpdater(ConfigurationManager.ConnectionStrings["MyMedicalExpenseDataDatabase"].ConnectionString).UpdateDatabase(schemaInfoProvider);
+            LogManager.GetLog<Program>(this).Info(schemaInfoProvider.GetLogContent());
         }
     }
 }
