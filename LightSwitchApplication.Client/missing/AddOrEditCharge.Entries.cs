@@ -1,4 +1,4 @@
-// The pieces of the AddOrEditCharge screen's generated half that only the file left out of the build (AddOrEditCharge.Details.2.cs)
+// The pieces of the AddOrEditCharge screen's generated half that only the file left out of the build (AddOrEditCharge.PropertyAndCommandEntries.cs)
 // held, and the method entries that no file holds, in the generated form of their siblings.
 namespace LightSwitchApplication
 {
