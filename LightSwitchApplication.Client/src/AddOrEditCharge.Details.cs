@@ -318,12 +318,12 @@ namespace LightSwitchApplication
         
         private void ComputationsComputation_SelfSubmittedDetailsVisibility(IContentItemProxy proxy)
         {
-            proxy.IsVisible = (this.Charge != null && this.Charge.InsuranceClaimHandlingId.GetValueOrDefault() == 2 && this.Charge.InsuranceClaimHandlingId.HasValue && this.Charge.InsuranceSelfSubmitIsSubmitted);
+            proxy.IsVisible = (this.Charge != null && this.Charge.InsuranceClaimHandlingId.GetValueOrDefault() == MedicalEventCharge.CLAIM_HANDLING_SELF_SUBMIT && this.Charge.InsuranceClaimHandlingId.HasValue && this.Charge.InsuranceSelfSubmitIsSubmitted);
         }
         
         private void ComputationsAddClaimDetailsVisibility(IContentItemProxy proxy)
         {
-            proxy.IsVisible = (this.Charge != null && this.Charge.InsuranceClaimHandlingId.GetValueOrDefault() == 2 && this.Charge.InsuranceClaimHandlingId.HasValue && !this.Charge.InsuranceSelfSubmitIsSubmitted);
+            proxy.IsVisible = (this.Charge != null && this.Charge.InsuranceClaimHandlingId.GetValueOrDefault() == MedicalEventCharge.CLAIM_HANDLING_SELF_SUBMIT && this.Charge.InsuranceClaimHandlingId.HasValue && !this.Charge.InsuranceSelfSubmitIsSubmitted);
         }
         
         private void ComputationsAppealDeleteEnabled(IContentItemProxy proxy)

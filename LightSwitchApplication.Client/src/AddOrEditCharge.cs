@@ -196,8 +196,8 @@ namespace LightSwitchApplication
             // Only when InsuranceClaimHandlingId is 2 do these rules apply at all. The date and
             // identifier fields show after submission, and the next rule shows the note group
             // before it, so the two are never visible together.
-            LightSwitchUtilities.MonitorForChanges<AddOrEditCharge, AddOrEditCharge.DetailsClass>(this, proxy => proxy.IsVisible = this.Charge != null && this.Charge.InsuranceClaimHandlingId == 2 && this.Charge.InsuranceSelfSubmitIsSubmitted == true, Charge, "InsuranceSelfSubmitDate", "InsuranceSelfSubmitClaimIdentifier");
-            LightSwitchUtilities.MonitorForChanges<AddOrEditCharge, AddOrEditCharge.DetailsClass>(this, proxy => proxy.IsVisible = this.Charge != null && this.Charge.InsuranceClaimHandlingId == 2 && this.Charge.InsuranceSelfSubmitIsSubmitted == false, Charge, "CreateClaimNoteGroup");
+            LightSwitchUtilities.MonitorForChanges<AddOrEditCharge, AddOrEditCharge.DetailsClass>(this, proxy => proxy.IsVisible = this.Charge != null && this.Charge.InsuranceClaimHandlingId == MedicalEventCharge.CLAIM_HANDLING_SELF_SUBMIT && this.Charge.InsuranceSelfSubmitIsSubmitted == true, Charge, "InsuranceSelfSubmitDate", "InsuranceSelfSubmitClaimIdentifier");
+            LightSwitchUtilities.MonitorForChanges<AddOrEditCharge, AddOrEditCharge.DetailsClass>(this, proxy => proxy.IsVisible = this.Charge != null && this.Charge.InsuranceClaimHandlingId == MedicalEventCharge.CLAIM_HANDLING_SELF_SUBMIT && this.Charge.InsuranceSelfSubmitIsSubmitted == false, Charge, "CreateClaimNoteGroup");
             // These three enable rules form a cascade: the appeal box needs an appeal that can be
             // deleted, the EOB box needs a deletable EOB or appeal, and the insurance box needs
             // any of the three. DeleteInsuranceInfo_Execute fills the flags in the same order.
@@ -411,7 +411,7 @@ namespace LightSwitchApplication
         /// </summary>
         private void CompleteCharge_Execute()
         {
-            if (this.Charge.Status.Id == 4 || this.ShowMessageBox("Are you sure you want to override the application's\r\nautomatic status handling for this charge?", "Warning", MessageBoxOption.YesNo) == MessageBoxResult.Yes)
+            if (this.Charge.Status.Id == MedicalEventChargeStatus.OPEN_REOPENED || this.ShowMessageBox("Are you sure you want to override the application's\r\nautomatic status handling for this charge?", "Warning", MessageBoxOption.YesNo) == MessageBoxResult.Yes)
             {
                 this.Save();
                 this.Charge.CloseIfAble();

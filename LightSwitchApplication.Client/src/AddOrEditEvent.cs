@@ -336,7 +336,7 @@ namespace LightSwitchApplication
             /// </summary>
             private void CreateSummaryCharge_CanExecute(ref bool result)
             {
-                result = (MedicalEvent.Status.Id == 2);
+                result = (MedicalEvent.Status.Id == MedicalEventStatus.NO_CHARGES);
             }
 
             /// <summary>
@@ -359,7 +359,7 @@ namespace LightSwitchApplication
                 // procedure code in the data would change what this query returns.
                 summaryCharge.MedicalProcedure = this.DataWorkspace.MedicalExpenseServiceData.GetMedicalProcedureByCode("_Summary");
                 // The handling Id is fixed at 1 for every summary charge created here.
-                summaryCharge.InsuranceClaimHandlingId = 1;
+                summaryCharge.InsuranceClaimHandlingId = MedicalEventCharge.CLAIM_HANDLING_SUBMITTED_BY_PROVIDER;
                 // A single save stores the new charge with both the procedure and the handling Id
                 // set; it also runs AddOrEditEvent_Saved, which reloads the event on this edit
                 // path.
@@ -379,7 +379,7 @@ namespace LightSwitchApplication
                     // Only status Id 5 qualifies. For example, charges with Ids 10, 11 and 12 and
                     // status Ids 5, 3 and 5 put charges 10 and 12 into the list, in collection
                     // order.
-                    if (charge.Status.Id == 5)
+                    if (charge.Status.Id == MedicalEventChargeStatus.SUBMIT_CLAIM)
                     {
                         readyForClaimCharges.Add(charge);
                     }
@@ -401,7 +401,7 @@ namespace LightSwitchApplication
                 result = false;
                 foreach (var charge in MedicalEvent.MedicalEventCharges)
                 {
-                    if (charge.Status.Id == 5)
+                    if (charge.Status.Id == MedicalEventChargeStatus.SUBMIT_CLAIM)
                     {
                         result = true;
                         break;

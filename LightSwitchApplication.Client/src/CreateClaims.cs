@@ -72,7 +72,7 @@ namespace LightSwitchApplication
                     var charges = IsInParameterizedMode ? GetMedicalEventChargesInSubmitClaimStatus : (IEnumerable<MedicalEventCharge>)chargeGridManager.SelectedItems;
                     foreach (MedicalEventCharge medicalEventCharge in charges)
                     {
-                        medicalEventCharge.InsuranceClaimHandlingId = 2;
+                        medicalEventCharge.InsuranceClaimHandlingId = MedicalEventCharge.CLAIM_HANDLING_SELF_SUBMIT;
                         medicalEventCharge.InsuranceSelfSubmitDate = ClaimDate;
                         medicalEventCharge.InsuranceSelfSubmitClaimIdentifier = MyClaimIdentifier;
                         medicalEventCharge.InsuranceSelfSubmitIsSubmitted = true;

@@ -20,11 +20,11 @@ namespace LightSwitchApplication
 			    else
 			    if (value.IndicatesActionRequired)
 			    {
-				    return LightSwitchUtilities.GetColorFromHexString("FF8C8C");
+				    return LightSwitchUtilities.GetColorFromHexString(Application.ROW_COLOR_ACTION);
 			    }
 			    else
 			    {
-				    return LightSwitchUtilities.GetColorFromHexString("F5F4B3");
+				    return LightSwitchUtilities.GetColorFromHexString(Application.ROW_COLOR_PENDING);
 			    }
         }
     }
