@@ -120,9 +120,9 @@ namespace LightSwitchApplication
     
                 private static System.Exception _CompleteCharge_CanInvoke(DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<System.Object> args, System.Exception ex)
                 {
-                    bool _canExecute1497 = true;
-                    d.Screen.CompleteCharge_CanExecute(ref _canExecute1497);
-                    if (_canExecute1497)
+                    bool canExecute = true;
+                    d.Screen.CompleteCharge_CanExecute(ref canExecute);
+                    if (canExecute)
                     {
                         return null;
                     }
@@ -141,9 +141,9 @@ namespace LightSwitchApplication
     
                 private static System.Exception _ReopenCharge_CanInvoke(DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<System.Object> args, System.Exception ex)
                 {
-                    bool _canExecute1498 = true;
-                    d.Screen.ReopenCharge_CanExecute(ref _canExecute1498);
-                    if (_canExecute1498)
+                    bool canExecute = true;
+                    d.Screen.ReopenCharge_CanExecute(ref canExecute);
+                    if (canExecute)
                     {
                         return null;
                     }
@@ -162,9 +162,9 @@ namespace LightSwitchApplication
     
                 private static System.Exception _OpenAttachRemarksModal_CanInvoke(DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<System.Object> args, System.Exception ex)
                 {
-                    bool _canExecute1499 = true;
-                    d.Screen.OpenAttachRemarksModal_CanExecute(ref _canExecute1499);
-                    if (_canExecute1499)
+                    bool canExecute = true;
+                    d.Screen.OpenAttachRemarksModal_CanExecute(ref canExecute);
+                    if (canExecute)
                     {
                         return null;
                     }
@@ -183,8 +183,8 @@ namespace LightSwitchApplication
     
                 private static System.Exception _AttachRemarks_CanInvoke(DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<System.Object> args, System.Exception ex)
                 {
-                    bool _canExecute1500 = true;
-                    if (_canExecute1500)
+                    bool canExecute = true;
+                    if (canExecute)
                     {
                         return null;
                     }
@@ -203,8 +203,8 @@ namespace LightSwitchApplication
     
                 private static System.Exception _RefreshAllEobRemarks_CanInvoke(DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<System.Object> args, System.Exception ex)
                 {
-                    bool _canExecute1501 = true;
-                    if (_canExecute1501)
+                    bool canExecute = true;
+                    if (canExecute)
                     {
                         return null;
                     }
@@ -223,8 +223,8 @@ namespace LightSwitchApplication
     
                 private static System.Exception _CloseAttachRemarksModal_CanInvoke(DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<System.Object> args, System.Exception ex)
                 {
-                    bool _canExecute1502 = true;
-                    if (_canExecute1502)
+                    bool canExecute = true;
+                    if (canExecute)
                     {
                         return null;
                     }

@@ -336,8 +336,8 @@ namespace LightSwitchApplication
                 
                 // AddNew creates the row inside Charge.EobRemarks, so it belongs to this charge
                 // before Remark is set.
-                var newCharge = this.Charge.EobRemarks.AddNew();                
-                newCharge.Remark = cr;
+                var newEobItemRemark = this.Charge.EobRemarks.AddNew();                
+                newEobItemRemark.Remark = cr;
             }
             
             // The modal closes only after every selected item has been handled.

@@ -1368,9 +1368,9 @@ namespace LightSwitchApplication
         }
     #endregion
 
-        public class MyConverter : IValueConverter
+        public class MedicalEventStatusRowColorConverter : IValueConverter
         {
-            public MyConverter()
+            public MedicalEventStatusRowColorConverter()
             {
             }
 

@@ -57,13 +57,13 @@ namespace LightSwitchApplication
                         
             // Resources are looked up in the assembly that is running this code. The PNG files
             // must therefore be embedded in the same assembly as this screen, under the exact full
-            // names passed below. The variable name is used as it stands.
-            var executingAssemly = Assembly.GetExecutingAssembly();
+            // names passed below.
+            var executingAssembly = Assembly.GetExecutingAssembly();
             // An embedded resource name is made of the default namespace, the folder and the file
             // name, joined by dots. Moving or renaming a PNG changes the string that must be
             // passed here. The bytes are kept raw in byte-array screen properties.
-            ManagePatientsScreenshot = IOUtilities.ReadBytesFromManifestResource(executingAssemly, "LightSwitchApplication.Resources.ManagePatients.png");
-            ManageProvidersScreenshot = IOUtilities.ReadBytesFromManifestResource(executingAssemly, "LightSwitchApplication.Resources.ManageProviders.png");
+            ManagePatientsScreenshot = IOUtilities.ReadBytesFromManifestResource(executingAssembly, "LightSwitchApplication.Resources.ManagePatients.png");
+            ManageProvidersScreenshot = IOUtilities.ReadBytesFromManifestResource(executingAssembly, "LightSwitchApplication.Resources.ManageProviders.png");
 
             // The wizard is built over this screen and stored in the workflow field, which
             // IncrementStep_Execute and DecrementStep_Execute read later. If either of them ran
