@@ -211,8 +211,7 @@ namespace LightSwitchApplication
                 {
                     return null;
                 }
-                object loader = ((global::Microsoft.LightSwitch.Details.ILoadableProperty)Screen.Charge.Details.Properties.EobRemarks).Loader;
-                return (IDataServiceQueryable<EobItemRemark>)loader;
+                return (IDataServiceQueryable<EobItemRemark>)((global::Microsoft.LightSwitch.Details.ILoadableProperty)Screen.Charge.Details.Properties.EobRemarks).Loader;
             }
             
             private IDataServiceQueryable AllEobRemarksQuery()

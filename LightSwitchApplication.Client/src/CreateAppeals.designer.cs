@@ -110,8 +110,7 @@ namespace LightSwitchApplication
 
         private void EditEvent_Execute()
         {
-            var eventId = this.GetMedicalEventChargesInSubmitAppealStatus.SelectedItem.MedicalEvent.Id;
-            this.Application.ShowAddOrEditEvent(eventId);
+            this.Application.ShowAddOrEditEvent(this.GetMedicalEventChargesInSubmitAppealStatus.SelectedItem.MedicalEvent.Id);
         }
 
         private void ResetFilter_Execute()

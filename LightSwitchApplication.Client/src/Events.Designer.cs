@@ -55,7 +55,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((Application)(Application.Current));
+                return Application.Current;
             }
         }
         

@@ -102,12 +102,10 @@ namespace LightSwitchApplication
             this.GoogleCalendarEvents.Refresh();
             if (!MedicalEventImportRule.Exists(this.DataWorkspace, googleCalendarEvent.OriginalTitle))
             {
-                bool doAutoRejectRule = DoPromptUserForAutoRejectRuleCreation(googleCalendarEvent.OriginalTitle);
-
                 // A Yes answer creates and runs an auto-reject rule and returns, skipping the
                 // plain rule below. A No answer falls through to a plain rule carrying the event's
                 // Provider, which is never checked for null on this path.
-                if (doAutoRejectRule)
+                if (DoPromptUserForAutoRejectRuleCreation(googleCalendarEvent.OriginalTitle))
                 {
                     MedicalEventImportRule.CreateAndExecuteAutoRejectImportRule(this.DataWorkspace, googleCalendarEvent.OriginalTitle);
                     this.GoogleCalendarEvents.Refresh();

@@ -67,7 +67,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((LightSwitchApplication.Application)(global::LightSwitchApplication.Application.Current));
+                return global::LightSwitchApplication.Application.Current;
             }
         }
         
