@@ -55,7 +55,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((Application)(Application.Current));
+                return Application.Current;
             }
         }
         
@@ -1368,9 +1368,9 @@ namespace LightSwitchApplication
         }
     #endregion
 
-        public class MyConverter : IValueConverter
+        public class MedicalEventStatusRowColorConverter : IValueConverter
         {
-            public MyConverter()
+            public MedicalEventStatusRowColorConverter()
             {
             }
 
@@ -1383,11 +1383,11 @@ namespace LightSwitchApplication
                 }
                 else if (status.IndicatesActionRequired)
                 {
-                    return LightSwitchUtilities.GetColorFromHexString("FF8C8C");
+                    return LightSwitchUtilities.GetColorFromHexString(Application.ROW_COLOR_ACTION);
                 }
                 else
                 {
-                    return LightSwitchUtilities.GetColorFromHexString("F5F4B3");
+                    return LightSwitchUtilities.GetColorFromHexString(Application.ROW_COLOR_PENDING);
                 }
             }
 
