@@ -25,7 +25,7 @@ namespace ZaltaVex.Licensing.Tests
 			return new LicenseKey(new MemoryStream(Encoding.UTF8.GetBytes("<LicenseKey Name=\"" + name + "\">AAECAw==</LicenseKey>")));
 		}
 
-		// Job 3: the licence server refuses a request while its own licence does not verify.
+		// The licence server refuses a request while its own licence does not verify.
 		[Fact]
 		public void LicenseServer_Dispatch_RefusesAnUnlicensedRequest()
 		{

@@ -24,7 +24,7 @@ namespace ZaltaVex.Licensing.Tests
 		readonly NlmFixture fx;
 		public NlmTests(NlmFixture fx) { this.fx = fx; }
 
-		// Job 1: connect, use granted / grace / refused by capacity, release, checkout, checkin; logged and stored.
+		// Connect, use granted / grace / refused by capacity, release, checkout, checkin; logged and stored.
 		[Fact]
 		public void Clients_AreGrantedOrRefusedByCapacity_ReleaseCheckOutAndIn_ManagerLogsAndStores()
 		{
@@ -173,7 +173,7 @@ namespace ZaltaVex.Licensing.Tests
 			finally { client.Dispose(); }
 		}
 
-		// Job 2: the admin client's commands against the running manager.
+		// The admin client's commands against the running manager.
 		[Fact]
 		public void AdminClient_Configuration_Status_AndBoot()
 		{

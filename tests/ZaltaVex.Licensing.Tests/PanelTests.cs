@@ -62,7 +62,7 @@ namespace ZaltaVex.Licensing.Tests
 			return result;
 		}
 
-		// Job 4: the panels open and return their results (screenshots beside the test assembly).
+		// The panels open and return their results (screenshots beside the test assembly).
 		[Fact]
 		public void Panels_OpenAndReturnTheirResults()
 		{
