@@ -118,7 +118,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
                 {
                     return this.LoggerHost.SingletonInstance as NetworkLicenseLoggerService;
                 }
-                return (NetworkLicenseLoggerService)null;
+                return null;
             }
         }
 

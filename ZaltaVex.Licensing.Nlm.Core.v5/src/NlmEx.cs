@@ -116,7 +116,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5 {
             FaultReason fr = new FaultReason(details.Message);
             FaultException<NetworkLicenseServiceExceptionDetails> fex = new FaultException<NetworkLicenseServiceExceptionDetails>(details, fr);
 
-			NlmService.Logger.Log((Machine)null, MessageSeverity.Error, details.Message);
+			NlmService.Logger.Log(null, MessageSeverity.Error, details.Message);
 
             return fex;
         }
