@@ -218,7 +218,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 				}
 			}
 
-            NetworkLicenseStatus status = new NetworkLicenseStatus
+            return new NetworkLicenseStatus
             {
                 Username = this.username, 
                 CheckedOutOn = this.checkedOutOn,
@@ -230,7 +230,6 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
                 HasDisconnectedClients = hasDisconnected,
                 IsolationKey = this.isolationKey,
             };
-            return status;
 		}
 		#endregion
 	}

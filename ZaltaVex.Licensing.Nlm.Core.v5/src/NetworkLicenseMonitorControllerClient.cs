@@ -294,8 +294,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
             this.Verify();
             // Goes straight to the proxy: no encryption, no ticket check and no exception
             // translation as in Command.
-            NetworkLicenseAuthorityInfo instance = this.proxy.GetAuthorityInfo();
-            return instance;
+            return this.proxy.GetAuthorityInfo();
         }
 
 		/// <summary>

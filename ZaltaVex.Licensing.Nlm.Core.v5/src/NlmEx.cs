@@ -70,9 +70,8 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5 {
             } catch (NetworkLicenseManagerException ex) {
 				NetworkLicenseServiceExceptionDetails details = new NetworkLicenseServiceExceptionDetails(ex.Message);
 				details.ErrorType = ex.ToString();
-				NetworkLicenseServiceExceptionDetails actualException = details;
 
-				throw NetworkLicenseMonitorService.GetException(actualException);
+				throw NetworkLicenseMonitorService.GetException(details);
             } catch (NetworkLicenseServiceException ex) {
                 throw NetworkLicenseMonitorService.GetException(ex.Details);
             }
