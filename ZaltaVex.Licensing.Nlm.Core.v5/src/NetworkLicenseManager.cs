@@ -738,7 +738,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
                 config.Port = limit.DefaultPort;
 
             if (config.Port == 0)
-                config.Port = 80;
+                config.Port = NetworkLicenseClient.DefaultPort;
 
             Settings.Nlm.Service.ResolvedPort = config.Port;
 

@@ -63,8 +63,8 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 		public ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage Connect(ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage message, int desiredVersion)
 		{
 			NetworkLicenseManager.Instance.Logger.Log(message.Machine, MessageSeverity.Normal, "connect");
-			if (desiredVersion < 3 || desiredVersion > 3) {
-				throw CreateFault("invalidProtocolVersion", desiredVersion, 3, 3);
+			if (desiredVersion < NetworkLicenseClient.MinimumProtocolVersion || desiredVersion > NetworkLicenseClient.MaximumProtocolVersion) {
+				throw CreateFault("invalidProtocolVersion", desiredVersion, NetworkLicenseClient.MinimumProtocolVersion, NetworkLicenseClient.MaximumProtocolVersion);
 			}
 
 			var callback = OperationContext.Current.GetCallbackChannel<INetworkLicenseMonitorControllerClientCallback>();

@@ -379,7 +379,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 
                 // Unencrypted handshake using protocol version 3; the server's reply must carry
                 // its own "publicKey".
-                cmd = this.proxy.Connect(cmd, 3);
+                cmd = this.proxy.Connect(cmd, NetworkLicenseClient.ProtocolVersion);
 
                 string serverPubKeyString;
                 if (!cmd.Values.TryGetValue("publicKey", out serverPubKeyString))

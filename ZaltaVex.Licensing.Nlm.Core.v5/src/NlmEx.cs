@@ -26,8 +26,8 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5 {
 
         public NetworkLicenseMessage Connect(NetworkLicenseMessage message, int desiredVersion) {
             NlmService.Logger.Log(message.GetMachine(), MessageSeverity.Normal, "Client requesting connection.");
-			if(desiredVersion < 3 || desiredVersion > 3)
-				throw NetworkLicenseMonitorService.GetException("Unsupported protocol.  Version {0} requested while server supports version {1} to {2}.", desiredVersion, 3, 3);
+			if(desiredVersion < NetworkLicenseClient.MinimumProtocolVersion || desiredVersion > NetworkLicenseClient.MaximumProtocolVersion)
+				throw NetworkLicenseMonitorService.GetException("Unsupported protocol.  Version {0} requested while server supports version {1} to {2}.", desiredVersion, NetworkLicenseClient.MinimumProtocolVersion, NetworkLicenseClient.MaximumProtocolVersion);
 
             INetworkLicenseClientCallback callback;
             NetworkLicenseInstance instance;
