@@ -12,36 +12,36 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 
 		protected override void Log(LogMessage message)
 		{
-			var i = Console.Out;
+			var output = Console.Out;
 			var defaultColor = Console.ForegroundColor;
 
 			Console.ForegroundColor = ConsoleColor.DarkGray;
-			i.Write(message.Timestamp.ToString(GlobalResources.GetString("isoFull")));
-			i.Write(GlobalResources.GetString("bracketsValue"));
-			i.Write(message.Severity);
-			i.Write(GlobalResources.GetString("bracketsValueClose"));
+			output.Write(message.Timestamp.ToString(GlobalResources.GetString("isoFull")));
+			output.Write(GlobalResources.GetString("bracketsValue"));
+			output.Write(message.Severity);
+			output.Write(GlobalResources.GetString("bracketsValueClose"));
 			Console.ForegroundColor = GetConsoleColor(message.Severity, defaultColor);
-			i.Write(message.Text);
+			output.Write(message.Text);
 			Console.ForegroundColor = ConsoleColor.DarkGray;
 			if (message.Code != null) {
 				Console.Write(GlobalResources.GetString("bracketsValue"));
 				Console.Write(message.Code);
 				Console.Write(GlobalResources.GetString("bracketsValue2"));
 			}
-			i.Write(GlobalResources.GetString("metadataComputer"));
-			i.Write(GlobalResources.GetString("machineValue"), message.Machine);
-			i.Write(GlobalResources.GetString("metadataEnd"));
-			i.Write(i.NewLine);
+			output.Write(GlobalResources.GetString("metadataComputer"));
+			output.Write(GlobalResources.GetString("machineValue"), message.Machine);
+			output.Write(GlobalResources.GetString("metadataEnd"));
+			output.Write(output.NewLine);
 			Console.ForegroundColor = defaultColor;
 			if (message.Details == null) return;
-			i.Write('\t');
-			i.WriteLine(message.Details);
+			output.Write('\t');
+			output.WriteLine(message.Details);
 			Console.ForegroundColor = defaultColor;
 		}
 
-		private static ConsoleColor GetConsoleColor(MessageSeverity e, ConsoleColor c)
+		private static ConsoleColor GetConsoleColor(MessageSeverity severity, ConsoleColor defaultColor)
 		{
-			switch (e)
+			switch (severity)
 			{
 				case MessageSeverity.Diagnostic:
 					return ConsoleColor.DarkGray;
@@ -54,7 +54,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 				case MessageSeverity.Fault:
 					return ConsoleColor.Magenta;
 				default:
-					return c;
+					return defaultColor;
 			}
 		}
 	}

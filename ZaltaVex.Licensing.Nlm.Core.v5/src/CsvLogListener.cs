@@ -58,24 +58,24 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 			m_writer.Flush();
 		}
 
-		private void Write(string e, bool last)
+		private void Write(string value, bool last)
 		{
-			if (e != null) {
-				e = e.Replace("\"", "\"\"");
-				e = e.Replace("\n", "\\n");
-				e = e.Replace("\r", "\\r");
-				var idx = e.IndexOf(m_deliminator);
-				if (idx == -1) idx = e.IndexOf('\"');
+			if (value != null) {
+				value = value.Replace("\"", "\"\"");
+				value = value.Replace("\n", "\\n");
+				value = value.Replace("\r", "\\r");
+				var idx = value.IndexOf(m_deliminator);
+				if (idx == -1) idx = value.IndexOf('\"');
 				if (idx != -1) m_writer.Write('\"');
-				m_writer.Write(e);
+				m_writer.Write(value);
 				if (idx != -1) m_writer.Write('\"');
 			}
 			if (!last) m_writer.Write(m_deliminator);
 		}
 
-		private void Write(string e)
+		private void Write(string value)
 		{
-			Write(e, false);
+			Write(value, false);
 		}
 	}
 }

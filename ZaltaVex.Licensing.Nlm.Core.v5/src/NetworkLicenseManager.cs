@@ -354,10 +354,10 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 
         public NetworkLicenseInstance FindLicenseInstance(Machine machine, string isolationKey)
         {
-            var @useCount = GetUsageCount(isolationKey);
-            using (var l = @useCount.GetLock(false))
+            var useCount = GetUsageCount(isolationKey);
+            using (var l = useCount.GetLock(false))
             {
-                foreach (var it in @useCount.Instances)
+                foreach (var it in useCount.Instances)
                     if (it.Machine == machine)
                         return it;
             }

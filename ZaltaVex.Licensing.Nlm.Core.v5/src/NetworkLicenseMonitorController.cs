@@ -70,17 +70,17 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 			var callback = OperationContext.Current.GetCallbackChannel<INetworkLicenseMonitorControllerClientCallback>();
 			var clientConnection = GetClient(callback, message.Machine);
 
-			string publicKey, serverKey;
-			if (!message.Values.TryGetValue(Constants.Sys_PublicKey, out publicKey) || !message.Values.TryGetValue(Constants.Sys_Random, out serverKey)) {
+			string publicKey, exchangeData;
+			if (!message.Values.TryGetValue(Constants.Sys_PublicKey, out publicKey) || !message.Values.TryGetValue(Constants.Sys_Random, out exchangeData)) {
 				throw CreateFault("communicationFailed");
 			}
 
-			using (var dhe = new DiffieHellmanKeyExchange(serverKey.FromBase64())) {
+			using (var dhe = new DiffieHellmanKeyExchange(exchangeData.FromBase64())) {
 				clientConnection.Secret = dhe.DeriveSessionKey(publicKey.FromBase64());
-				var clientPublicKey = dhe.GetPublicKey();
+				var serverPublicKey = dhe.GetPublicKey();
 
 				var response = new ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage(NetworkLicenseCommand.Connect);
-				response.Values.Add(Constants.Sys_PublicKey, clientPublicKey.ToBase64());
+				response.Values.Add(Constants.Sys_PublicKey, serverPublicKey.ToBase64());
 
 				return response;
 			}
@@ -96,24 +96,24 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 		{
 			var client = OperationContext.Current.GetCallbackChannel<INetworkLicenseMonitorControllerClientCallback>();
 
-			var machine = GetClient(client);
-			if (machine == null) return;
+			var clientConnection = GetClient(client);
+			if (clientConnection == null) return;
 
-			NetworkLicenseManager.Instance.Logger.Log(machine.Machine, MessageSeverity.Normal, "client disconnect");
-			using (new ReaderWriterHelper(m_lock, true)) { m_clients.Remove(machine); }
+			NetworkLicenseManager.Instance.Logger.Log(clientConnection.Machine, MessageSeverity.Normal, "client disconnect");
+			using (new ReaderWriterHelper(m_lock, true)) { m_clients.Remove(clientConnection); }
 		}
 
 		#endregion
 
 		#region Internal Members
 
-		public void OnClientChange(NetworkLicenseStatus e, ClientChangeType action)
+		public void OnClientChange(NetworkLicenseStatus status, ClientChangeType action)
 		{
 			using (new ReaderWriterHelper(m_lock))
 			{
 				Thread.Sleep(1000);
 				foreach (var client in m_clients) {
-					try { client.Callback.OnClientChange(e, action); } catch (Exception ex) {
+					try { client.Callback.OnClientChange(status, action); } catch (Exception ex) {
 						if (CommunicationHelper.IgnoreException(ex)) continue;
 						throw;
 					}
@@ -121,13 +121,13 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 			}
 		}
 
-		public void OnMessage(ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage e)
+		public void OnMessage(ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage message)
 		{
 			using (new ReaderWriterHelper(m_lock))
 			{
 				foreach (var client in m_clients)
 				{
-					try { client.Callback.OnMessage(e.ToEncryptedArray(client.Secret)); }
+					try { client.Callback.OnMessage(message.ToEncryptedArray(client.Secret)); }
 					catch (Exception ex)
 					{
 						if (CommunicationHelper.IgnoreException(ex)) continue;
@@ -151,24 +151,24 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 			return false;
 		}
 
-		private static Exception CreateFault(string e, params object[] fmt)
+		private static Exception CreateFault(string errorId, params object[] args)
 		{
-			var details = new ZaltaVex.Licensing.Nlm.v5.NetworkLicenseServiceExceptionDetails(e, fmt);
+			var details = new ZaltaVex.Licensing.Nlm.v5.NetworkLicenseServiceExceptionDetails(errorId, args);
 			return CreateFault(details);
 		}
 
-		private static Exception CreateFault(ZaltaVex.Licensing.Nlm.v5.NetworkLicenseServiceExceptionDetails e)
+		private static Exception CreateFault(ZaltaVex.Licensing.Nlm.v5.NetworkLicenseServiceExceptionDetails details)
 		{
-			var reason = new FaultReason(e.Message);
-			var fex = new FaultException<ZaltaVex.Licensing.Nlm.v5.NetworkLicenseServiceExceptionDetails>(e, reason);
-			NetworkLicenseManager.Instance.Logger.Log(null, e);
+			var reason = new FaultReason(details.Message);
+			var fex = new FaultException<ZaltaVex.Licensing.Nlm.v5.NetworkLicenseServiceExceptionDetails>(details, reason);
+			NetworkLicenseManager.Instance.Logger.Log(null, details);
 			return fex;
 		}
 
-		private static ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage CreateErrorMessage(string e)
+		private static ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage CreateErrorMessage(string payload)
 		{
 			var message = new ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage(NetworkLicenseCommand.AppLicenseError);
-			message.Payload = e;
+			message.Payload = payload;
 			return message;
 		}
 
@@ -177,11 +177,11 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 			return CreateErrorMessage((string)null);
 		}
 
-		private static ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage CreateErrorMessage(ZaltaVex.Licensing.Nlm.v5.NetworkLicenseServiceException e)
+		private static ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage CreateErrorMessage(ZaltaVex.Licensing.Nlm.v5.NetworkLicenseServiceException ex)
 		{
 			var exceptionDetails = new ZaltaVex.Licensing.Nlm.v5.NetworkLicenseServiceExceptionDetails();
-			exceptionDetails.Title = e.Title;
-			exceptionDetails.Message = e.Message;
+			exceptionDetails.Title = ex.Title;
+			exceptionDetails.Message = ex.Message;
 
 			NetworkLicenseManager.Instance.Logger.Log(null, exceptionDetails);
 			var message = new ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage(NetworkLicenseCommand.AppLicenseError);
@@ -222,13 +222,13 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 			get { return NetworkLicenseManager.Instance; }
 		}
 
-		private Client GetClient(INetworkLicenseMonitorControllerClientCallback e, ZaltaVex.Licensing.Nlm.v5.Machine machine)
+		private Client GetClient(INetworkLicenseMonitorControllerClientCallback callback, ZaltaVex.Licensing.Nlm.v5.Machine machine)
 		{
 			using (var helper = new ReaderWriterHelper(m_lock))
 			{
 				// Find a client that has the same callback context
 				foreach (var m in m_clients) {
-					if (CommunicationHelper.IsSameChannel(m.Callback, e)) return m;
+					if (CommunicationHelper.IsSameChannel(m.Callback, callback)) return m;
 				}
 
 				helper.UpgradeToWriterLock();
@@ -236,32 +236,32 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 				// Find a client that has the same machine context
 				foreach (var m in m_clients) {
 					if (m.Machine == machine) {
-						m.Callback = e;
+						m.Callback = callback;
 						return m;
 					}
 				}
 
-				var client = new Client(e, machine);
+				var client = new Client(callback, machine);
 				m_clients.Add(client);
 				return client;
 			}
 		}
 
-		private Client GetClient(INetworkLicenseMonitorControllerClientCallback e)
+		private Client GetClient(INetworkLicenseMonitorControllerClientCallback callback)
 		{
 			using (new ReaderWriterHelper(m_lock))
 			{
 				foreach (var m in m_clients)
 				{
-					if (CommunicationHelper.IsSameChannel(m.Callback, e)) return m;
+					if (CommunicationHelper.IsSameChannel(m.Callback, callback)) return m;
 				}
 			}
 			return null;
 		}
 		
-		private ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage GetResponse(Client e, ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage message, string sessionKey)
+		private ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage GetResponse(Client client, ZaltaVex.Licensing.Nlm.v5.NetworkLicenseMessage message, string sessionKey)
 		{
-			if (e == null) throw new ArgumentNullException(Constants.Client);
+			if (client == null) throw new ArgumentNullException(Constants.Client);
 			if (message == null) throw new ArgumentNullException("message");
 			if (sessionKey == Constants.Sys_EmptySessionKey) {
 				throw CreateFault("appProjectNotLoggedIn");
@@ -272,11 +272,11 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 			switch (message.Command)
 			{
 				case NetworkLicenseCommand.Ping:
-					Manager.Logger.Log(e.Machine, MessageSeverity.High, "ping response", message.Payload);
+					Manager.Logger.Log(client.Machine, MessageSeverity.High, "ping response", message.Payload);
 					Manager.SetLicenseOK(message.Payload, message.GetValue(Constants.Sys_Reserved), sessionKey == Constants.Sys_LocalSessionKey);
 					return message;
 				case NetworkLicenseCommand.PingResponse:
-					Manager.Logger.Log(e.Machine, MessageSeverity.Normal, "pong");
+					Manager.Logger.Log(client.Machine, MessageSeverity.Normal, "pong");
 					Manager.RefreshStatus();
 					return message;
 				case NetworkLicenseCommand.Boot:
@@ -285,7 +285,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 					machineXml = message.GetValue(Constants.Sys_Machine);
 					if (machineXml != null) {
 						machine = Machine.FromXmlString<Machine>(machineXml);
-						Manager.Logger.Log(e.Machine, MessageSeverity.High, "boot {0} from {1}: {2}", machine, licenseKey, reason);
+						Manager.Logger.Log(client.Machine, MessageSeverity.High, "boot {0} from {1}: {2}", machine, licenseKey, reason);
 					} else {
 						Manager.Logger.Log(null, MessageSeverity.High, "boot {0}: {1}", licenseKey, reason);
 					}
