@@ -314,7 +314,7 @@ namespace ZaltaVex.Licensing.Nlm.v5 {
 			if (encryptedMessage == null)
 				return;
 			NetworkLicenseMessage message = new NetworkLicenseMessage(encryptedMessage, SessionKey);
-			OnMessage((object)message);
+			OnMessage(message);
 		}
 		public void Connect(Uri uri) {
 			Connect(uri, null);
@@ -453,7 +453,7 @@ namespace ZaltaVex.Licensing.Nlm.v5 {
 			if (response == null)
 				return false;
 			if (response.Command != NetworkLicenseCommand.ReleaseConfirm) {
-				OnMessage((object)response);
+				OnMessage(response);
 				return false;
 			}
 			SendMessage(response, false);
