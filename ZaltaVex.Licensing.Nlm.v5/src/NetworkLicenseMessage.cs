@@ -489,8 +489,7 @@ namespace ZaltaVex.Licensing.Nlm.v5
 			WriteToXml(xw, false);
 			xw.Flush();
 			xw.Close();
-			string msg = sw.ToString();
-			return msg;
+			return sw.ToString();
 		}
 
 		#region Members the manager (005) names
