@@ -38,7 +38,7 @@ namespace ZaltaVex.Licensing.Nlm.v5
         // Constructors -----------------------------------------------------------
         public NetworkLicenseClientLimit()
         {
-            defaultPort = 80;
+            defaultPort = NetworkLicenseClient.DefaultPort;
             autoConnect = true;
             autoDiscover = true;
 
@@ -266,7 +266,7 @@ namespace ZaltaVex.Licensing.Nlm.v5
                     port = defaultPort;
 
                 if ( port <= 0 )
-                    port = 80;
+                    port = NetworkLicenseClient.DefaultPort;
 
                 return port;
             }
@@ -364,7 +364,7 @@ namespace ZaltaVex.Licensing.Nlm.v5
             if ( writer == null )
                 throw new ArgumentNullException( "writer" );
 
-            if ( defaultPort != 0 && defaultPort != 80 )
+            if ( defaultPort != 0 && defaultPort != NetworkLicenseClient.DefaultPort )
                 writer.WriteAttributeString( "DefaultPort", defaultPort.ToString() );
             if ( licensePoolId != null )
                 writer.WriteAttributeString( "LicensePoolId", licensePoolId );
@@ -407,7 +407,7 @@ namespace ZaltaVex.Licensing.Nlm.v5
             autoConnect = reader.GetAttribute( "AutoConnect" ) != "false";
             autoDiscover = reader.GetAttribute( "AutoDiscover" ) != "false";
             string port = reader.GetAttribute( "DefaultPort" );
-            defaultPort = port == null ? 80 : int.Parse( port );
+            defaultPort = port == null ? NetworkLicenseClient.DefaultPort : int.Parse( port );
 
             customForms.Clear();
             string forms = reader.GetAttribute( "CustomForms" );

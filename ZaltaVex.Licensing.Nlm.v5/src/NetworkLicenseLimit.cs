@@ -18,11 +18,11 @@ namespace ZaltaVex.Licensing.Nlm.v5
 		internal bool allowForcedCheckins;
 		internal string licensePoolId;
 		internal int graceMachines;
-		internal TimeSpan disconnectedTimeout = TimeSpan.FromMinutes(15);
+		internal TimeSpan disconnectedTimeout = NetworkLicenseClient.DefaultDeadConnection;
 		internal UseLimit licensedMachinesLimit;
 		internal TimeSpan maximumCheckoutLength;
 		internal NetworkLicenseTrackingMethod trackingMethod;
-		internal int defaultPort = 80;
+		internal int defaultPort = NetworkLicenseClient.DefaultPort;
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="NetworkLicenseLimit"/> class.
@@ -238,7 +238,7 @@ namespace ZaltaVex.Licensing.Nlm.v5
 				writer.WriteAttributeString(Localization.AllowForcedCheckinsAttributeName, Localization.YesValue);
 			if(maximumCheckoutLength != TimeSpan.Zero)
 				writer.WriteAttributeString(Localization.MaxLeaseLengthAttributeName, maximumCheckoutLength.ToString());
-			if(defaultPort != 0 && defaultPort != 80)
+			if(defaultPort != 0 && defaultPort != NetworkLicenseClient.DefaultPort)
 				writer.WriteAttributeString(Localization.DefaultPortAttributeName, defaultPort.ToString());
 			if(trackingMethod != 0)
 				writer.WriteAttributeString(Localization.TrackingMethodAttributeName, ((int)trackingMethod).ToString());
@@ -259,11 +259,11 @@ namespace ZaltaVex.Licensing.Nlm.v5
 			string value = reader.GetAttribute(Localization.GraceMachinesAttributeName);
 			graceMachines = (value == null) ? 0 : int.Parse(value);
 			value = reader.GetAttribute(Localization.DisconnectedTimeoutAttributeName);
-			disconnectedTimeout = (value == null) ? TimeSpan.FromMinutes(15) : TimeSpan.Parse(value);
+			disconnectedTimeout = (value == null) ? NetworkLicenseClient.DefaultDeadConnection : TimeSpan.Parse(value);
 			value = reader.GetAttribute(Localization.MaxLeaseLengthAttributeName);
 			maximumCheckoutLength = (value == null) ? TimeSpan.Zero : TimeSpan.Parse(value);
 			value = reader.GetAttribute(Localization.DefaultPortAttributeName);
-			defaultPort = (value == null) ? 80 : int.Parse(value);
+			defaultPort = (value == null) ? NetworkLicenseClient.DefaultPort : int.Parse(value);
 			value = reader.GetAttribute(Localization.TrackingMethodAttributeName);
 			trackingMethod = (NetworkLicenseTrackingMethod)((value == null) ? 0 : int.Parse(value));
 
