@@ -251,7 +251,7 @@ namespace ZaltaVex.Licensing.Management.v5
                 finally
                 {
                     if (invoker != null)
-                        ((IDisposable) invoker).Dispose();
+                        invoker.Dispose();
                 }
             }
             finally
