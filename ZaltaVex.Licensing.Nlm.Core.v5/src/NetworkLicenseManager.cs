@@ -118,7 +118,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
                 {
                     return this.LoggerHost.SingletonInstance as NetworkLicenseLoggerService;
                 }
-                return (NetworkLicenseLoggerService)null;
+                return null;
             }
         }
 
@@ -354,10 +354,10 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 
         public NetworkLicenseInstance FindLicenseInstance(Machine machine, string isolationKey)
         {
-            var @useCount = GetUsageCount(isolationKey);
-            using (var l = @useCount.GetLock(false))
+            var useCount = GetUsageCount(isolationKey);
+            using (var l = useCount.GetLock(false))
             {
-                foreach (var it in @useCount.Instances)
+                foreach (var it in useCount.Instances)
                     if (it.Machine == machine)
                         return it;
             }
@@ -738,7 +738,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
                 config.Port = limit.DefaultPort;
 
             if (config.Port == 0)
-                config.Port = 80;
+                config.Port = NetworkLicenseClient.DefaultPort;
 
             Settings.Nlm.Service.ResolvedPort = config.Port;
 

@@ -294,8 +294,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
             this.Verify();
             // Goes straight to the proxy: no encryption, no ticket check and no exception
             // translation as in Command.
-            NetworkLicenseAuthorityInfo instance = this.proxy.GetAuthorityInfo();
-            return instance;
+            return this.proxy.GetAuthorityInfo();
         }
 
 		/// <summary>
@@ -380,7 +379,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5
 
                 // Unencrypted handshake using protocol version 3; the server's reply must carry
                 // its own "publicKey".
-                cmd = this.proxy.Connect(cmd, 3);
+                cmd = this.proxy.Connect(cmd, NetworkLicenseClient.ProtocolVersion);
 
                 string serverPubKeyString;
                 if (!cmd.Values.TryGetValue("publicKey", out serverPubKeyString))

@@ -26,8 +26,8 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5 {
 
         public NetworkLicenseMessage Connect(NetworkLicenseMessage message, int desiredVersion) {
             NlmService.Logger.Log(message.GetMachine(), MessageSeverity.Normal, "Client requesting connection.");
-			if(desiredVersion < 3 || desiredVersion > 3)
-				throw NetworkLicenseMonitorService.GetException("Unsupported protocol.  Version {0} requested while server supports version {1} to {2}.", desiredVersion, 3, 3);
+			if(desiredVersion < NetworkLicenseClient.MinimumProtocolVersion || desiredVersion > NetworkLicenseClient.MaximumProtocolVersion)
+				throw NetworkLicenseMonitorService.GetException("Unsupported protocol.  Version {0} requested while server supports version {1} to {2}.", desiredVersion, NetworkLicenseClient.MinimumProtocolVersion, NetworkLicenseClient.MaximumProtocolVersion);
 
             INetworkLicenseClientCallback callback;
             NetworkLicenseInstance instance;
@@ -70,9 +70,8 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5 {
             } catch (NetworkLicenseManagerException ex) {
 				NetworkLicenseServiceExceptionDetails details = new NetworkLicenseServiceExceptionDetails(ex.Message);
 				details.ErrorType = ex.ToString();
-				NetworkLicenseServiceExceptionDetails actualException = details;
 
-				throw NetworkLicenseMonitorService.GetException(actualException);
+				throw NetworkLicenseMonitorService.GetException(details);
             } catch (NetworkLicenseServiceException ex) {
                 throw NetworkLicenseMonitorService.GetException(ex.Details);
             }
@@ -116,7 +115,7 @@ namespace ZaltaVex.Licensing.Nlm.Core.v5 {
             FaultReason fr = new FaultReason(details.Message);
             FaultException<NetworkLicenseServiceExceptionDetails> fex = new FaultException<NetworkLicenseServiceExceptionDetails>(details, fr);
 
-			NlmService.Logger.Log((Machine)null, MessageSeverity.Error, details.Message);
+			NlmService.Logger.Log(null, MessageSeverity.Error, details.Message);
 
             return fex;
         }
