@@ -88,20 +88,20 @@ namespace LightSwitchApplication
         public static readonly EntityPropertyDefinition<MedicalEventCharge> CLAIM_HANDLER = new EntityPropertyDefinition<MedicalEventCharge>
         {
             HeaderText = "Claim Handler",
-            ValueFunction = o => o.InsuranceClaimHandlingId == null ? null : o.InsuranceClaimHandlingId == 1 ? "Provider" : o.InsuranceClaimHandlingId == 2 ? "Self" : "Not Applicable",
+            ValueFunction = o => o.InsuranceClaimHandlingId == null ? null : o.InsuranceClaimHandlingId == MedicalEventCharge.CLAIM_HANDLING_SUBMITTED_BY_PROVIDER ? "Provider" : o.InsuranceClaimHandlingId == MedicalEventCharge.CLAIM_HANDLING_SELF_SUBMIT ? "Self" : "Not Applicable",
             PropertyType = default(PropertyType)
         };
 
         public static readonly EntityPropertyDefinition<MedicalEventCharge> SELF_SUBMIT_DATE = new EntityPropertyDefinition<MedicalEventCharge>
         {
             HeaderText = "Claim Self-Submit Date",
-            ValueFunction = o => o.InsuranceClaimHandlingId != 2 ? null : o.InsuranceSelfSubmitDate == null ? null : o.InsuranceSelfSubmitDate.Value.ToShortDateString()
+            ValueFunction = o => o.InsuranceClaimHandlingId != MedicalEventCharge.CLAIM_HANDLING_SELF_SUBMIT ? null : o.InsuranceSelfSubmitDate == null ? null : o.InsuranceSelfSubmitDate.Value.ToShortDateString()
         };
 
         public static readonly EntityPropertyDefinition<MedicalEventCharge> SELF_SUBMIT_IDENTIFIER = new EntityPropertyDefinition<MedicalEventCharge>
         {
             HeaderText = "My Claim Identifier",
-            ValueFunction = o => o.InsuranceClaimHandlingId != 2 ? null : o.InsuranceSelfSubmitClaimIdentifier,
+            ValueFunction = o => o.InsuranceClaimHandlingId != MedicalEventCharge.CLAIM_HANDLING_SELF_SUBMIT ? null : o.InsuranceSelfSubmitClaimIdentifier,
             PropertyType = default(PropertyType)
         };
 

@@ -13,7 +13,7 @@ namespace LightSwitchApplication
     {
         partial void MedicalEvent_Created()
         {
-            this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(2);
+            this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(MedicalEventStatus.NO_CHARGES);
         }
 
         partial void EndDate_Validate(EntityValidationResultsBuilder results)
@@ -43,47 +43,47 @@ namespace LightSwitchApplication
 
             if (!hasClaims)
             {
-                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(2); //New
+                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(MedicalEventStatus.NO_CHARGES); //New
             }
             else if (!containsOpen)
             {
-                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(1); //Closed
+                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(MedicalEventStatus.COMPLETE); //Closed
             }
             else if (this.ComputedStatusSubmitClaim)
             {
-                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(5); //OpenSubmitClaim
+                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(MedicalEventStatus.SUBMIT_CLAIM); //OpenSubmitClaim
             }
             else if (this.ComputedStatusSubmitAppeal)
             {
-                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(7); //OpenSubmitAppeal
+                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(MedicalEventStatus.SUBMIT_APPEAL); //OpenSubmitAppeal
             }
             else if (this.ComputedStatusMakeAppealDecision)
             {
-                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(13); //OpenMakeAppealDecision
+                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(MedicalEventStatus.MAKE_APPEAL_DECISION); //OpenMakeAppealDecision
             }
             else if (this.ComputedStatusPendingEob)
             {
-                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(6); //OpenPendingEob
+                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(MedicalEventStatus.PENDING_EOB); //OpenPendingEob
             }
             else if (this.ComputedStatusPendingAppealResult)
             {
-                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(8); //OpenPendingAppealResult
+                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(MedicalEventStatus.PENDING_APPEAL_RESPONSE); //OpenPendingAppealResult
             }
             else if (this.ComputedStatusOverpaid)
             {
-                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(11); //OpenOverpaid
+                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(MedicalEventStatus.OVERPAID); //OpenOverpaid
             }
             else if (this.ComputedStatusPendingBill)
             {
-                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(9); //OpenPendingBill
+                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(MedicalEventStatus.PENDING_BILL); //OpenPendingBill
             }
             else if (this.ComputedStatusReadyToPay)
             {
-                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(10); //OpenReadyToPay
+                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(MedicalEventStatus.READY_TO_PAY); //OpenReadyToPay
             }
             else
             {
-                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(3); //OpenInProgress
+                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(MedicalEventStatus.OPEN); //OpenInProgress
             }
         }
 
@@ -91,7 +91,7 @@ namespace LightSwitchApplication
         {
             foreach (var charge in this.MedicalEventCharges)
             {
-                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded && charge.Status.Id == 5)
+                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded && charge.Status.Id == MedicalEventChargeStatus.SUBMIT_CLAIM)
                 {
                     result = true;
                     break;
@@ -103,7 +103,7 @@ namespace LightSwitchApplication
         {
             foreach (var charge in this.MedicalEventCharges)
             {
-                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded && charge.Status.Id == 7)
+                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded && charge.Status.Id == MedicalEventChargeStatus.SUBMIT_APPEAL)
                 {
                     result = true;
                     break;
@@ -115,7 +115,7 @@ namespace LightSwitchApplication
         {
             foreach (var charge in this.MedicalEventCharges)
             {
-                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded && charge.Status.Id == 11)
+                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded && charge.Status.Id == MedicalEventChargeStatus.OVERPAID)
                 {
                     result = true;
                     break;
@@ -127,7 +127,7 @@ namespace LightSwitchApplication
         {
             foreach (var charge in this.MedicalEventCharges)
             {
-                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded && charge.Status.Id == 10)
+                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded && charge.Status.Id == MedicalEventChargeStatus.READY_TO_PAY)
                 {
                     result = true;
                     break;
@@ -139,7 +139,7 @@ namespace LightSwitchApplication
         {
             foreach (var charge in this.MedicalEventCharges)
             {
-                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded && charge.Status.Id == 6)
+                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded && charge.Status.Id == MedicalEventChargeStatus.PENDING_EOB)
                 {
                     result = true;
                     break;
@@ -151,7 +151,7 @@ namespace LightSwitchApplication
         {
             foreach (var charge in this.MedicalEventCharges)
             {
-                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded && charge.Status.Id == 8)
+                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded && charge.Status.Id == MedicalEventChargeStatus.PENDING_APPEAL_RESPONSE)
                 {
                     result = true;
                     break;
@@ -163,7 +163,7 @@ namespace LightSwitchApplication
         {
             foreach (var charge in this.MedicalEventCharges)
             {
-                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded && charge.Status.Id == 9)
+                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded && charge.Status.Id == MedicalEventChargeStatus.PENDING_BILL)
                 {
                     result = true;
                     break;
@@ -180,7 +180,7 @@ namespace LightSwitchApplication
         {
             foreach (var charge in this.MedicalEventCharges)
             {
-                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded && charge.Status.Id == 13)
+                if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded && charge.Status.Id == MedicalEventChargeStatus.MAKE_APPEAL_DECISION)
                 {
                     result = true;
                     break;

@@ -103,52 +103,52 @@ namespace LightSwitchApplication
         /// </summary>
         public void AutoSetStatus()
         {
-            if (this.Status.Id != 2)
+            if (this.Status.Id != MedicalEventChargeStatus.COMPLETE_OVERRIDE)
             { // closed
                 if (this.ComputedInsuranceNeedsToBeSubmitted == true)
                 {
                     // set to waiting for submission 
-                    this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(5);
+                    this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(MedicalEventChargeStatus.SUBMIT_CLAIM);
                 }
                 else if (this.ComputedAppealNeedToSubmit == true)
                 {
                     // set to waiting for appeal submission 
-                    this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(7);
+                    this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(MedicalEventChargeStatus.SUBMIT_APPEAL);
                 }
                 else if (this.ComputedStatusMakeAppealDecision == true)
                 {
                     // set to make appeal decision 
-                    this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(13);
+                    this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(MedicalEventChargeStatus.MAKE_APPEAL_DECISION);
                 }
                 else if (this.ComputedStatusWaitingForEob == true)
                 {
                     // set to waiting for EOB 
-                    this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(6);
+                    this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(MedicalEventChargeStatus.PENDING_EOB);
                 }
                 else if (this.ComputedStatusWaitingForAppealResult == true)
                 {
                     // set to waiting for insurance appeal result 
-                    this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(8);
+                    this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(MedicalEventChargeStatus.PENDING_APPEAL_RESPONSE);
                 }
                 else if (this.ComputedStatusOverpaid == true)
                 {
                     // set to waiting for refund 
-                    this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(11);
+                    this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(MedicalEventChargeStatus.OVERPAID);
                 }
                 else if (this.ComputedStatusWaitingForBill == true)
                 {
                     // set to waiting for bill 
-                    this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(9);
+                    this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(MedicalEventChargeStatus.PENDING_BILL);
                 }
                 else if (this.ComputedStatusReadyToBePaid == true)
                 {
                     // set to ready to be paid 
-                    this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(10);
+                    this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(MedicalEventChargeStatus.READY_TO_PAY);
                 }
-                else if (this.Status.Id != 4) // resolved
+                else if (this.Status.Id != MedicalEventChargeStatus.OPEN_REOPENED) // resolved
                 {
                     // set to open 
-                    this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(1);
+                    this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(MedicalEventChargeStatus.COMPLETE);
                 }
             }
         }
@@ -261,7 +261,7 @@ namespace LightSwitchApplication
             if (this.ComputedStatusCanClose == true)
             {
                 // set to closed 
-                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(2);
+                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(MedicalEventChargeStatus.COMPLETE_OVERRIDE);
             }
         }
 
@@ -273,7 +273,7 @@ namespace LightSwitchApplication
             if (this.ComputedStatusCanReopen == true)
             {
                 // set to resolved 
-                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(4);
+                this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(MedicalEventChargeStatus.OPEN_REOPENED);
             }
         }
 
@@ -323,7 +323,7 @@ namespace LightSwitchApplication
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         private void ComputedStatusIsReadOnly_Compute(ref bool result)
         {
-            result = (this.Status.Id == 2);
+            result = (this.Status.Id == MedicalEventChargeStatus.COMPLETE_OVERRIDE);
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -347,7 +347,7 @@ namespace LightSwitchApplication
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         private void ComputedInsuranceCanCreateSelfSubmitClaim_Compute(ref bool result)
         {
-            result = ((!this.ComputedStatusIsReadOnly && this.ComputedInsuranceNeedsToBeSubmitted) && ((this.InsuranceClaimHandlingId.HasValue && this.InsuranceClaimHandlingId == 2) && (this.InsuranceClaimHandlingId.HasValue == true)));
+            result = ((!this.ComputedStatusIsReadOnly && this.ComputedInsuranceNeedsToBeSubmitted) && ((this.InsuranceClaimHandlingId.HasValue && this.InsuranceClaimHandlingId == CLAIM_HANDLING_SELF_SUBMIT) && (this.InsuranceClaimHandlingId.HasValue == true)));
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -9,7 +9,7 @@ namespace LightSwitchApplication
         {
             this.instanceWasCreated = true;
     
-            this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(5);
+            this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(MedicalEventChargeStatus.SUBMIT_CLAIM);
             this.ChargeUnits = 1;
         }
         

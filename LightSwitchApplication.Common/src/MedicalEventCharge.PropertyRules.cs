@@ -28,15 +28,15 @@ namespace LightSwitchApplication
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         partial void ComputedInsuranceIsApplicable_Compute(ref bool result)
         {
-            result = this.InsuranceClaimHandlingId != 3;
+            result = this.InsuranceClaimHandlingId != CLAIM_HANDLING_DO_NOT_SUBMIT;
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         partial void ComputedInsuranceIsSubmitted_Compute(ref bool result)
         {
             result = this.ComputedInsuranceIsApplicable
-                && (this.InsuranceClaimHandlingId == 1
-                    || (this.InsuranceClaimHandlingId == 2
+                && (this.InsuranceClaimHandlingId == CLAIM_HANDLING_SUBMITTED_BY_PROVIDER
+                    || (this.InsuranceClaimHandlingId == CLAIM_HANDLING_SELF_SUBMIT
                         && this.InsuranceSelfSubmitIsSubmitted));
         }
 
@@ -286,15 +286,15 @@ namespace LightSwitchApplication
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         partial void ComputedStatusCanClose_Compute(ref bool result)
         {
-            result = this.Status.Id != 1
-                && this.Status.Id != 2;
+            result = this.Status.Id != MedicalEventChargeStatus.COMPLETE
+                && this.Status.Id != MedicalEventChargeStatus.COMPLETE_OVERRIDE;
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         partial void ComputedStatusCanReopen_Compute(ref bool result)
         {
-            result = this.Status.Id == 1
-                || this.Status.Id == 2;
+            result = this.Status.Id == MedicalEventChargeStatus.COMPLETE
+                || this.Status.Id == MedicalEventChargeStatus.COMPLETE_OVERRIDE;
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -332,7 +332,7 @@ namespace LightSwitchApplication
         {
             if (this.EobIsArrived)
             {
-                if (this.InsuranceClaimHandlingId == null || this.InsuranceClaimHandlingId == 3)
+                if (this.InsuranceClaimHandlingId == null || this.InsuranceClaimHandlingId == CLAIM_HANDLING_DO_NOT_SUBMIT)
                 {
                     results.AddPropertyError("Since the EOB has arrived, Claim Handler must be Self or Provider.");
                 }
@@ -474,7 +474,7 @@ namespace LightSwitchApplication
         {
             result = !this.ComputedStatusIsReadOnly
                     && this.ComputedInsuranceIsApplicable
-                    && this.InsuranceClaimHandlingId != 1
+                    && this.InsuranceClaimHandlingId != CLAIM_HANDLING_SUBMITTED_BY_PROVIDER
                     && this.InsuranceClaimHandlingId != null
                     ? false
                     : this.TempFieldNameToMakeSettable != this.Details.Properties.InsuranceSelfSubmitDate.Name;
@@ -484,7 +484,7 @@ namespace LightSwitchApplication
         {
             result = !this.ComputedStatusIsReadOnly
                     && this.ComputedInsuranceIsApplicable
-                    && this.InsuranceClaimHandlingId != 1
+                    && this.InsuranceClaimHandlingId != CLAIM_HANDLING_SUBMITTED_BY_PROVIDER
                     && this.InsuranceClaimHandlingId != null
                     ? false
                     : this.TempFieldNameToMakeSettable != this.Details.Properties.InsuranceSelfSubmitClaimIdentifier.Name;
