@@ -21,7 +21,7 @@ namespace LightSwitchApplication
         {
             HeaderText = "Status",
             ValueFunction = o => o.Status.Description,
-            PropertyType = default(PropertyType)
+            PropertyType = PropertyType.DEFAULT
         };
 
         public static readonly EntityPropertyDefinition<MedicalEventCharge> DATE = new EntityPropertyDefinition<MedicalEventCharge>
@@ -34,35 +34,35 @@ namespace LightSwitchApplication
         {
             HeaderText = "Patient",
             ValueFunction = o => o.MedicalEvent.Patient.Name,
-            PropertyType = default(PropertyType)
+            PropertyType = PropertyType.DEFAULT
         };
 
         public static readonly EntityPropertyDefinition<MedicalEventCharge> PROVIDER = new EntityPropertyDefinition<MedicalEventCharge>
         {
             HeaderText = "Provider",
             ValueFunction = o => o.MedicalEvent.Provider.Name,
-            PropertyType = default(PropertyType)
+            PropertyType = PropertyType.DEFAULT
         };
 
         public static readonly EntityPropertyDefinition<MedicalEventCharge> BILLER = new EntityPropertyDefinition<MedicalEventCharge>
         {
             HeaderText = "Biller",
             ValueFunction = o => o.MedicalEvent.Provider.Biller.Name,
-            PropertyType = default(PropertyType)
+            PropertyType = PropertyType.DEFAULT
         };
 
         public static readonly EntityPropertyDefinition<MedicalEventCharge> PROCEDURE_CODE = new EntityPropertyDefinition<MedicalEventCharge>
         {
             HeaderText = "Proc. Code", 
             ValueFunction = o => o.MedicalProcedure == null ? null : o.MedicalProcedure.Code,
-            PropertyType = default(PropertyType)
+            PropertyType = PropertyType.DEFAULT
         };
 
         public static readonly EntityPropertyDefinition<MedicalEventCharge> PROCEDURE_DESCRIPTION = new EntityPropertyDefinition<MedicalEventCharge>
         {
             HeaderText = "Proc. Desc.",
             ValueFunction = o => o.MedicalProcedure == null ? null : o.MedicalProcedure.Description,
-            PropertyType = default(PropertyType)
+            PropertyType = PropertyType.DEFAULT
         };
 
         public static readonly EntityPropertyDefinition<MedicalEventCharge> UNITS = new EntityPropertyDefinition<MedicalEventCharge>
@@ -89,7 +89,7 @@ namespace LightSwitchApplication
         {
             HeaderText = "Claim Handler",
             ValueFunction = o => o.InsuranceClaimHandlingId == null ? null : o.InsuranceClaimHandlingId == MedicalEventCharge.CLAIM_HANDLING_SUBMITTED_BY_PROVIDER ? "Provider" : o.InsuranceClaimHandlingId == MedicalEventCharge.CLAIM_HANDLING_SELF_SUBMIT ? "Self" : "Not Applicable",
-            PropertyType = default(PropertyType)
+            PropertyType = PropertyType.DEFAULT
         };
 
         public static readonly EntityPropertyDefinition<MedicalEventCharge> SELF_SUBMIT_DATE = new EntityPropertyDefinition<MedicalEventCharge>
@@ -102,14 +102,14 @@ namespace LightSwitchApplication
         {
             HeaderText = "My Claim Identifier",
             ValueFunction = o => o.InsuranceClaimHandlingId != MedicalEventCharge.CLAIM_HANDLING_SELF_SUBMIT ? null : o.InsuranceSelfSubmitClaimIdentifier,
-            PropertyType = default(PropertyType)
+            PropertyType = PropertyType.DEFAULT
         };
 
         public static readonly EntityPropertyDefinition<MedicalEventCharge> EOB_CLAIM_NUMBER = new EntityPropertyDefinition<MedicalEventCharge> 
         {
             HeaderText = "EOB Claim Number",
             ValueFunction = o => o.EobClaimNumber,
-            PropertyType = default(PropertyType)
+            PropertyType = PropertyType.DEFAULT
         };
 
         public static readonly EntityPropertyDefinition<MedicalEventCharge> EOB_CLAIM_AMOUNT = new EntityPropertyDefinition<MedicalEventCharge> 
@@ -172,7 +172,7 @@ namespace LightSwitchApplication
         {
             HeaderText = "EOB Paid To",
             ValueFunction = o => { return o.EobIsSimple == true ? (o.SimpleEobInsuranceReimbursed == null ? null : "Member") : (o.EobInsurancePayment == null ? null : (o.EobPaidToMember ? "Member" : "Provider"));},
-            PropertyType = default(PropertyType)
+            PropertyType = PropertyType.DEFAULT
         };
 
         public static readonly EntityPropertyDefinition<MedicalEventCharge> EOB_PATIENT_RESPONSIBILITY = new EntityPropertyDefinition<MedicalEventCharge> 
@@ -186,28 +186,28 @@ namespace LightSwitchApplication
         {
             HeaderText = "EOB Remarks",
             ValueFunction = o => o.ComputedEobRemarksSummary,
-            PropertyType = default(PropertyType)
+            PropertyType = PropertyType.DEFAULT
         };
 
         public static readonly EntityPropertyDefinition<MedicalEventCharge> APPEAL_FLAG = new EntityPropertyDefinition<MedicalEventCharge> 
         {
             HeaderText = "Appeal?",
             ValueFunction = o => o.AppealFlag == null ? null : (o.AppealFlag.Value ? "Yes" : "No"),
-            PropertyType = default(PropertyType)
+            PropertyType = PropertyType.DEFAULT
         };
 
         public static readonly EntityPropertyDefinition<MedicalEventCharge> APPEAL_REASON = new EntityPropertyDefinition<MedicalEventCharge> 
         {
             HeaderText = "Appeal Reason",
             ValueFunction = o => o.AppealFlag != true ? null : o.AppealNotes,
-            PropertyType = default(PropertyType)
+            PropertyType = PropertyType.DEFAULT
         };
 
         public static readonly EntityPropertyDefinition<MedicalEventCharge> APPEAL_SENT = new EntityPropertyDefinition<MedicalEventCharge> 
         {
             HeaderText = "Appeal Sent",
             ValueFunction = o => o.AppealFlag != true ? null : (o.AppealSent ? "Yes" : "No"),
-            PropertyType = default(PropertyType)
+            PropertyType = PropertyType.DEFAULT
         };
 
         public static readonly EntityPropertyDefinition<MedicalEventCharge> APPEAL_DATE = new EntityPropertyDefinition<MedicalEventCharge> 
@@ -220,7 +220,7 @@ namespace LightSwitchApplication
         {
             HeaderText = "My Appeal Identifier",
             ValueFunction = o => o.AppealFlag != true ? null : o.AppealIdentifier,
-            PropertyType = default(PropertyType)
+            PropertyType = PropertyType.DEFAULT
         };
         
         public static readonly EntityPropertyDefinition<MedicalEventCharge> APPEAL_FOLLOWUP_DATE = new EntityPropertyDefinition<MedicalEventCharge> 
@@ -233,14 +233,14 @@ namespace LightSwitchApplication
         {
             HeaderText = "Appeal Number",
             ValueFunction = o => o.AppealFlag != true ? null : o.AppealNumber,
-            PropertyType = default(PropertyType)
+            PropertyType = PropertyType.DEFAULT
         };
 
         public static readonly EntityPropertyDefinition<MedicalEventCharge> APPEAL_RESULTS_RECEIVED = new EntityPropertyDefinition<MedicalEventCharge> 
         {
             HeaderText = "Appeal Results Received",
             ValueFunction = o => o.AppealFlag != true ? null : (o.AppealResultsReceivedAndIntegrated ? "Yes" : "No"),
-            PropertyType = default(PropertyType)
+            PropertyType = PropertyType.DEFAULT
         };
 
         public static readonly EntityPropertyDefinition<MedicalEventCharge> MY_RESPONSIBILITY = new EntityPropertyDefinition<MedicalEventCharge> 
