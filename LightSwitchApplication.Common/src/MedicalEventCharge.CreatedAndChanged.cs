@@ -29,7 +29,7 @@ namespace LightSwitchApplication
             {
                 return;
             }
-            var value = (this.ChargeAmountTotal / (decimal)this.ChargeUnits);
+            var value = (this.ChargeAmountTotal / this.ChargeUnits);
             if (value != this.ChargeAmountPerUnit)
             {
                 this.TempFieldNameToMakeSettable = this.Details.Properties.ChargeAmountPerUnit.Name;
@@ -44,7 +44,7 @@ namespace LightSwitchApplication
             {
                 return;
             }
-            var value = (this.ChargeAmountTotal / (decimal)this.ChargeUnits);
+            var value = (this.ChargeAmountTotal / this.ChargeUnits);
             if (value != this.ChargeAmountPerUnit)
             {
                 this.TempFieldNameToMakeSettable = this.Details.Properties.ChargeAmountPerUnit.Name;

@@ -229,7 +229,7 @@ namespace LightSwitchApplication
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         partial void ComputedAppealIsHandlingComplete_Compute(ref bool result)
         {
-            result = this.AppealFlag != null && ((bool)this.AppealFlag == false || (bool)this.AppealResultsReceivedAndIntegrated);
+            result = this.AppealFlag != null && ((bool)this.AppealFlag == false || this.AppealResultsReceivedAndIntegrated);
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
