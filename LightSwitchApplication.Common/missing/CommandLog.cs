@@ -187,7 +187,7 @@ namespace LightSwitchApplication
 
             static DetailsClass()
             {
-                var unused = PropertySetProperties.Id;
+                _ = PropertySetProperties.Id;
             }
 
             public DetailsClass()

@@ -185,7 +185,7 @@ namespace LightSwitchApplication
 
             static DetailsClass()
             {
-                var unused = PropertySetProperties.Id;
+                _ = PropertySetProperties.Id;
             }
 
             public DetailsClass()

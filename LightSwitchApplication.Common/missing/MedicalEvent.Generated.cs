@@ -523,7 +523,7 @@ namespace LightSwitchApplication
 
             static DetailsClass()
             {
-                var unused = PropertySetProperties.Id;
+                _ = PropertySetProperties.Id;
             }
 
             public DetailsClass()

@@ -137,13 +137,12 @@ namespace LightSwitchApplication
 
             private static Boolean __Biller_AllowSaveWithErrors(global::LightSwitchApplication.Biller e)
             {
-                bool howToComment = false;
-                return  howToComment;
+                return false;
             }
 
             static DetailsClass()
             {
-                var unused = PropertySetProperties.Id;
+                _ = PropertySetProperties.Id;
             }
             #endregion
 
@@ -240,8 +239,7 @@ namespace LightSwitchApplication
 
                 private static Boolean _Id_ComputeIsReadOnly(global::LightSwitchApplication.Biller e)
                 {
-                    bool howToComment = false;
-                    return  howToComment;
+                    return false;
                 }
 
                 private static void _Id_Validate(global::LightSwitchApplication.Biller e, EntityValidationResultsBuilder r)
@@ -280,8 +278,7 @@ namespace LightSwitchApplication
 
                 private static Boolean _Name_ComputeIsReadOnly(global::LightSwitchApplication.Biller e)
                 {
-                    bool howToComment = false;
-                    return  howToComment;
+                    return false;
                 }
 
                 private static void _Name_Validate(global::LightSwitchApplication.Biller e, EntityValidationResultsBuilder r)

@@ -105,7 +105,7 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                var initializeEntry = DataWorkspace.DetailsClass.PropertySetProperties.MedicalExpenseServiceData;
+                _ = DataWorkspace.DetailsClass.PropertySetProperties.MedicalExpenseServiceData;
             }
 
             /// <summary>

@@ -87,7 +87,7 @@ namespace LightSwitchApplication {
             private Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<DatabaseInfo, DatabaseInfo.DetailsClass, System.String>.Data _CurrentVersion;
 
             static DetailsClass() {
-                var initializeEntry = PropertySetProperties.Id;
+                _ = PropertySetProperties.Id;
             }
 
             private static LightSwitchApplication.DatabaseInfo __DatabaseInfo_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.DatabaseInfo> es) {
@@ -98,8 +98,7 @@ namespace LightSwitchApplication {
             }
 
             private static bool __DatabaseInfo_AllowSaveWithErrors(LightSwitchApplication.DatabaseInfo e) {
-                System.Boolean __result = default(System.Boolean);
-                return __result;
+                return default(System.Boolean);
             }
 
             public DetailsClass() {
@@ -144,8 +143,7 @@ namespace LightSwitchApplication {
                 }
 
                 private static System.Boolean _Id_ComputeIsReadOnly(LightSwitchApplication.DatabaseInfo e) {
-                    System.Boolean __result = default(System.Boolean);
-                    return __result;
+                    return default(System.Boolean);
                 }
 
                 private static void _Id_Validate(LightSwitchApplication.DatabaseInfo e, Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
@@ -167,8 +165,7 @@ namespace LightSwitchApplication {
                 }
 
                 private static System.Boolean _FilePath_ComputeIsReadOnly(LightSwitchApplication.DatabaseInfo e) {
-                    System.Boolean __result = default(System.Boolean);
-                    return __result;
+                    return default(System.Boolean);
                 }
 
                 private static void _FilePath_Validate(LightSwitchApplication.DatabaseInfo e, Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
@@ -190,8 +187,7 @@ namespace LightSwitchApplication {
                 }
 
                 private static System.Boolean _CurrentVersion_ComputeIsReadOnly(LightSwitchApplication.DatabaseInfo e) {
-                    System.Boolean __result = default(System.Boolean);
-                    return __result;
+                    return default(System.Boolean);
                 }
 
                 private static void _CurrentVersion_Validate(LightSwitchApplication.DatabaseInfo e, Microsoft.LightSwitch.EntityValidationResultsBuilder r) {

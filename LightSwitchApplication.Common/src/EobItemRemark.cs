@@ -134,9 +134,7 @@ namespace LightSwitchApplication
 
             private static bool __EobItemRemark_AllowSaveWithErrors(LightSwitchApplication.EobItemRemark e)
             {
-                bool result = false;
-                
-                return result;
+                return false;
             }
 
             public DetailsClass()
@@ -240,9 +238,7 @@ namespace LightSwitchApplication
 
                 private static bool _Id_ComputeIsReadOnly(LightSwitchApplication.EobItemRemark e)
                 {
-                    bool result = false;
-
-                    return result;
+                    return false;
                 }
 
                 private static void _Id_Validate(LightSwitchApplication.EobItemRemark e, EntityValidationResultsBuilder r)
@@ -288,9 +284,7 @@ namespace LightSwitchApplication
 
                 private static bool _MedicalEventCharge_ComputeIsReadOnly(LightSwitchApplication.EobItemRemark e)
                 {
-                    bool result = false;
-
-                    return result;
+                    return false;
                 }
 
                 private static void _MedicalEventCharge_Validate(LightSwitchApplication.EobItemRemark e, EntityValidationResultsBuilder r)
@@ -328,9 +322,7 @@ namespace LightSwitchApplication
 
                 private static bool _Remark_ComputeIsReadOnly(LightSwitchApplication.EobItemRemark e)
                 {
-                    bool result = false;
-
-                    return result;
+                    return false;
                 }
 
                 private static void _Remark_Validate(LightSwitchApplication.EobItemRemark e, EntityValidationResultsBuilder r)

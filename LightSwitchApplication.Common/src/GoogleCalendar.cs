@@ -285,7 +285,7 @@ namespace LightSwitchApplication
 
             static DetailsClass()
             {
-                object initializeEntry = global::LightSwitchApplication.GoogleCalendar.DetailsClass.PropertySetProperties.Id;
+                _ = global::LightSwitchApplication.GoogleCalendar.DetailsClass.PropertySetProperties.Id;
             }
 
             private static global::LightSwitchApplication.GoogleCalendar __GoogleCalendar_CreateNew(global::Microsoft.LightSwitch.Framework.EntitySet<global::LightSwitchApplication.GoogleCalendar> es)

@@ -436,7 +436,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 DetailsClass.__GoogleCalendarEventEntry = new Entry(new Func<EntitySet<GoogleCalendarEvent>, GoogleCalendarEvent>(DetailsClass.__GoogleCalendarEvent_CreateNew), new Action<GoogleCalendarEvent>(DetailsClass.__GoogleCalendarEvent_Created), new Func<GoogleCalendarEvent, bool>(DetailsClass.__GoogleCalendarEvent_AllowSaveWithErrors));
-                var propertySetInitializer = DetailsClass.PropertySetProperties.Id;
+                _ = DetailsClass.PropertySetProperties.Id;
             }
             
             private static GoogleCalendarEvent __GoogleCalendarEvent_CreateNew(EntitySet<GoogleCalendarEvent> es)
@@ -450,8 +450,7 @@ namespace LightSwitchApplication
             
             private static bool __GoogleCalendarEvent_AllowSaveWithErrors(GoogleCalendarEvent e)
             {
-                bool allowSaveWithErrors = false;
-                return allowSaveWithErrors;
+                return false;
             }
 
             public DetailsClass()
@@ -682,8 +681,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Id_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -742,8 +740,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _UniqueId_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -802,8 +799,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _StartDate_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -862,8 +858,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _EndDate_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -922,8 +917,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _OriginalTitle_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -982,8 +976,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Rejected_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -1044,8 +1037,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _MatchedMedicalEvent_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -1126,8 +1118,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Calendar_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -1208,8 +1199,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Patient_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -1291,8 +1281,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Provider_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>

@@ -120,7 +120,7 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                var initializeEntry = GoogleCalendarServiceCalendar.DetailsClass.PropertySetProperties.UniqueId;
+                _ = GoogleCalendarServiceCalendar.DetailsClass.PropertySetProperties.UniqueId;
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -137,8 +137,7 @@ namespace LightSwitchApplication
             
             private static bool __GoogleCalendarServiceCalendar_AllowSaveWithErrors(GoogleCalendarServiceCalendar e)
             {
-                bool isAdmin = false;
-                return isAdmin;
+                return false;
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -151,8 +150,7 @@ namespace LightSwitchApplication
             
             private static bool _UniqueId_ComputeIsReadOnly(GoogleCalendarServiceCalendar e)
             {
-                bool isAdmin = false;
-                return isAdmin;
+                return false;
             }
             
             private static void _UniqueId_Validate(GoogleCalendarServiceCalendar e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -183,8 +181,7 @@ namespace LightSwitchApplication
             
             private static bool _Title_ComputeIsReadOnly(GoogleCalendarServiceCalendar e)
             {
-                bool isAdmin = false;
-                return isAdmin;
+                return false;
             }
             
             private static void _Title_Validate(GoogleCalendarServiceCalendar e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -215,8 +212,7 @@ namespace LightSwitchApplication
             
             private static bool _EventUrl_ComputeIsReadOnly(GoogleCalendarServiceCalendar e)
             {
-                bool isAdmin = false;
-                return isAdmin;
+                return false;
             }
             
             private static void _EventUrl_Validate(GoogleCalendarServiceCalendar e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)

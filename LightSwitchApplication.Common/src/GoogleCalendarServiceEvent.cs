@@ -54,8 +54,7 @@ namespace LightSwitchApplication
 
             private static bool __GoogleCalendarServiceEvent_AllowSaveWithErrors(GoogleCalendarServiceEvent e)
             {
-                bool allow = false;
-                return allow;
+                return false;
             }
 
             #endregion
@@ -147,8 +146,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _UniqueId_ComputeIsReadOnly(GoogleCalendarServiceEvent e)
                 {
-                    bool value = false;
-                    return value;
+                    return false;
                 }
                 private static void _UniqueId_Validate(GoogleCalendarServiceEvent e, EntityValidationResultsBuilder r)
                 {
@@ -173,8 +171,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _StartDate_ComputeIsReadOnly(GoogleCalendarServiceEvent e)
                 {
-                    bool value = false;
-                    return value;
+                    return false;
                 }
                 private static void _StartDate_Validate(GoogleCalendarServiceEvent e, EntityValidationResultsBuilder r)
                 {
@@ -199,8 +196,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _EndDate_ComputeIsReadOnly(GoogleCalendarServiceEvent e)
                 {
-                    bool value = false;
-                    return value;
+                    return false;
                 }
                 private static void _EndDate_Validate(GoogleCalendarServiceEvent e, EntityValidationResultsBuilder r)
                 {
@@ -225,8 +221,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _Title_ComputeIsReadOnly(GoogleCalendarServiceEvent e)
                 {
-                    bool value = false;
-                    return value;
+                    return false;
                 }
                 private static void _Title_Validate(GoogleCalendarServiceEvent e, EntityValidationResultsBuilder r)
                 {

@@ -194,7 +194,7 @@ namespace LightSwitchApplication
 
             static DetailsClass()
             {
-                var initializeEntry = PropertySetProperties.Id;
+                _ = PropertySetProperties.Id;
             }
 
             private static LightSwitchApplication.InsurancePolicy __InsurancePolicy_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.InsurancePolicy> es)
@@ -208,8 +208,7 @@ namespace LightSwitchApplication
 
             private static bool __InsurancePolicy_AllowSaveWithErrors(LightSwitchApplication.InsurancePolicy e)
             {
-                bool _res = false;
-                return _res;
+                return false;
             }
 
             public DetailsClass()
@@ -303,8 +302,7 @@ namespace LightSwitchApplication
 
                 private static bool _Id_ComputeIsReadOnly(LightSwitchApplication.InsurancePolicy e)
                 {
-                    bool _res = false;
-                    return _res;
+                    return false;
                 }
 
                 private static void _Id_Validate(LightSwitchApplication.InsurancePolicy e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -336,8 +334,7 @@ namespace LightSwitchApplication
 
                 private static bool _CompanyName_ComputeIsReadOnly(LightSwitchApplication.InsurancePolicy e)
                 {
-                    bool _res = false;
-                    return _res;
+                    return false;
                 }
 
                 private static void _CompanyName_Validate(LightSwitchApplication.InsurancePolicy e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -369,8 +366,7 @@ namespace LightSwitchApplication
 
                 private static bool _PlanName_ComputeIsReadOnly(LightSwitchApplication.InsurancePolicy e)
                 {
-                    bool _res = false;
-                    return _res;
+                    return false;
                 }
 
                 private static void _PlanName_Validate(LightSwitchApplication.InsurancePolicy e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -402,8 +398,7 @@ namespace LightSwitchApplication
 
                 private static bool _Subscriber_ComputeIsReadOnly(LightSwitchApplication.InsurancePolicy e)
                 {
-                    bool _res = false;
-                    return _res;
+                    return false;
                 }
 
                 private static void _Subscriber_Validate(LightSwitchApplication.InsurancePolicy e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)

@@ -167,7 +167,7 @@ void Summary_Compute(ref string result) {
         {
             static DetailsClass()
             {
-                var initializeEntry = PropertySetProperties.Id;
+                _ = PropertySetProperties.Id;
             }
 
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -189,8 +189,7 @@ void Summary_Compute(ref string result) {
 
             private static bool __InsurancePolicyMember_AllowSaveWithErrors(InsurancePolicyMember e)
             {
-                bool allowSaveWithErrors = false;
-                return allowSaveWithErrors;
+                return false;
             }
 
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -369,8 +368,7 @@ void Summary_Compute(ref string result) {
 
                 private static bool _Id_ComputeIsReadOnly(InsurancePolicyMember e)
                 {
-                    bool _isReadOnly = false;
-                    return _isReadOnly;
+                    return false;
                 }
 
                 private static void _Id_Validate(InsurancePolicyMember e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -409,8 +407,7 @@ void Summary_Compute(ref string result) {
 
                 private static bool _MemberId_ComputeIsReadOnly(InsurancePolicyMember e)
                 {
-                    bool _isReadOnly = false;
-                    return _isReadOnly;
+                    return false;
                 }
 
                 private static void _MemberId_Validate(InsurancePolicyMember e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -449,8 +446,7 @@ void Summary_Compute(ref string result) {
 
                 private static bool _GroupNumber_ComputeIsReadOnly(InsurancePolicyMember e)
                 {
-                    bool _isReadOnly = false;
-                    return _isReadOnly;
+                    return false;
                 }
 
                 private static void _GroupNumber_Validate(InsurancePolicyMember e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -489,8 +485,7 @@ void Summary_Compute(ref string result) {
 
                 private static bool _EffectiveStartDate_ComputeIsReadOnly(InsurancePolicyMember e)
                 {
-                    bool _isReadOnly = false;
-                    return _isReadOnly;
+                    return false;
                 }
 
                 private static void _EffectiveStartDate_Validate(InsurancePolicyMember e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -529,8 +524,7 @@ void Summary_Compute(ref string result) {
 
                 private static bool _EffectiveEndDate_ComputeIsReadOnly(InsurancePolicyMember e)
                 {
-                    bool _isReadOnly = false;
-                    return _isReadOnly;
+                    return false;
                 }
 
                 private static void _EffectiveEndDate_Validate(InsurancePolicyMember e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -570,8 +564,7 @@ void Summary_Compute(ref string result) {
 
                 private static bool _IsActive_ComputeIsReadOnly(InsurancePolicyMember e)
                 {
-                    bool _isReadOnly = false;
-                    return _isReadOnly;
+                    return false;
                 }
 
                 private static void _IsActive_Validate(InsurancePolicyMember e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -658,8 +651,7 @@ void Summary_Compute(ref string result) {
 
                 private static bool _Member_ComputeIsReadOnly(InsurancePolicyMember e)
                 {
-                    bool _isReadOnly = false;
-                    return _isReadOnly;
+                    return false;
                 }
 
                 private static void _Member_Validate(InsurancePolicyMember e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -710,8 +702,7 @@ void Summary_Compute(ref string result) {
 
                 private static bool _Policy_ComputeIsReadOnly(InsurancePolicyMember e)
                 {
-                    bool _isReadOnly = false;
-                    return _isReadOnly;
+                    return false;
                 }
 
                 private static void _Policy_Validate(InsurancePolicyMember e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)

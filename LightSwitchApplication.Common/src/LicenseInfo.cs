@@ -127,7 +127,7 @@ namespace LightSwitchApplication
                     new Func<EntitySet<LicenseInfo>, LicenseInfo>(__LicenseInfo_CreateNew),
                     new Action<LicenseInfo>(__LicenseInfo_Created),
                     new Func<LicenseInfo, bool>(__LicenseInfo_AllowSaveWithErrors));
-                object propertiesInitialized = LicenseInfo.DetailsClass.PropertySetProperties.Id;
+                _ = LicenseInfo.DetailsClass.PropertySetProperties.Id;
             }
 
             private static LicenseInfo __LicenseInfo_CreateNew(EntitySet<LicenseInfo> es)

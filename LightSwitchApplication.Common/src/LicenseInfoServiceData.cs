@@ -47,8 +47,8 @@ namespace LightSwitchApplication {
             }
             
             static DetailsClass() {
-                var method_prop_init = LightSwitchApplication.LicenseInfoServiceData.DetailsClass.MethodSetProperties.GetLicenseInfo;
-                var set_prop_init = LightSwitchApplication.LicenseInfoServiceData.DetailsClass.PropertySetProperties.LicenseInfoes;
+                _ = LightSwitchApplication.LicenseInfoServiceData.DetailsClass.MethodSetProperties.GetLicenseInfo;
+                _ = LightSwitchApplication.LicenseInfoServiceData.DetailsClass.PropertySetProperties.LicenseInfoes;
             }
             
             public new LightSwitchApplication.LicenseInfoServiceData.DetailsClass.MethodSet Methods {

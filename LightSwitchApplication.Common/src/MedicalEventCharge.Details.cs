@@ -106,8 +106,7 @@ namespace LightSwitchApplication {
                 }
 
                 private static bool _Id_ComputeIsReadOnly(LightSwitchApplication.MedicalEventCharge e) {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Id_Validate(LightSwitchApplication.MedicalEventCharge e, Microsoft.LightSwitch.EntityValidationResultsBuilder r) {

@@ -6,9 +6,7 @@ namespace LightSwitchApplication
         {
             private static global::System.Boolean __MedicalEventCharge_AllowSaveWithErrors(global::LightSwitchApplication.MedicalEventCharge e)
             {
-                bool result = false;
-    
-                return result;
+                return false;
             }
             
             public DetailsClass()

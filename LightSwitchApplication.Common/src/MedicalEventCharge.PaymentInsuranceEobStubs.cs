@@ -17,8 +17,7 @@ namespace LightSwitchApplication
                 private static bool _PaymentDate_ComputeIsReadOnly(
                     MedicalEventCharge e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _PaymentDate_Validate(
@@ -114,8 +113,7 @@ namespace LightSwitchApplication
                 private static bool _Notes_ComputeIsReadOnly(
                     MedicalEventCharge e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Notes_Validate(
@@ -267,8 +265,7 @@ namespace LightSwitchApplication
                 private static bool _InsuranceSelfSubmitIsSubmitted_ComputeIsReadOnly(
                     MedicalEventCharge e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _InsuranceSelfSubmitIsSubmitted_Validate(
@@ -409,8 +406,7 @@ namespace LightSwitchApplication
                 private static bool _EobIsArrived_ComputeIsReadOnly(
                     MedicalEventCharge e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _EobIsArrived_Validate(

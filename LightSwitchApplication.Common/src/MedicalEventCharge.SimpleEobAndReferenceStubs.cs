@@ -63,8 +63,7 @@ namespace LightSwitchApplication
                 private static bool _TempFieldNameToMakeSettable_ComputeIsReadOnly(
                     global::LightSwitchApplication.MedicalEventCharge e)
                 {
-                    bool v = default(bool);
-                    return v;
+                    return default(bool);
                 }
                 
                 /// <summary>
@@ -568,8 +567,7 @@ namespace LightSwitchApplication
                 private static bool _MedicalEvent_ComputeIsReadOnly(
                     global::LightSwitchApplication.MedicalEventCharge e)
                 {
-                    bool v = default(bool);
-                    return v;
+                    return default(bool);
                 }
                 
                 /// <summary>
@@ -739,8 +737,7 @@ namespace LightSwitchApplication
                 private static bool _Status_ComputeIsReadOnly(
                     global::LightSwitchApplication.MedicalEventCharge e)
                 {
-                    bool v = default(bool);
-                    return v;
+                    return default(bool);
                 }
                 
                 /// <summary>

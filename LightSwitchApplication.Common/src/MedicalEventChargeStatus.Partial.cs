@@ -137,7 +137,7 @@ namespace LightSwitchApplication
                     __MedicalEventChargeStatus_CreateNew,
                     __MedicalEventChargeStatus_Created,
                     __MedicalEventChargeStatus_AllowSaveWithErrors);
-                var initializeEntry = PropertySetProperties.Id;
+                _ = PropertySetProperties.Id;
             }
 
             private static MedicalEventChargeStatus __MedicalEventChargeStatus_CreateNew(EntitySet<MedicalEventChargeStatus> es)

@@ -277,7 +277,7 @@ namespace LightSwitchApplication
 
             static DetailsClass()
             {
-                var initializeEntry = PropertySetProperties.Id;
+                _ = PropertySetProperties.Id;
             }
 
             #region Data Members
@@ -306,8 +306,7 @@ namespace LightSwitchApplication
 
             private static bool __MedicalEventImportRule_AllowSaveWithErrors(MedicalEventImportRule e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             #endregion
 
@@ -480,8 +479,7 @@ namespace LightSwitchApplication
                 [System.Diagnostics.DebuggerNonUserCode()]
                 private static bool _Id_ComputeIsReadOnly(MedicalEventImportRule e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 [System.Diagnostics.DebuggerNonUserCode()]
@@ -534,8 +532,7 @@ namespace LightSwitchApplication
                 [System.Diagnostics.DebuggerNonUserCode()]
                 private static bool _EventTitle_ComputeIsReadOnly(MedicalEventImportRule e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 [System.Diagnostics.DebuggerNonUserCode()]
@@ -588,8 +585,7 @@ namespace LightSwitchApplication
                 [System.Diagnostics.DebuggerNonUserCode()]
                 private static bool _AutoReject_ComputeIsReadOnly(MedicalEventImportRule e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 [System.Diagnostics.DebuggerNonUserCode()]
@@ -643,8 +639,7 @@ namespace LightSwitchApplication
                 [System.Diagnostics.DebuggerNonUserCode()]
                 private static bool _AutoAccept_ComputeIsReadOnly(MedicalEventImportRule e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 [System.Diagnostics.DebuggerNonUserCode()]
@@ -700,8 +695,7 @@ namespace LightSwitchApplication
                 [System.Diagnostics.DebuggerNonUserCode()]
                 private static bool _TempFieldNameToMakeSettable_ComputeIsReadOnly(MedicalEventImportRule e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 [System.Diagnostics.DebuggerNonUserCode()]

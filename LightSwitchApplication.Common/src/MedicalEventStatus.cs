@@ -160,7 +160,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __MedicalEventStatusEntry = new global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.MedicalEventStatus, global::LightSwitchApplication.MedicalEventStatus.DetailsClass>.Entry(__MedicalEventStatus_CreateNew, __MedicalEventStatus_Created, __MedicalEventStatus_AllowSaveWithErrors);
-                var __import1 = global::LightSwitchApplication.MedicalEventStatus.DetailsClass.PropertySetProperties.Id;
+                _ = global::LightSwitchApplication.MedicalEventStatus.DetailsClass.PropertySetProperties.Id;
             }
             
             #region Constructors
@@ -187,8 +187,7 @@ namespace LightSwitchApplication
 
             private static bool __MedicalEventStatus_AllowSaveWithErrors(global::LightSwitchApplication.MedicalEventStatus e)
             {
-                var result = false;
-                return result;
+                return false;
             }
             
             #endregion Entry
@@ -320,8 +319,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Id_ComputeIsReadOnly(global::LightSwitchApplication.MedicalEventStatus e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Id_Validate(global::LightSwitchApplication.MedicalEventStatus e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -353,8 +351,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Description_ComputeIsReadOnly(global::LightSwitchApplication.MedicalEventStatus e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Description_Validate(global::LightSwitchApplication.MedicalEventStatus e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -386,8 +383,7 @@ namespace LightSwitchApplication
                 
                 private static bool _IndicatesActionRequired_ComputeIsReadOnly(global::LightSwitchApplication.MedicalEventStatus e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _IndicatesActionRequired_Validate(global::LightSwitchApplication.MedicalEventStatus e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -419,8 +415,7 @@ namespace LightSwitchApplication
                 
                 private static bool _IsOpen_ComputeIsReadOnly(global::LightSwitchApplication.MedicalEventStatus e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _IsOpen_Validate(global::LightSwitchApplication.MedicalEventStatus e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)

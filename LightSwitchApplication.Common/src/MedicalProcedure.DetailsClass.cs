@@ -45,8 +45,7 @@ namespace LightSwitchApplication
             private static void __MedicalProcedure_Created(global::LightSwitchApplication.MedicalProcedure e) {
             }
             private static bool __MedicalProcedure_AllowSaveWithErrors(global::LightSwitchApplication.MedicalProcedure e) {
-                bool result = false;
-                return result;
+                return false;
             }
             #endregion
             #region Commands
@@ -127,8 +126,7 @@ namespace LightSwitchApplication
                     c(d, ref d._Id, sf);
                 }
                 private static bool _Id_ComputeIsReadOnly(global::LightSwitchApplication.MedicalProcedure e) {
-                    bool result = false;
-                return result;
+                return false;
                 }
                 private static void _Id_Validate(global::LightSwitchApplication.MedicalProcedure e, Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
                 }
@@ -148,8 +146,7 @@ namespace LightSwitchApplication
                     c(d, ref d._Code, sf);
                 }
                 private static bool _Code_ComputeIsReadOnly(global::LightSwitchApplication.MedicalProcedure e) {
-                    bool result = false;
-                return result;
+                return false;
                 }
                 private static void _Code_Validate(global::LightSwitchApplication.MedicalProcedure e, Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
                     e.Code_Validate(r);
@@ -170,8 +167,7 @@ namespace LightSwitchApplication
                     c(d, ref d._Description, sf);
                 }
                 private static bool _Description_ComputeIsReadOnly(global::LightSwitchApplication.MedicalProcedure e) {
-                    bool result = false;
-                return result;
+                return false;
                 }
                 private static void _Description_Validate(global::LightSwitchApplication.MedicalProcedure e, Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
                 }
@@ -205,8 +201,7 @@ namespace LightSwitchApplication
                     c(d, ref d._AppealThreshold, sf);
                 }
                 private static bool _AppealThreshold_ComputeIsReadOnly(global::LightSwitchApplication.MedicalProcedure e) {
-                    bool result = false;
-                return result;
+                return false;
                 }
                 private static void _AppealThreshold_Validate(global::LightSwitchApplication.MedicalProcedure e, Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
                     e.AppealThreshold_Validate(r);

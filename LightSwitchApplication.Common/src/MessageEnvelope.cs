@@ -95,7 +95,7 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                var unused = MessageEnvelope.DetailsClass.PropertySetProperties.Content;
+                _ = MessageEnvelope.DetailsClass.PropertySetProperties.Content;
             }
             #region EntityDetails
             private static MessageEnvelope __MessageEnvelope_CreateNew(global::Microsoft.LightSwitch.Framework.EntitySet<MessageEnvelope> es)
@@ -112,8 +112,7 @@ namespace LightSwitchApplication
             /// </summary>
             private static bool __MessageEnvelope_AllowSaveWithErrors(MessageEnvelope e)
             {
-                bool res = false;
-                return res;
+                return false;
             }
             #endregion
             
@@ -205,8 +204,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Content_ComputeIsReadOnly(MessageEnvelope e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return default(bool);
                 }
                 
                 private static void _Content_Validate(MessageEnvelope e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)

@@ -37,7 +37,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __PatientEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Patient, Patient.DetailsClass>.Entry(__Patient_CreateNew, __Patient_Created, __Patient_AllowSaveWithErrors);
-                var __temp1 = Patient.DetailsClass.PropertySetProperties.Id;
+                _ = Patient.DetailsClass.PropertySetProperties.Id;
             }
 
             #region Members
@@ -53,8 +53,7 @@ namespace LightSwitchApplication
             
             private static bool __Patient_AllowSaveWithErrors(Patient e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             #endregion // Members
 
@@ -107,8 +106,7 @@ namespace LightSwitchApplication
                     _Id_OnValueChanged);
                 private static bool _Id_ComputeIsReadOnly(Patient e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 private static void _Id_Validate(Patient e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
@@ -143,8 +141,7 @@ namespace LightSwitchApplication
                     _Name_OnValueChanged);
                 private static bool _Name_ComputeIsReadOnly(Patient e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 private static void _Name_Validate(Patient e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
@@ -179,8 +176,7 @@ namespace LightSwitchApplication
                     _DateOfBirth_OnValueChanged);
                 private static bool _DateOfBirth_ComputeIsReadOnly(Patient e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 private static void _DateOfBirth_Validate(Patient e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
@@ -215,8 +211,7 @@ namespace LightSwitchApplication
                     _SocialSecurityNumber_OnValueChanged);
                 private static bool _SocialSecurityNumber_ComputeIsReadOnly(Patient e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 private static void _SocialSecurityNumber_Validate(Patient e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {

@@ -222,8 +222,7 @@ namespace LightSwitchApplication
             
             private static bool __Provider_AllowSaveWithErrors(global::LightSwitchApplication.Provider e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             
                         /// <summary>
@@ -369,8 +368,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Id_ComputeIsReadOnly(global::LightSwitchApplication.Provider e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Id_Validate(global::LightSwitchApplication.Provider e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -410,8 +408,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Name_ComputeIsReadOnly(global::LightSwitchApplication.Provider e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Name_Validate(global::LightSwitchApplication.Provider e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -451,8 +448,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ClaimsSubmittedByProvider_ComputeIsReadOnly(global::LightSwitchApplication.Provider e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _ClaimsSubmittedByProvider_Validate(global::LightSwitchApplication.Provider e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -563,8 +559,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Biller_ComputeIsReadOnly(global::LightSwitchApplication.Provider e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Biller_Validate(global::LightSwitchApplication.Provider e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)

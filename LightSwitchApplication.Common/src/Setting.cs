@@ -136,8 +136,7 @@ namespace LightSwitchApplication
             
             private static bool __Setting_AllowSaveWithErrors(Setting e)
             {
-                bool c = false;
-                return c;
+                return false;
             }
             
             public new EntityCommandSet<Setting, Setting.DetailsClass> Commands
@@ -210,8 +209,7 @@ namespace LightSwitchApplication
             
             private static bool _Id_ComputeIsReadOnly(LightSwitchApplication.Setting e)
             {
-                bool c = false;
-                return c;
+                return false;
             }
             
             private static void _Id_Validate(LightSwitchApplication.Setting e, EntityValidationResultsBuilder r)
@@ -239,8 +237,7 @@ namespace LightSwitchApplication
             
             private static bool _Value_ComputeIsReadOnly(LightSwitchApplication.Setting e)
             {
-                bool c = false;
-                return c;
+                return false;
             }
             
             private static void _Value_Validate(LightSwitchApplication.Setting e, EntityValidationResultsBuilder r)
@@ -268,8 +265,7 @@ namespace LightSwitchApplication
             
             private static bool _Name_ComputeIsReadOnly(LightSwitchApplication.Setting e)
             {
-                bool c = false;
-                return c;
+                return false;
             }
             
             private static void _Name_Validate(LightSwitchApplication.Setting e, EntityValidationResultsBuilder r)

@@ -112,13 +112,12 @@ namespace LightSwitchApplication
 
             private static Boolean __VersionScript_AllowSaveWithErrors(global::LightSwitchApplication.VersionScript e)
             {
-                bool howToComment = false;
-                return  howToComment;
+                return false;
             }
 
             static DetailsClass()
             {
-                var unused = PropertySetProperties.Id;
+                _ = PropertySetProperties.Id;
             }
             #endregion
 
@@ -207,8 +206,7 @@ namespace LightSwitchApplication
 
                 private static Boolean _Id_ComputeIsReadOnly(global::LightSwitchApplication.VersionScript e)
                 {
-                    bool howToComment = false;
-                    return  howToComment;
+                    return false;
                 }
 
                 private static void _Id_Validate(global::LightSwitchApplication.VersionScript e, EntityValidationResultsBuilder r)
@@ -247,8 +245,7 @@ namespace LightSwitchApplication
 
                 private static Boolean _Name_ComputeIsReadOnly(global::LightSwitchApplication.VersionScript e)
                 {
-                    bool howToComment = false;
-                    return  howToComment;
+                    return false;
                 }
 
                 private static void _Name_Validate(global::LightSwitchApplication.VersionScript e, EntityValidationResultsBuilder r)

@@ -62,8 +62,8 @@ namespace LightSwitchApplication {
             }
             
             static DetailsClass() {
-                var method_prop_init = LightSwitchApplication.XtraReportsServiceData.DetailsClass.MethodSetProperties.MessageEnvelopes_Single;
-                var set_prop_init = LightSwitchApplication.XtraReportsServiceData.DetailsClass.PropertySetProperties.MessageEnvelopes;
+                _ = LightSwitchApplication.XtraReportsServiceData.DetailsClass.MethodSetProperties.MessageEnvelopes_Single;
+                _ = LightSwitchApplication.XtraReportsServiceData.DetailsClass.PropertySetProperties.MessageEnvelopes;
             }
             
             /// <summary>
