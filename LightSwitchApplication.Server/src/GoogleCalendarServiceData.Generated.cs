@@ -186,8 +186,7 @@ namespace LightSwitchApplication
 
             private static bool __GoogleCalendarServiceCalendars_CanRead(global::LightSwitchApplication.GoogleCalendarServiceDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static void __GoogleCalendarServiceCalendars_Validate(
@@ -202,8 +201,7 @@ namespace LightSwitchApplication
 
             private static bool __GoogleCalendarServiceEvents_CanRead(global::LightSwitchApplication.GoogleCalendarServiceDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static void __GoogleCalendarServiceEvents_Validate(

@@ -68,8 +68,7 @@ namespace LightSwitchApplication
 
             private static bool __LicenseInfoes_CanRead(global::LightSwitchApplication.LicenseInfoServiceDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static void __LicenseInfoes_Validate(global::LightSwitchApplication.LicenseInfoServiceDataService d, global::LightSwitchApplication.LicenseInfo e, global::Microsoft.LightSwitch.EntitySetValidationResultsBuilder r)

@@ -14,20 +14,17 @@ namespace LightSwitchApplication
         {
             static bool __Billers_CanInsert(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __Billers_CanUpdate(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __Billers_CanDelete(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
             
             static bool __Billers_CanRead(MedicalExpenseServiceDataService d)
@@ -70,26 +67,22 @@ namespace LightSwitchApplication
             
             static bool __Providers_CanInsert(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __Providers_CanUpdate(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __Providers_CanDelete(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __Providers_CanRead(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static void __Providers_Inserting(MedicalExpenseServiceDataService d, Provider e)
@@ -125,26 +118,22 @@ namespace LightSwitchApplication
             
             static bool __MedicalEvents_CanInsert(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __MedicalEvents_CanUpdate(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __MedicalEvents_CanDelete(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __MedicalEvents_CanRead(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static void __MedicalEvents_Inserting(MedicalExpenseServiceDataService d, MedicalEvent e)
@@ -182,26 +171,22 @@ namespace LightSwitchApplication
             
             static bool __GoogleCalendarEvents_CanInsert(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __GoogleCalendarEvents_CanUpdate(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __GoogleCalendarEvents_CanDelete(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __GoogleCalendarEvents_CanRead(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static void __GoogleCalendarEvents_Inserting(MedicalExpenseServiceDataService d, GoogleCalendarEvent e)
@@ -237,26 +222,22 @@ namespace LightSwitchApplication
             
             static bool __GoogleCalendars_CanInsert(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __GoogleCalendars_CanUpdate(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __GoogleCalendars_CanDelete(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __GoogleCalendars_CanRead(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static void __GoogleCalendars_Inserting(MedicalExpenseServiceDataService d, GoogleCalendar e)
@@ -292,26 +273,22 @@ namespace LightSwitchApplication
             
             static bool __GoogleAccounts_CanInsert(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __GoogleAccounts_CanUpdate(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __GoogleAccounts_CanDelete(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __GoogleAccounts_CanRead(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static void __GoogleAccounts_Inserting(MedicalExpenseServiceDataService d, GoogleAccount e)
@@ -347,26 +324,22 @@ namespace LightSwitchApplication
             
             static bool __Patients_CanInsert(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __Patients_CanUpdate(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __Patients_CanDelete(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __Patients_CanRead(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static void __Patients_Inserting(MedicalExpenseServiceDataService d, Patient e)
@@ -402,26 +375,22 @@ namespace LightSwitchApplication
             
             static bool __InsurancePolicies_CanInsert(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __InsurancePolicies_CanUpdate(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __InsurancePolicies_CanDelete(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __InsurancePolicies_CanRead(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static void __InsurancePolicies_Inserting(MedicalExpenseServiceDataService d, InsurancePolicy e)
@@ -458,26 +427,22 @@ namespace LightSwitchApplication
             
             static bool __InsurancePolicyMembers_CanInsert(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __InsurancePolicyMembers_CanUpdate(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __InsurancePolicyMembers_CanDelete(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __InsurancePolicyMembers_CanRead(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static void __InsurancePolicyMembers_Inserting(MedicalExpenseServiceDataService d, InsurancePolicyMember e)
@@ -514,26 +479,22 @@ namespace LightSwitchApplication
             
             static bool __MedicalEventCharges_CanInsert(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __MedicalEventCharges_CanUpdate(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __MedicalEventCharges_CanDelete(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __MedicalEventCharges_CanRead(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static void __MedicalEventCharges_Inserting(MedicalExpenseServiceDataService d, MedicalEventCharge e)
@@ -571,26 +532,22 @@ namespace LightSwitchApplication
             
             static bool __EobItemRemarks_CanInsert(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __EobItemRemarks_CanUpdate(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __EobItemRemarks_CanDelete(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __EobItemRemarks_CanRead(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static void __EobItemRemarks_Inserting(MedicalExpenseServiceDataService d, EobItemRemark e)
@@ -626,26 +583,22 @@ namespace LightSwitchApplication
             
             static bool __EobRemarks_CanInsert(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __EobRemarks_CanUpdate(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __EobRemarks_CanDelete(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __EobRemarks_CanRead(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static void __EobRemarks_Inserting(MedicalExpenseServiceDataService d, EobRemark e)
@@ -681,26 +634,22 @@ namespace LightSwitchApplication
             
             static bool __MedicalProcedures_CanInsert(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __MedicalProcedures_CanUpdate(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __MedicalProcedures_CanDelete(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __MedicalProcedures_CanRead(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static void __MedicalProcedures_Inserting(MedicalExpenseServiceDataService d, MedicalProcedure e)
@@ -736,26 +685,22 @@ namespace LightSwitchApplication
 
             static bool __CommandLogs_CanInsert(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __CommandLogs_CanUpdate(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __CommandLogs_CanDelete(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __CommandLogs_CanRead(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static void __CommandLogs_Inserting(MedicalExpenseServiceDataService d, CommandLog e)
@@ -791,26 +736,22 @@ namespace LightSwitchApplication
 
             static bool __MedicalEventImportRules_CanInsert(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __MedicalEventImportRules_CanUpdate(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __MedicalEventImportRules_CanDelete(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __MedicalEventImportRules_CanRead(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static void __MedicalEventImportRules_Inserting(MedicalExpenseServiceDataService d, MedicalEventImportRule e)
@@ -846,26 +787,22 @@ namespace LightSwitchApplication
 
             static bool __MedicalEventChargeStatuses_CanInsert(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __MedicalEventChargeStatuses_CanUpdate(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __MedicalEventChargeStatuses_CanDelete(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __MedicalEventChargeStatuses_CanRead(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static void __MedicalEventChargeStatuses_Inserting(MedicalExpenseServiceDataService d, MedicalEventChargeStatus e)
@@ -901,26 +838,22 @@ namespace LightSwitchApplication
 
             static bool __MedicalEventStatuses_CanInsert(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __MedicalEventStatuses_CanUpdate(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __MedicalEventStatuses_CanDelete(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __MedicalEventStatuses_CanRead(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static void __MedicalEventStatuses_Inserting(MedicalExpenseServiceDataService d, MedicalEventStatus e)
@@ -956,26 +889,22 @@ namespace LightSwitchApplication
 
             static bool __VersionScripts_CanInsert(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __VersionScripts_CanUpdate(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __VersionScripts_CanDelete(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __VersionScripts_CanRead(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static void __VersionScripts_Inserting(MedicalExpenseServiceDataService d, VersionScript e)
@@ -1011,26 +940,22 @@ namespace LightSwitchApplication
 
             static bool __Settings_CanInsert(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __Settings_CanUpdate(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __Settings_CanDelete(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static bool __Settings_CanRead(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static void __Settings_Inserting(MedicalExpenseServiceDataService d, Setting e)
@@ -1066,8 +991,7 @@ namespace LightSwitchApplication
 
             static bool __ChargeSummaryInfoes_CanRead(MedicalExpenseServiceDataService d)
             {
-                var r = true;
-                return r;
+                return true;
             }
 
             static void __ChargeSummaryInfoes_Validate(

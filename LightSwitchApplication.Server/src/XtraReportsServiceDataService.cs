@@ -59,20 +59,17 @@ namespace LightSwitchApplication
 
             private static bool __MessageEnvelopes_CanInsert(global::LightSwitchApplication.XtraReportsServiceDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static bool __MessageEnvelopes_CanDelete(global::LightSwitchApplication.XtraReportsServiceDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static bool __MessageEnvelopes_CanRead(global::LightSwitchApplication.XtraReportsServiceDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             private static void __MessageEnvelopes_Inserting(global::LightSwitchApplication.XtraReportsServiceDataService d, global::LightSwitchApplication.MessageEnvelope e)

@@ -760,10 +760,9 @@ namespace LightSwitchApplication.Implementation
             if ((outerProperty.DeclaringType == typeof(global::MedicalExpenseServiceData.Implementation.GoogleCalendarEvent)))
             {
                 string p0 = outerProperty.Name;
-                string p1 = p0;
                 if ((!(p0 == null)))
                 {
-                    if ((p1 == "MatchedMedicalEvent"))
+                    if ((p0 == "MatchedMedicalEvent"))
                     {
                         return "MedicalEvent";
                     }
@@ -774,10 +773,9 @@ namespace LightSwitchApplication.Implementation
                 if ((outerProperty.DeclaringType == typeof(global::MedicalExpenseServiceData.Implementation.GoogleCalendar)))
                 {
                     string p2 = outerProperty.Name;
-                    string p3 = p2;
                     if ((!(p2 == null)))
                     {
-                        if ((p3 == "Events"))
+                        if ((p2 == "Events"))
                         {
                             return "GoogleCalendarEvents";
                         }
@@ -813,10 +811,9 @@ namespace LightSwitchApplication.Implementation
                         if ((outerProperty.DeclaringType == typeof(global::MedicalExpenseServiceData.Implementation.InsurancePolicyMember)))
                         {
                             string p5 = outerProperty.Name;
-                            string p6 = p5;
                             if ((!(p5 == null)))
                             {
-                                if ((p6 == "Member"))
+                                if ((p5 == "Member"))
                                 {
                                     return "Patient";
                                 }
@@ -844,10 +841,9 @@ namespace LightSwitchApplication.Implementation
                                 if ((outerProperty.DeclaringType == typeof(global::MedicalExpenseServiceData.Implementation.EobItemRemark)))
                                 {
                                     string p8 = outerProperty.Name;
-                                    string p9 = p8;
                                     if ((!(p8 == null)))
                                     {
-                                        if ((p9 == "Remark"))
+                                        if ((p8 == "Remark"))
                                         {
                                             return "EobRemark";
                                         }
