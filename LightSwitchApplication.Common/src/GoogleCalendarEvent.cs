@@ -671,9 +671,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, int>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, int>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._Id, securityToken);
+                    callback(details, ref details._Id, sf);
                 }
                 
                 /// <summary>
@@ -730,9 +730,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _UniqueId_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, string>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _UniqueId_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, string>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._UniqueId, securityToken);
+                    callback(details, ref details._UniqueId, sf);
                 }
                 
                 /// <summary>
@@ -789,9 +789,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _StartDate_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, System.DateTime>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _StartDate_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, System.DateTime>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._StartDate, securityToken);
+                    callback(details, ref details._StartDate, sf);
                 }
                 
                 /// <summary>
@@ -848,9 +848,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _EndDate_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, System.Nullable<System.DateTime>>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _EndDate_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, System.Nullable<System.DateTime>>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._EndDate, securityToken);
+                    callback(details, ref details._EndDate, sf);
                 }
                 
                 /// <summary>
@@ -907,9 +907,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _OriginalTitle_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, string>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _OriginalTitle_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, string>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._OriginalTitle, securityToken);
+                    callback(details, ref details._OriginalTitle, sf);
                 }
                 
                 /// <summary>
@@ -966,9 +966,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _Rejected_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, bool>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _Rejected_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, bool>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._Rejected, securityToken);
+                    callback(details, ref details._Rejected, sf);
                 }
                 
                 /// <summary>
@@ -1027,9 +1027,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _MatchedMedicalEvent_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, MedicalEvent>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _MatchedMedicalEvent_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, MedicalEvent>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._MatchedMedicalEvent, securityToken);
+                    callback(details, ref details._MatchedMedicalEvent, sf);
                 }
                 
                 /// <summary>
@@ -1108,9 +1108,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _Calendar_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, GoogleCalendar>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _Calendar_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, GoogleCalendar>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._Calendar, securityToken);
+                    callback(details, ref details._Calendar, sf);
                 }
                 
                 /// <summary>
@@ -1189,9 +1189,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _Patient_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, Patient>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _Patient_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, Patient>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._Patient, securityToken);
+                    callback(details, ref details._Patient, sf);
                 }
                 
                 /// <summary>
@@ -1271,9 +1271,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _Provider_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, Provider>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _Provider_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, Provider>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._Provider, securityToken);
+                    callback(details, ref details._Provider, sf);
                 }
                 
                 /// <summary>

@@ -203,34 +203,34 @@ namespace LightSwitchApplication
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never), global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0"), global::System.Diagnostics.DebuggerNonUserCodeAttribute] 
             internal class MethodSetProperties
             {
-                private static void _GetCalendarsByUser_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.CreateQueryMethod<GoogleCalendarServiceData, DetailsClass, GoogleCalendarServiceCalendar>.Data> __execute, DetailsClass details, object __parameters)
+                private static void _GetCalendarsByUser_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.CreateQueryMethod<GoogleCalendarServiceData, DetailsClass, GoogleCalendarServiceCalendar>.Data> __execute, DetailsClass details, object sf)
                 {
-                    __execute(details, ref details._GetCalendarsByUser, __parameters);
+                    __execute(details, ref details._GetCalendarsByUser, sf);
                 }
 
-                private static void _GetEventsByUser_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.CreateQueryMethod<GoogleCalendarServiceData, DetailsClass, GoogleCalendarServiceEvent>.Data> __execute, DetailsClass details, object __parameters)
+                private static void _GetEventsByUser_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.CreateQueryMethod<GoogleCalendarServiceData, DetailsClass, GoogleCalendarServiceEvent>.Data> __execute, DetailsClass details, object sf)
                 {
-                    __execute(details, ref details._GetEventsByUser, __parameters);
+                    __execute(details, ref details._GetEventsByUser, sf);
                 }
 
-                private static void _GoogleCalendarServiceCalendars_Single_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<GoogleCalendarServiceData, DetailsClass, GoogleCalendarServiceCalendar>.Data> __execute, DetailsClass details, object __parameters)
+                private static void _GoogleCalendarServiceCalendars_Single_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<GoogleCalendarServiceData, DetailsClass, GoogleCalendarServiceCalendar>.Data> __execute, DetailsClass details, object sf)
                 {
-                    __execute(details, ref details._GoogleCalendarServiceCalendars_Single, __parameters);
+                    __execute(details, ref details._GoogleCalendarServiceCalendars_Single, sf);
                 }
 
-                private static void _GoogleCalendarServiceCalendars_SingleOrDefault_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<GoogleCalendarServiceData, DetailsClass, GoogleCalendarServiceCalendar>.Data> __execute, DetailsClass details, object __parameters)
+                private static void _GoogleCalendarServiceCalendars_SingleOrDefault_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<GoogleCalendarServiceData, DetailsClass, GoogleCalendarServiceCalendar>.Data> __execute, DetailsClass details, object sf)
                 {
-                    __execute(details, ref details._GoogleCalendarServiceCalendars_SingleOrDefault, __parameters);
+                    __execute(details, ref details._GoogleCalendarServiceCalendars_SingleOrDefault, sf);
                 }
 
-                private static void _GoogleCalendarServiceEvents_Single_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<GoogleCalendarServiceData, DetailsClass, GoogleCalendarServiceEvent>.Data> __execute, DetailsClass details, object __parameters)
+                private static void _GoogleCalendarServiceEvents_Single_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<GoogleCalendarServiceData, DetailsClass, GoogleCalendarServiceEvent>.Data> __execute, DetailsClass details, object sf)
                 {
-                    __execute(details, ref details._GoogleCalendarServiceEvents_Single, __parameters);
+                    __execute(details, ref details._GoogleCalendarServiceEvents_Single, sf);
                 }
 
-                private static void _GoogleCalendarServiceEvents_SingleOrDefault_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<GoogleCalendarServiceData, DetailsClass, GoogleCalendarServiceEvent>.Data> __execute, DetailsClass details, object __parameters)
+                private static void _GoogleCalendarServiceEvents_SingleOrDefault_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<GoogleCalendarServiceData, DetailsClass, GoogleCalendarServiceEvent>.Data> __execute, DetailsClass details, object sf)
                 {
-                    __execute(details, ref details._GoogleCalendarServiceEvents_SingleOrDefault, __parameters);
+                    __execute(details, ref details._GoogleCalendarServiceEvents_SingleOrDefault, sf);
                 }
 
                 /// <summary>
@@ -283,14 +283,14 @@ namespace LightSwitchApplication
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never), global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0"), global::System.Diagnostics.DebuggerNonUserCodeAttribute] 
             internal class PropertySetProperties
             {
-                private static void _GoogleCalendarServiceCalendars_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<GoogleCalendarServiceData, DetailsClass, GoogleCalendarServiceCalendar>.Data> __execute, DetailsClass details, object __parameters)
+                private static void _GoogleCalendarServiceCalendars_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<GoogleCalendarServiceData, DetailsClass, GoogleCalendarServiceCalendar>.Data> __execute, DetailsClass details, object sf)
                 {
-                    __execute(details, ref details._GoogleCalendarServiceCalendars, __parameters);
+                    __execute(details, ref details._GoogleCalendarServiceCalendars, sf);
                 }
 
-                private static void _GoogleCalendarServiceEvents_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<GoogleCalendarServiceData, DetailsClass, GoogleCalendarServiceEvent>.Data> __execute, DetailsClass details, object __parameters)
+                private static void _GoogleCalendarServiceEvents_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<GoogleCalendarServiceData, DetailsClass, GoogleCalendarServiceEvent>.Data> __execute, DetailsClass details, object sf)
                 {
-                    __execute(details, ref details._GoogleCalendarServiceEvents, __parameters);
+                    __execute(details, ref details._GoogleCalendarServiceEvents, sf);
                 }
 
                 /// <summary>

@@ -295,9 +295,9 @@ namespace LightSwitchApplication
             internal class PropertySetProperties
             {
 
-                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.InsurancePolicy.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, int>.Data> _stub, LightSwitchApplication.InsurancePolicy.DetailsClass _this, object _selectionFilter)
+                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.InsurancePolicy.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, int>.Data> c, LightSwitchApplication.InsurancePolicy.DetailsClass d, object sf)
                 {
-                    _stub(_this, ref _this._Id, _selectionFilter);
+                    c(d, ref d._Id, sf);
                 }
 
                 private static bool _Id_ComputeIsReadOnly(LightSwitchApplication.InsurancePolicy e)
@@ -327,9 +327,9 @@ namespace LightSwitchApplication
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, int>.Entry Id = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, int>.Entry("Id", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.InsurancePolicy.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, int>.Data>(_Id_Stub), new System.Func<LightSwitchApplication.InsurancePolicy, bool>(_Id_ComputeIsReadOnly), new System.Action<LightSwitchApplication.InsurancePolicy, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_Id_Validate), new System.Func<LightSwitchApplication.InsurancePolicy.DetailsClass, int>(_Id_GetImplementationValue), new System.Action<LightSwitchApplication.InsurancePolicy.DetailsClass, int>(_Id_SetImplementationValue), new System.Action<LightSwitchApplication.InsurancePolicy>(_Id_OnValueChanged));
 
-                private static void _CompanyName_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.InsurancePolicy.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, string>.Data> _stub, LightSwitchApplication.InsurancePolicy.DetailsClass _this, object _selectionFilter)
+                private static void _CompanyName_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.InsurancePolicy.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, string>.Data> c, LightSwitchApplication.InsurancePolicy.DetailsClass d, object sf)
                 {
-                    _stub(_this, ref _this._CompanyName, _selectionFilter);
+                    c(d, ref d._CompanyName, sf);
                 }
 
                 private static bool _CompanyName_ComputeIsReadOnly(LightSwitchApplication.InsurancePolicy e)
@@ -359,9 +359,9 @@ namespace LightSwitchApplication
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, string>.Entry CompanyName = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, string>.Entry("CompanyName", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.InsurancePolicy.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, string>.Data>(_CompanyName_Stub), new System.Func<LightSwitchApplication.InsurancePolicy, bool>(_CompanyName_ComputeIsReadOnly), new System.Action<LightSwitchApplication.InsurancePolicy, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_CompanyName_Validate), new System.Func<LightSwitchApplication.InsurancePolicy.DetailsClass, string>(_CompanyName_GetImplementationValue), new System.Action<LightSwitchApplication.InsurancePolicy.DetailsClass, string>(_CompanyName_SetImplementationValue), new System.Action<LightSwitchApplication.InsurancePolicy>(_CompanyName_OnValueChanged));
 
-                private static void _PlanName_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.InsurancePolicy.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, string>.Data> _stub, LightSwitchApplication.InsurancePolicy.DetailsClass _this, object _selectionFilter)
+                private static void _PlanName_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.InsurancePolicy.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, string>.Data> c, LightSwitchApplication.InsurancePolicy.DetailsClass d, object sf)
                 {
-                    _stub(_this, ref _this._PlanName, _selectionFilter);
+                    c(d, ref d._PlanName, sf);
                 }
 
                 private static bool _PlanName_ComputeIsReadOnly(LightSwitchApplication.InsurancePolicy e)
@@ -391,9 +391,9 @@ namespace LightSwitchApplication
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, string>.Entry PlanName = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, string>.Entry("PlanName", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.InsurancePolicy.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, string>.Data>(_PlanName_Stub), new System.Func<LightSwitchApplication.InsurancePolicy, bool>(_PlanName_ComputeIsReadOnly), new System.Action<LightSwitchApplication.InsurancePolicy, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_PlanName_Validate), new System.Func<LightSwitchApplication.InsurancePolicy.DetailsClass, string>(_PlanName_GetImplementationValue), new System.Action<LightSwitchApplication.InsurancePolicy.DetailsClass, string>(_PlanName_SetImplementationValue), new System.Action<LightSwitchApplication.InsurancePolicy>(_PlanName_OnValueChanged));
 
-                private static void _Subscriber_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.InsurancePolicy.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, LightSwitchApplication.Patient>.Data> _stub, LightSwitchApplication.InsurancePolicy.DetailsClass _this, object _selectionFilter)
+                private static void _Subscriber_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.InsurancePolicy.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, LightSwitchApplication.Patient>.Data> c, LightSwitchApplication.InsurancePolicy.DetailsClass d, object sf)
                 {
-                    _stub(_this, ref _this._Subscriber, _selectionFilter);
+                    c(d, ref d._Subscriber, sf);
                 }
 
                 private static bool _Subscriber_ComputeIsReadOnly(LightSwitchApplication.InsurancePolicy e)
@@ -433,9 +433,9 @@ namespace LightSwitchApplication
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, LightSwitchApplication.Patient>.Entry Subscriber = new Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, LightSwitchApplication.Patient>.Entry("Subscriber", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.InsurancePolicy.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, LightSwitchApplication.Patient>.Data>(_Subscriber_Stub), new System.Func<LightSwitchApplication.InsurancePolicy, bool>(_Subscriber_ComputeIsReadOnly), new System.Action<LightSwitchApplication.InsurancePolicy, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_Subscriber_Validate), new System.Func<LightSwitchApplication.InsurancePolicy.DetailsClass, Microsoft.LightSwitch.Internal.IEntityImplementation>(_Subscriber_GetCoreImplementationValue), new System.Func<LightSwitchApplication.InsurancePolicy.DetailsClass, LightSwitchApplication.Patient>(_Subscriber_GetImplementationValue), new System.Action<LightSwitchApplication.InsurancePolicy.DetailsClass, LightSwitchApplication.Patient>(_Subscriber_SetImplementationValue), new System.Action<LightSwitchApplication.InsurancePolicy.DetailsClass>(_Subscriber_Refresh), new System.Action<LightSwitchApplication.InsurancePolicy>(_Subscriber_OnValueChanged));
 
-                private static void _Members_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.InsurancePolicy.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, LightSwitchApplication.InsurancePolicyMember>.Data> _stub, LightSwitchApplication.InsurancePolicy.DetailsClass _this, object _selectionFilter)
+                private static void _Members_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.InsurancePolicy.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.InsurancePolicy, LightSwitchApplication.InsurancePolicy.DetailsClass, LightSwitchApplication.InsurancePolicyMember>.Data> c, LightSwitchApplication.InsurancePolicy.DetailsClass d, object sf)
                 {
-                    _stub(_this, ref _this._Members, _selectionFilter);
+                    c(d, ref d._Members, sf);
                 }
 
                 private static System.Collections.Generic.IEnumerable<LightSwitchApplication.InsurancePolicyMember> _Members_GetReferencedEntities(LightSwitchApplication.InsurancePolicy.DetailsClass d)

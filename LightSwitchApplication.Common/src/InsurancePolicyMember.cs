@@ -361,9 +361,9 @@ void Summary_Compute(ref string result) {
                         _Id_SetImplementationValue,
                         _Id_OnValueChanged);
 
-                private static void _Id_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, int>.Data> _this, DetailsClass details, object sf)
+                private static void _Id_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, int>.Data> c, DetailsClass details, object sf)
                 {
-                    _this(details, ref details._Id, sf);
+                    c(details, ref details._Id, sf);
                 }
 
                 private static bool _Id_ComputeIsReadOnly(InsurancePolicyMember e)
@@ -400,9 +400,9 @@ void Summary_Compute(ref string result) {
                         _MemberId_SetImplementationValue,
                         _MemberId_OnValueChanged);
 
-                private static void _MemberId_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, string>.Data> _this, DetailsClass details, object sf)
+                private static void _MemberId_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, string>.Data> c, DetailsClass details, object sf)
                 {
-                    _this(details, ref details._MemberId, sf);
+                    c(details, ref details._MemberId, sf);
                 }
 
                 private static bool _MemberId_ComputeIsReadOnly(InsurancePolicyMember e)
@@ -439,9 +439,9 @@ void Summary_Compute(ref string result) {
                         _GroupNumber_SetImplementationValue,
                         _GroupNumber_OnValueChanged);
 
-                private static void _GroupNumber_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, string>.Data> _this, DetailsClass details, object sf)
+                private static void _GroupNumber_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, string>.Data> c, DetailsClass details, object sf)
                 {
-                    _this(details, ref details._GroupNumber, sf);
+                    c(details, ref details._GroupNumber, sf);
                 }
 
                 private static bool _GroupNumber_ComputeIsReadOnly(InsurancePolicyMember e)
@@ -478,9 +478,9 @@ void Summary_Compute(ref string result) {
                         _EffectiveStartDate_SetImplementationValue,
                         _EffectiveStartDate_OnValueChanged);
 
-                private static void _EffectiveStartDate_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, global::System.Nullable<global::System.DateTime>>.Data> _this, DetailsClass details, object sf)
+                private static void _EffectiveStartDate_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, global::System.Nullable<global::System.DateTime>>.Data> c, DetailsClass details, object sf)
                 {
-                    _this(details, ref details._EffectiveStartDate, sf);
+                    c(details, ref details._EffectiveStartDate, sf);
                 }
 
                 private static bool _EffectiveStartDate_ComputeIsReadOnly(InsurancePolicyMember e)
@@ -517,9 +517,9 @@ void Summary_Compute(ref string result) {
                         _EffectiveEndDate_SetImplementationValue,
                         _EffectiveEndDate_OnValueChanged);
 
-                private static void _EffectiveEndDate_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, global::System.Nullable<global::System.DateTime>>.Data> _this, DetailsClass details, object sf)
+                private static void _EffectiveEndDate_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, global::System.Nullable<global::System.DateTime>>.Data> c, DetailsClass details, object sf)
                 {
-                    _this(details, ref details._EffectiveEndDate, sf);
+                    c(details, ref details._EffectiveEndDate, sf);
                 }
 
                 private static bool _EffectiveEndDate_ComputeIsReadOnly(InsurancePolicyMember e)
@@ -557,9 +557,9 @@ void Summary_Compute(ref string result) {
                         _IsActive_SetImplementationValue,
                         _IsActive_OnValueChanged);
 
-                private static void _IsActive_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, bool>.Data> _this, DetailsClass details, object sf)
+                private static void _IsActive_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, bool>.Data> c, DetailsClass details, object sf)
                 {
-                    _this(details, ref details._IsActive, sf);
+                    c(details, ref details._IsActive, sf);
                 }
 
                 private static bool _IsActive_ComputeIsReadOnly(InsurancePolicyMember e)
@@ -593,9 +593,9 @@ void Summary_Compute(ref string result) {
                         _Summary_Validate,
                         _Summary_ComputeValue);
 
-                private static void _Summary_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<InsurancePolicyMember, DetailsClass, string>.Data> _this, DetailsClass details, object sf)
+                private static void _Summary_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<InsurancePolicyMember, DetailsClass, string>.Data> c, DetailsClass details, object sf)
                 {
-                    _this(details, ref details._Summary, sf);
+                    c(details, ref details._Summary, sf);
                 }
 
                 private static void _Summary_Validate(InsurancePolicyMember e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -644,9 +644,9 @@ void Summary_Compute(ref string result) {
                         _Member_Refresh,
                         _Member_OnValueChanged);
 
-                private static void _Member_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<InsurancePolicyMember, DetailsClass, global::LightSwitchApplication.Patient>.Data> _this, DetailsClass details, object sf)
+                private static void _Member_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<InsurancePolicyMember, DetailsClass, global::LightSwitchApplication.Patient>.Data> c, DetailsClass details, object sf)
                 {
-                    _this(details, ref details._Member, sf);
+                    c(details, ref details._Member, sf);
                 }
 
                 private static bool _Member_ComputeIsReadOnly(InsurancePolicyMember e)
@@ -695,9 +695,9 @@ void Summary_Compute(ref string result) {
                         _Policy_Refresh,
                         _Policy_OnValueChanged);
 
-                private static void _Policy_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<InsurancePolicyMember, DetailsClass, global::LightSwitchApplication.InsurancePolicy>.Data> _this, DetailsClass details, object sf)
+                private static void _Policy_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<InsurancePolicyMember, DetailsClass, global::LightSwitchApplication.InsurancePolicy>.Data> c, DetailsClass details, object sf)
                 {
-                    _this(details, ref details._Policy, sf);
+                    c(details, ref details._Policy, sf);
                 }
 
                 private static bool _Policy_ComputeIsReadOnly(InsurancePolicyMember e)

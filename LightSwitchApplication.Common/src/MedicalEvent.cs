@@ -27,12 +27,12 @@ namespace LightSwitchApplication
         public void AutoSetStatus()
         {
             var containsOpen = false;
-            var hasClaims = false;
+            var hasCharges = false;
             foreach (var charge in this.MedicalEventCharges)
             {
                 if (charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Deleted && charge.Details.EntityState != Microsoft.LightSwitch.EntityState.Discarded)
                 {
-                    hasClaims = true;
+                    hasCharges = true;
                     if (charge.Status.IsOpen)
                     {
                         containsOpen = true;
@@ -41,7 +41,7 @@ namespace LightSwitchApplication
                 }
             }
 
-            if (!hasClaims)
+            if (!hasCharges)
             {
                 this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventStatuses_Single(MedicalEventStatus.NO_CHARGES); //New
             }

@@ -361,9 +361,9 @@ namespace LightSwitchApplication
                         _Id_SetImplementationValue,
                         _Id_OnValueChanged);
                 
-                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Provider.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Provider, global::LightSwitchApplication.Provider.DetailsClass, int>.Data> callback, global::LightSwitchApplication.Provider.DetailsClass details, object syncFrom)
+                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Provider.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Provider, global::LightSwitchApplication.Provider.DetailsClass, int>.Data> callback, global::LightSwitchApplication.Provider.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._Id, syncFrom);
+                    callback(details, ref details._Id, sf);
                 }
                 
                 private static bool _Id_ComputeIsReadOnly(global::LightSwitchApplication.Provider e)
@@ -401,9 +401,9 @@ namespace LightSwitchApplication
                         _Name_SetImplementationValue,
                         _Name_OnValueChanged);
                 
-                private static void _Name_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Provider.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Provider, global::LightSwitchApplication.Provider.DetailsClass, string>.Data> callback, global::LightSwitchApplication.Provider.DetailsClass details, object syncFrom)
+                private static void _Name_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Provider.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Provider, global::LightSwitchApplication.Provider.DetailsClass, string>.Data> callback, global::LightSwitchApplication.Provider.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._Name, syncFrom);
+                    callback(details, ref details._Name, sf);
                 }
                 
                 private static bool _Name_ComputeIsReadOnly(global::LightSwitchApplication.Provider e)
@@ -441,9 +441,9 @@ namespace LightSwitchApplication
                         _ClaimsSubmittedByProvider_SetImplementationValue,
                         _ClaimsSubmittedByProvider_OnValueChanged);
                 
-                private static void _ClaimsSubmittedByProvider_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Provider.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Provider, global::LightSwitchApplication.Provider.DetailsClass, bool>.Data> callback, global::LightSwitchApplication.Provider.DetailsClass details, object syncFrom)
+                private static void _ClaimsSubmittedByProvider_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Provider.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Provider, global::LightSwitchApplication.Provider.DetailsClass, bool>.Data> callback, global::LightSwitchApplication.Provider.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._ClaimsSubmittedByProvider, syncFrom);
+                    callback(details, ref details._ClaimsSubmittedByProvider, sf);
                 }
                 
                 private static bool _ClaimsSubmittedByProvider_ComputeIsReadOnly(global::LightSwitchApplication.Provider e)
@@ -478,9 +478,9 @@ namespace LightSwitchApplication
                         _MedicalEvents_GetReferencedEntities,
                         _MedicalEvents_GetEntityCollection);
                 
-                private static void _MedicalEvents_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Provider.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<global::LightSwitchApplication.Provider, global::LightSwitchApplication.Provider.DetailsClass, global::LightSwitchApplication.MedicalEvent>.Data> callback, global::LightSwitchApplication.Provider.DetailsClass details, object syncFrom)
+                private static void _MedicalEvents_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Provider.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<global::LightSwitchApplication.Provider, global::LightSwitchApplication.Provider.DetailsClass, global::LightSwitchApplication.MedicalEvent>.Data> callback, global::LightSwitchApplication.Provider.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._MedicalEvents, syncFrom);
+                    callback(details, ref details._MedicalEvents, sf);
                 }
                 
                 private static System.Collections.Generic.IEnumerable<global::LightSwitchApplication.MedicalEvent> _MedicalEvents_GetReferencedEntities(global::LightSwitchApplication.Provider.DetailsClass details)
@@ -501,9 +501,9 @@ namespace LightSwitchApplication
                         _GoogleCalendarEvents_GetReferencedEntities,
                         _GoogleCalendarEvents_GetEntityCollection);
                 
-                private static void _GoogleCalendarEvents_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Provider.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<global::LightSwitchApplication.Provider, global::LightSwitchApplication.Provider.DetailsClass, global::LightSwitchApplication.GoogleCalendarEvent>.Data> callback, global::LightSwitchApplication.Provider.DetailsClass details, object syncFrom)
+                private static void _GoogleCalendarEvents_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Provider.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<global::LightSwitchApplication.Provider, global::LightSwitchApplication.Provider.DetailsClass, global::LightSwitchApplication.GoogleCalendarEvent>.Data> callback, global::LightSwitchApplication.Provider.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._GoogleCalendarEvents, syncFrom);
+                    callback(details, ref details._GoogleCalendarEvents, sf);
                 }
                 
                 private static System.Collections.Generic.IEnumerable<global::LightSwitchApplication.GoogleCalendarEvent> _GoogleCalendarEvents_GetReferencedEntities(global::LightSwitchApplication.Provider.DetailsClass details)
@@ -524,9 +524,9 @@ namespace LightSwitchApplication
                         _MedicalEventImportRules_GetReferencedEntities,
                         _MedicalEventImportRules_GetEntityCollection);
                 
-                private static void _MedicalEventImportRules_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Provider.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<global::LightSwitchApplication.Provider, global::LightSwitchApplication.Provider.DetailsClass, global::LightSwitchApplication.MedicalEventImportRule>.Data> callback, global::LightSwitchApplication.Provider.DetailsClass details, object syncFrom)
+                private static void _MedicalEventImportRules_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Provider.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<global::LightSwitchApplication.Provider, global::LightSwitchApplication.Provider.DetailsClass, global::LightSwitchApplication.MedicalEventImportRule>.Data> callback, global::LightSwitchApplication.Provider.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._MedicalEventImportRules, syncFrom);
+                    callback(details, ref details._MedicalEventImportRules, sf);
                 }
                 
                 private static System.Collections.Generic.IEnumerable<global::LightSwitchApplication.MedicalEventImportRule> _MedicalEventImportRules_GetReferencedEntities(global::LightSwitchApplication.Provider.DetailsClass details)
@@ -552,9 +552,9 @@ namespace LightSwitchApplication
                         _Biller_Refresh,
                         _Biller_OnValueChanged);
                 
-                private static void _Biller_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Provider.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<global::LightSwitchApplication.Provider, global::LightSwitchApplication.Provider.DetailsClass, global::LightSwitchApplication.Biller>.Data> callback, global::LightSwitchApplication.Provider.DetailsClass details, object syncFrom)
+                private static void _Biller_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Provider.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<global::LightSwitchApplication.Provider, global::LightSwitchApplication.Provider.DetailsClass, global::LightSwitchApplication.Biller>.Data> callback, global::LightSwitchApplication.Provider.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._Biller, syncFrom);
+                    callback(details, ref details._Biller, sf);
                 }
                 
                 private static bool _Biller_ComputeIsReadOnly(global::LightSwitchApplication.Provider e)
