@@ -436,7 +436,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 DetailsClass.__GoogleCalendarEventEntry = new Entry(new Func<EntitySet<GoogleCalendarEvent>, GoogleCalendarEvent>(DetailsClass.__GoogleCalendarEvent_CreateNew), new Action<GoogleCalendarEvent>(DetailsClass.__GoogleCalendarEvent_Created), new Func<GoogleCalendarEvent, bool>(DetailsClass.__GoogleCalendarEvent_AllowSaveWithErrors));
-                var propertySetInitializer = DetailsClass.PropertySetProperties.Id;
+                _ = DetailsClass.PropertySetProperties.Id;
             }
             
             private static GoogleCalendarEvent __GoogleCalendarEvent_CreateNew(EntitySet<GoogleCalendarEvent> es)
@@ -450,8 +450,7 @@ namespace LightSwitchApplication
             
             private static bool __GoogleCalendarEvent_AllowSaveWithErrors(GoogleCalendarEvent e)
             {
-                bool allowSaveWithErrors = false;
-                return allowSaveWithErrors;
+                return false;
             }
 
             public DetailsClass()
@@ -672,9 +671,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, int>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, int>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._Id, securityToken);
+                    callback(details, ref details._Id, sf);
                 }
                 
                 /// <summary>
@@ -682,8 +681,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Id_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -732,9 +730,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _UniqueId_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, string>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _UniqueId_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, string>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._UniqueId, securityToken);
+                    callback(details, ref details._UniqueId, sf);
                 }
                 
                 /// <summary>
@@ -742,8 +740,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _UniqueId_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -792,9 +789,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _StartDate_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, System.DateTime>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _StartDate_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, System.DateTime>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._StartDate, securityToken);
+                    callback(details, ref details._StartDate, sf);
                 }
                 
                 /// <summary>
@@ -802,8 +799,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _StartDate_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -852,9 +848,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _EndDate_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, System.Nullable<System.DateTime>>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _EndDate_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, System.Nullable<System.DateTime>>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._EndDate, securityToken);
+                    callback(details, ref details._EndDate, sf);
                 }
                 
                 /// <summary>
@@ -862,8 +858,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _EndDate_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -912,9 +907,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _OriginalTitle_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, string>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _OriginalTitle_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, string>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._OriginalTitle, securityToken);
+                    callback(details, ref details._OriginalTitle, sf);
                 }
                 
                 /// <summary>
@@ -922,8 +917,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _OriginalTitle_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -972,9 +966,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _Rejected_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, bool>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _Rejected_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, bool>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._Rejected, securityToken);
+                    callback(details, ref details._Rejected, sf);
                 }
                 
                 /// <summary>
@@ -982,8 +976,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Rejected_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -1034,9 +1027,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _MatchedMedicalEvent_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, MedicalEvent>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _MatchedMedicalEvent_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, MedicalEvent>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._MatchedMedicalEvent, securityToken);
+                    callback(details, ref details._MatchedMedicalEvent, sf);
                 }
                 
                 /// <summary>
@@ -1044,8 +1037,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _MatchedMedicalEvent_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -1116,9 +1108,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _Calendar_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, GoogleCalendar>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _Calendar_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, GoogleCalendar>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._Calendar, securityToken);
+                    callback(details, ref details._Calendar, sf);
                 }
                 
                 /// <summary>
@@ -1126,8 +1118,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Calendar_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -1198,9 +1189,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _Patient_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, Patient>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _Patient_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, Patient>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._Patient, securityToken);
+                    callback(details, ref details._Patient, sf);
                 }
                 
                 /// <summary>
@@ -1208,8 +1199,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Patient_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -1281,9 +1271,9 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Provides Stub method.
                 /// </summary>
-                private static void _Provider_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, Provider>.Data> callback, GoogleCalendarEvent.DetailsClass details, object securityToken)
+                private static void _Provider_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<GoogleCalendarEvent.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<GoogleCalendarEvent, GoogleCalendarEvent.DetailsClass, Provider>.Data> callback, GoogleCalendarEvent.DetailsClass details, object sf)
                 {
-                    callback(details, ref details._Provider, securityToken);
+                    callback(details, ref details._Provider, sf);
                 }
                 
                 /// <summary>
@@ -1291,8 +1281,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Provider_ComputeIsReadOnly(GoogleCalendarEvent e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>

@@ -167,7 +167,7 @@ void Summary_Compute(ref string result) {
         {
             static DetailsClass()
             {
-                var initializeEntry = PropertySetProperties.Id;
+                _ = PropertySetProperties.Id;
             }
 
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -189,8 +189,7 @@ void Summary_Compute(ref string result) {
 
             private static bool __InsurancePolicyMember_AllowSaveWithErrors(InsurancePolicyMember e)
             {
-                bool allowSaveWithErrors = false;
-                return allowSaveWithErrors;
+                return false;
             }
 
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -362,15 +361,14 @@ void Summary_Compute(ref string result) {
                         _Id_SetImplementationValue,
                         _Id_OnValueChanged);
 
-                private static void _Id_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, int>.Data> _this, DetailsClass details, object sf)
+                private static void _Id_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, int>.Data> c, DetailsClass details, object sf)
                 {
-                    _this(details, ref details._Id, sf);
+                    c(details, ref details._Id, sf);
                 }
 
                 private static bool _Id_ComputeIsReadOnly(InsurancePolicyMember e)
                 {
-                    bool _isReadOnly = false;
-                    return _isReadOnly;
+                    return false;
                 }
 
                 private static void _Id_Validate(InsurancePolicyMember e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -402,15 +400,14 @@ void Summary_Compute(ref string result) {
                         _MemberId_SetImplementationValue,
                         _MemberId_OnValueChanged);
 
-                private static void _MemberId_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, string>.Data> _this, DetailsClass details, object sf)
+                private static void _MemberId_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, string>.Data> c, DetailsClass details, object sf)
                 {
-                    _this(details, ref details._MemberId, sf);
+                    c(details, ref details._MemberId, sf);
                 }
 
                 private static bool _MemberId_ComputeIsReadOnly(InsurancePolicyMember e)
                 {
-                    bool _isReadOnly = false;
-                    return _isReadOnly;
+                    return false;
                 }
 
                 private static void _MemberId_Validate(InsurancePolicyMember e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -442,15 +439,14 @@ void Summary_Compute(ref string result) {
                         _GroupNumber_SetImplementationValue,
                         _GroupNumber_OnValueChanged);
 
-                private static void _GroupNumber_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, string>.Data> _this, DetailsClass details, object sf)
+                private static void _GroupNumber_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, string>.Data> c, DetailsClass details, object sf)
                 {
-                    _this(details, ref details._GroupNumber, sf);
+                    c(details, ref details._GroupNumber, sf);
                 }
 
                 private static bool _GroupNumber_ComputeIsReadOnly(InsurancePolicyMember e)
                 {
-                    bool _isReadOnly = false;
-                    return _isReadOnly;
+                    return false;
                 }
 
                 private static void _GroupNumber_Validate(InsurancePolicyMember e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -482,15 +478,14 @@ void Summary_Compute(ref string result) {
                         _EffectiveStartDate_SetImplementationValue,
                         _EffectiveStartDate_OnValueChanged);
 
-                private static void _EffectiveStartDate_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, global::System.Nullable<global::System.DateTime>>.Data> _this, DetailsClass details, object sf)
+                private static void _EffectiveStartDate_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, global::System.Nullable<global::System.DateTime>>.Data> c, DetailsClass details, object sf)
                 {
-                    _this(details, ref details._EffectiveStartDate, sf);
+                    c(details, ref details._EffectiveStartDate, sf);
                 }
 
                 private static bool _EffectiveStartDate_ComputeIsReadOnly(InsurancePolicyMember e)
                 {
-                    bool _isReadOnly = false;
-                    return _isReadOnly;
+                    return false;
                 }
 
                 private static void _EffectiveStartDate_Validate(InsurancePolicyMember e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -522,15 +517,14 @@ void Summary_Compute(ref string result) {
                         _EffectiveEndDate_SetImplementationValue,
                         _EffectiveEndDate_OnValueChanged);
 
-                private static void _EffectiveEndDate_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, global::System.Nullable<global::System.DateTime>>.Data> _this, DetailsClass details, object sf)
+                private static void _EffectiveEndDate_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, global::System.Nullable<global::System.DateTime>>.Data> c, DetailsClass details, object sf)
                 {
-                    _this(details, ref details._EffectiveEndDate, sf);
+                    c(details, ref details._EffectiveEndDate, sf);
                 }
 
                 private static bool _EffectiveEndDate_ComputeIsReadOnly(InsurancePolicyMember e)
                 {
-                    bool _isReadOnly = false;
-                    return _isReadOnly;
+                    return false;
                 }
 
                 private static void _EffectiveEndDate_Validate(InsurancePolicyMember e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -563,15 +557,14 @@ void Summary_Compute(ref string result) {
                         _IsActive_SetImplementationValue,
                         _IsActive_OnValueChanged);
 
-                private static void _IsActive_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, bool>.Data> _this, DetailsClass details, object sf)
+                private static void _IsActive_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InsurancePolicyMember, DetailsClass, bool>.Data> c, DetailsClass details, object sf)
                 {
-                    _this(details, ref details._IsActive, sf);
+                    c(details, ref details._IsActive, sf);
                 }
 
                 private static bool _IsActive_ComputeIsReadOnly(InsurancePolicyMember e)
                 {
-                    bool _isReadOnly = false;
-                    return _isReadOnly;
+                    return false;
                 }
 
                 private static void _IsActive_Validate(InsurancePolicyMember e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -600,9 +593,9 @@ void Summary_Compute(ref string result) {
                         _Summary_Validate,
                         _Summary_ComputeValue);
 
-                private static void _Summary_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<InsurancePolicyMember, DetailsClass, string>.Data> _this, DetailsClass details, object sf)
+                private static void _Summary_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<InsurancePolicyMember, DetailsClass, string>.Data> c, DetailsClass details, object sf)
                 {
-                    _this(details, ref details._Summary, sf);
+                    c(details, ref details._Summary, sf);
                 }
 
                 private static void _Summary_Validate(InsurancePolicyMember e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -651,15 +644,14 @@ void Summary_Compute(ref string result) {
                         _Member_Refresh,
                         _Member_OnValueChanged);
 
-                private static void _Member_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<InsurancePolicyMember, DetailsClass, global::LightSwitchApplication.Patient>.Data> _this, DetailsClass details, object sf)
+                private static void _Member_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<InsurancePolicyMember, DetailsClass, global::LightSwitchApplication.Patient>.Data> c, DetailsClass details, object sf)
                 {
-                    _this(details, ref details._Member, sf);
+                    c(details, ref details._Member, sf);
                 }
 
                 private static bool _Member_ComputeIsReadOnly(InsurancePolicyMember e)
                 {
-                    bool _isReadOnly = false;
-                    return _isReadOnly;
+                    return false;
                 }
 
                 private static void _Member_Validate(InsurancePolicyMember e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -703,15 +695,14 @@ void Summary_Compute(ref string result) {
                         _Policy_Refresh,
                         _Policy_OnValueChanged);
 
-                private static void _Policy_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<InsurancePolicyMember, DetailsClass, global::LightSwitchApplication.InsurancePolicy>.Data> _this, DetailsClass details, object sf)
+                private static void _Policy_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<InsurancePolicyMember, DetailsClass, global::LightSwitchApplication.InsurancePolicy>.Data> c, DetailsClass details, object sf)
                 {
-                    _this(details, ref details._Policy, sf);
+                    c(details, ref details._Policy, sf);
                 }
 
                 private static bool _Policy_ComputeIsReadOnly(InsurancePolicyMember e)
                 {
-                    bool _isReadOnly = false;
-                    return _isReadOnly;
+                    return false;
                 }
 
                 private static void _Policy_Validate(InsurancePolicyMember e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)

@@ -9,7 +9,7 @@ namespace LightSwitchApplication
         {
             this.instanceWasCreated = true;
     
-            this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(5);
+            this.Status = this.DataWorkspace.MedicalExpenseServiceData.MedicalEventChargeStatuses_Single(MedicalEventChargeStatus.SUBMIT_CLAIM);
             this.ChargeUnits = 1;
         }
         
@@ -29,7 +29,7 @@ namespace LightSwitchApplication
             {
                 return;
             }
-            var value = (this.ChargeAmountTotal / (decimal)this.ChargeUnits);
+            var value = (this.ChargeAmountTotal / this.ChargeUnits);
             if (value != this.ChargeAmountPerUnit)
             {
                 this.TempFieldNameToMakeSettable = this.Details.Properties.ChargeAmountPerUnit.Name;
@@ -44,7 +44,7 @@ namespace LightSwitchApplication
             {
                 return;
             }
-            var value = (this.ChargeAmountTotal / (decimal)this.ChargeUnits);
+            var value = (this.ChargeAmountTotal / this.ChargeUnits);
             if (value != this.ChargeAmountPerUnit)
             {
                 this.TempFieldNameToMakeSettable = this.Details.Properties.ChargeAmountPerUnit.Name;
