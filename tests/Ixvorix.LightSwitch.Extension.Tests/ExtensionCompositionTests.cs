@@ -9,10 +9,12 @@ using System.Reflection;
 using System.Resources;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
+using Microsoft.LightSwitch.BaseServices.Logging.Internal;
 using Microsoft.LightSwitch.Model;
 using Microsoft.LightSwitch.Presentation;
 using Microsoft.LightSwitch.Runtime.Shell;
 using Microsoft.LightSwitch.Theming;
+using Microsoft.VisualStudio.ExtensibilityHosting;
 using Xunit;
 
 namespace Ixvorix.LightSwitch.Extension.Tests
@@ -117,6 +119,50 @@ namespace Ixvorix.LightSwitch.Extension.Tests
                 {
                     Assert.Contains(bound.Groups[1].Value, declared);
                 }
+            }
+        }
+
+        /// <summary>
+        /// The controls' log (PresentationLogHelper, which the data grid calls): a first use before the host exports the
+        /// logging service fails, and a later one, once it does, is written to the controls' category.
+        /// </summary>
+        [Fact]
+        public void PresentationLog_AfterAFailedServiceLookupLogsOnceTheServiceIsThere()
+        {
+            Type categories = Client.GetType("Ixvorix.LightSwitch.Extension.Presentation.Controls.PresentationCategories", true);
+            MethodInfo log = Client.GetType("Ixvorix.LightSwitch.Extension.Presentation.Controls.PresentationLogHelper", true)
+                .GetMethod("Log", new[] { categories, typeof(LogEventType), typeof(string), typeof(object[]) });
+            object[] arguments = { Enum.Parse(categories, "Controls"), LogEventType.Error, "{0} children", new object[] { 2 } };
+            RecordingLoggingService service = new RecordingLoggingService();
+            try
+            {
+                VsExportProviderService.ExportProvider = null;
+                Assert.IsType<InvalidOperationException>(Assert.Throws<TargetInvocationException>(() => log.Invoke(null, arguments)).InnerException);
+
+                CompositionContainer container = new CompositionContainer();
+                container.ComposeExportedValue<ILoggingService>(service);
+                VsExportProviderService.ExportProvider = container;
+                log.Invoke(null, arguments);
+            }
+            finally
+            {
+                VsExportProviderService.ExportProvider = null;
+            }
+            Assert.Equal("Screens.Runtime.Controls: 2 children", Assert.Single(service.Entries));
+        }
+
+        private sealed class RecordingLoggingService : ILoggingService
+        {
+            public readonly List<string> Entries = new List<string>();
+
+            public Category CreateCategory(string name)
+            {
+                return new Category(name);
+            }
+
+            public void LogToCategory(Category category, LogEventType eventType, Exception exception, object source, object context, object data, Func<string> message)
+            {
+                Entries.Add(category.Name + ": " + message());
             }
         }
 

@@ -30,7 +30,6 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
                 {
                     if (!_isInitialized)
                     {
-                        _isInitialized = true;
                         // Initialize the private services for future use.
                         _loggingService = VsExportProviderService.GetServiceFromCache<ILoggingService>(Scopes.Local);
 
@@ -39,6 +38,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
                         {
                             _categories[i] = _loggingService.CreateCategory(_categoryStrings[i]);
                         }
+                        _isInitialized = true;
                     }
                 }
             }
