@@ -316,7 +316,7 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
         /// </summary>
         private void OnUrlChangedEvent(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            (d as IxvorixWebBrowser).SetValue(UrlProperty, e.NewValue.ToString());
+            (d as IxvorixWebBrowser).SetValue(UrlProperty, e.NewValue as string);
             Dispatchers.Main.BeginInvoke(() =>
             {
                 (d as IxvorixWebBrowser).Execute();
