@@ -194,8 +194,8 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
         }
 
         /// <summary>
-        /// AllowReactivate starts false and only closeTimer_Tick sets it true, so moving over the
-        /// control shows the browser again only after a close-timer cycle has finished.
+        /// Moving over the control shows the browser again, except in the second after a close
+        /// request, while AllowReactivate is false.
         /// </summary>
         void SSRSControl_MouseMove(object sender, MouseEventArgs e)
         {
@@ -852,9 +852,9 @@ namespace Ixvorix.LightSwitch.Extension.Presentation.Controls
         /// </summary>
         private Exception _executionError;
         /// <summary>
-        /// False by default, and only closeTimer_Tick sets it true.
+        /// True by default; false only from a close request until closeTimer_Tick.
         /// </summary>
-        private bool AllowReactivate;
+        private bool AllowReactivate = true;
         private IServiceProxy serviceProxy;
         internal Border InnerBorder;
         internal WebBrowserBrush browserBrush;
