@@ -5,7 +5,7 @@
  * The EOB computations combine the insurance payment, the charge amount and the sum of this
  * charge's Payments to give the allowed percentage, the reimbursement and the cost to the member.
  * A flag set when the entity is created decides whether a changed claim number is appended to the
- * parent event's list or rebuilt within it.
+ * parent event's list or replaces, within it, the number the charge was loaded with.
  */
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Framework.Client;
@@ -40,8 +40,8 @@ namespace LightSwitchApplication
 
         partial void MedicalEventCharge_Created()
         {
-            // Read by EobClaimNumber_Changed: only charges created in this session append their
-            // claim number to the event.
+            // Read by EobClaimNumber_Changed: charges created in this session append their claim
+            // number to the event.
             instanceWasCreated = true;
         }
 
@@ -208,23 +208,26 @@ namespace LightSwitchApplication
 
         partial void EobClaimNumber_Changed()
         {
-            if (instanceWasCreated)
+            var loadedClaimNumber = Details.Properties.EobClaimNumber.OriginalValue;
+            if (instanceWasCreated || string.IsNullOrEmpty(loadedClaimNumber) ||
+                string.IsNullOrEmpty(MedicalEvent.EobClaimNumbers) || !MedicalEvent.EobClaimNumbers.Contains(loadedClaimNumber))
             {
-                // Claim numbers are joined with "|" on the parent event.
+                // Claim numbers are joined with "|" on the parent event; a number the event does not
+                // list yet is added.
                 MedicalEvent.EobClaimNumbers = string.IsNullOrEmpty(MedicalEvent.EobClaimNumbers)
                                                     ? EobClaimNumber
                                                     : MedicalEvent.EobClaimNumbers + "|" + EobClaimNumber;
             }
             else
             {
-                // Takes the event's text up to and including the first match of the current claim
-                // number, then adds the text that follows it.
+                // Takes the event's text up to the first match of the claim number the charge was
+                // loaded with, the new claim number in its place, then the text that follows it.
                 var original =
-                    MedicalEvent.EobClaimNumbers.Substring(0, MedicalEvent.EobClaimNumbers.IndexOf(EobClaimNumber)) +
+                    MedicalEvent.EobClaimNumbers.Substring(0, MedicalEvent.EobClaimNumbers.IndexOf(loadedClaimNumber)) +
                     EobClaimNumber;
                 var current =
-                    MedicalEvent.EobClaimNumbers.Substring(MedicalEvent.EobClaimNumbers.IndexOf(EobClaimNumber) +
-                                                           EobClaimNumber.Length);
+                    MedicalEvent.EobClaimNumbers.Substring(MedicalEvent.EobClaimNumbers.IndexOf(loadedClaimNumber) +
+                                                           loadedClaimNumber.Length);
                 MedicalEvent.EobClaimNumbers = original + current;
             }
         }
